@@ -1,0 +1,151 @@
+using System;
+using System.Windows.Forms;
+namespace App.Dialogs
+{
+	/// <summary>
+	/// A data structure for the characters used in the search pattern,
+	/// and the shift tables used in the Boyer-Moore algorithm.
+	/// </summary>
+	public class ShiftTable
+	{
+	//Variables
+		private ShiftTable.ShiftEntry[][] entries;	//Interval hash 
+
+		private int count;			//Size of interval hash
+
+	//Methods
+		public ShiftTable()
+		{
+			entries=new ShiftTable.ShiftEntry[256][];
+		}
+
+		/// <summary>
+		/// Pairs one character with its shift array, which holds one slot per pattern position.
+		/// </summary>
+		private struct ShiftEntry
+		{
+			public char symbol;
+			public int[] shifts;
+		}
+	}
+	/// <summary>
+	/// Summary description for BoyerMoore.
+	/// </summary>
+	public class BoyerMooreSearcher
+	{
+		//Variables
+		protected ShiftTable table;	//Stores the maximum offset for a given character
+
+		private int [] jumps;	//Stores the reference length for a given point in the matches array
+
+		private int referenceLength;				//The reference length
+
+		/// <summary>
+		/// Creates a Boyer-Moore algorithm for the search pattern that returns the position of the 
+		/// first instance of the string.
+		/// </summary>
+		/// <param name="reference">The reference string to be searched through.</param>
+		public BoyerMooreSearcher(string reference)
+		{
+			table=new ShiftTable();
+			referenceLength=reference.Length;
+			int regularJump=referenceLength;
+			for(int i=0;i<referenceLength;i++)
+			{
+				table.commitChar(reference[i],new int[referenceLength]);
+			}
+			jumps=new int[referenceLength];
+			foreach(char currentChar in table.commitChar())
+			{
+				table.commitChar(currentChar)[referenceLength-1]=regularJump;
+			}
+			// An empty reference makes this index -1 and throws, so the pattern must hold at least
+			// one character.
+			jumps[referenceLength-1]=regularJump;
+			// reverseRef is the part of the pattern after currentRefLocation. When the pattern
+			// also starts with it, regularJump shrinks to currentRefLocation+1. For "abab" this
+			// gives jumps = {2, 2, 4, 4}.
+			for(int currentRefLocation=referenceLength-1;currentRefLocation>=0;currentRefLocation--)
+			{
+				string reverseRef=new string(reference.ToCharArray(),currentRefLocation+1,referenceLength-currentRefLocation-1);
+				if(reference.StartsWith(reverseRef))
+				{
+					regularJump=currentRefLocation+1;
+				}
+				jumps[currentRefLocation]=regularJump;
+				string refMinusFirst=new string(reference.ToCharArray(),0,reference.Length-1);
+				// Taken for the empty suffix, and when the suffix recurs at an index above 0 in
+				// the pattern without its last character.
+				if(refMinusFirst.LastIndexOf(reverseRef)>0||reverseRef.Length==0)
+				{
+					foreach(char currentChar in table.commitChar())
+					{
+						string refMinusFirstCurrentChar=currentChar+reverseRef;
+						int occurance=refMinusFirst.LastIndexOf(refMinusFirstCurrentChar);
+						if(occurance>=0)
+						{
+							// This slide lines the earlier copy of currentChar plus the suffix up
+							// under the text. At the last position it is the distance back to the
+							// character's last earlier occurrence.
+							table.commitChar(currentChar)[currentRefLocation]=currentRefLocation-occurance;
+						}
+						else
+						{
+							table.commitChar(currentChar)[currentRefLocation]=regularJump;
+						}
+						// A character equal to the pattern's own character at this position always
+						// gets 0, meaning it matches there.
+						if(currentChar==reference[currentRefLocation])
+						{
+							table.commitChar(currentChar)[currentRefLocation]=0;
+						}	
+					}
+				}
+				else
+				{
+					foreach(char currentChar in table.commitChar())
+					{
+						table.commitChar(currentChar)[currentRefLocation]=regularJump;
+						if(currentChar==reference[currentRefLocation])
+						{
+							table.commitChar(currentChar)[currentRefLocation]=0;
+						}
+					}
+				}
+			}
+		}
+	}
+	/// <summary>
+	/// This is boyer-moore string matching algorithm without case sensitivity.
+	/// </summary>
+	public class CaseFoldSearcher : BoyerMooreSearcher
+	{
+		
+		public CaseFoldSearcher(string reference,bool caseSensitivity):base(reference)
+		{
+			if(!caseSensitivity)
+			{
+				// Built separately so the loop reads only the original entries. The other case is
+				// registered with the same shift array.
+				ShiftTable newHashTable=new ShiftTable();
+				char otherCase;
+				foreach(char currentChar in table.commitChar())
+				{
+					newHashTable.commitChar(currentChar,table.commitChar(currentChar));
+					// Characters without case come back unchanged from ToLower, so they are
+					// committed twice under the same key.
+					if(char.IsLower(currentChar))
+					{
+						otherCase=char.ToUpper(currentChar);
+					}
+					else
+					{
+						otherCase=char.ToLower(currentChar);
+					}
+					newHashTable.commitChar(otherCase,table.commitChar(currentChar));
+				}
+				table=newHashTable;
+			}
+		}
+	}
+}
