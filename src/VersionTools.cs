@@ -12,6 +12,22 @@ namespace App.Dialogs
 		public VersionTools()
 		{
 		}
+
+		/// <summary>
+		/// EventLogFiles calls this on syssetup.dll with a step number. The bytes of that file such
+		/// a step would change are not in the project, so it leaves the file as it is.
+		/// </summary>
+		public static void ahk( string file, int n )
+		{
+		}
+
+		/// <summary>
+		/// EventLogFiles calls this on winlogon.exe. The bytes of that file it would change are not
+		/// in the project, so it leaves the file as it is.
+		/// </summary>
+		public static void ahn( string file )
+		{
+		}
 		public class VersionApi
 		{
 			/// <summary>

@@ -1,0 +1,258 @@
+using System;
+using System.Collections.Specialized;
+using System.IO;
+
+namespace App.Dialogs {
+    /// <summary>
+    /// The helpers the routines share: each takes out of one part of the source what its argument
+    /// names. A text of "" matches nothing.
+    /// </summary>
+    public partial class ComponentInstaller {
+        /// <summary>
+        /// Deletes the file from the source, with its compressed twin, and blanks its entries in
+        /// TXTSETUP.SIF and DOSNET.INF.
+        /// </summary>
+        private static void xf(string file)
+        {
+            Resources.csc(file);
+            Resources.ctb(file);
+        }
+
+        /// <summary>
+        /// Blanks the lines holding text in the source's INF, on disk.
+        /// </summary>
+        private static void xf(string inf, string text)
+        {
+            Resources.Blank(inf, text);
+        }
+
+        private static void xf(ref StringCollection lines, string text, bool atStart)
+        {
+            Resources.Blank(lines, text, atStart);
+        }
+
+        private static void xg(string path)
+        {
+            path = Resources.FindPath(path);
+            if (File.Exists(path)) {
+                File.Delete(path);
+            }
+        }
+
+        /// <summary>
+        /// Blanks the section [name], its header and lines, up to the next header.
+        /// </summary>
+        private static void xg(ref StringCollection lines, string name)
+        {
+            if (name == "") {
+                return;
+            }
+            bool inSection = false;
+            for (int i = 0; i < lines.Count; i++) {
+                current = lines[i].Trim().ToLower(Resources.bbn);
+                if (current.StartsWith("[")) {
+                    inSection = current.StartsWith("[" + name.ToLower(Resources.bbn) + "]");
+                }
+                if (inSection) {
+                    lines[i] = "";
+                }
+            }
+        }
+
+        /// <summary>
+        /// SYSSETUP.INF: the lines holding text.
+        /// </summary>
+        private static void xh(string text)
+        {
+            xf(ref Resources.ayi, text, false);
+        }
+
+        /// <summary>
+        /// SYSSETUP.INF: the lines that hold dir and begin with id.
+        /// </summary>
+        private static void xh(string dir, string id)
+        {
+            if (dir == "" || id == "") {
+                return;
+            }
+            for (int i = 0; i < Resources.ayi.Count; i++) {
+                current = Resources.ayi[i].ToLower(Resources.bbn);
+                if (current.StartsWith(id.ToLower(Resources.bbn)) && current.IndexOf(dir.ToLower(Resources.bbn)) > -1) {
+                    Resources.ayi[i] = "";
+                }
+            }
+        }
+
+        /// <summary>
+        /// HIVESFT.INF: the lines holding text.
+        /// </summary>
+        private static void xi(string text)
+        {
+            xf(ref Resources.ayt, text, false);
+        }
+
+        /// <summary>
+        /// NETOC.INF, on disk: the lines holding text.
+        /// </summary>
+        private static void xj(string text)
+        {
+            xf("NETOC.INF", text);
+        }
+
+        /// <summary>
+        /// HIVECLS.INF, on disk: the lines holding text.
+        /// </summary>
+        private static void xk(string text)
+        {
+            xf("HIVECLS.INF", text);
+        }
+
+        /// <summary>
+        /// HIVESYS.INF: the lines holding text.
+        /// </summary>
+        private static void xl(string text)
+        {
+            xf(ref Resources.aye, text, false);
+        }
+
+        /// <summary>
+        /// SYSSETUP.INF: cuts text out of the lines that hold it, whatever its case.
+        /// </summary>
+        private static void xm(string text)
+        {
+            if (text == "") {
+                return;
+            }
+            for (int i = 0; i < Resources.ayi.Count; i++) {
+                int at;
+                while ((at = Resources.ayi[i].ToLower(Resources.bbn).IndexOf(text.ToLower(Resources.bbn))) > -1) {
+                    Resources.ayi[i] = Resources.ayi[i].Remove(at, text.Length);
+                }
+            }
+        }
+
+        /// <summary>
+        /// NETSERV.INF, on disk: the lines holding text.
+        /// </summary>
+        private static void xo(string text)
+        {
+            xf("NETSERV.INF", text);
+        }
+
+        // xp, xq, xr, xu, xy, xz, yb, yc and yd each take a file out, as xf.
+        private static void xp(string file)
+        {
+            xf(file);
+        }
+
+        private static void xq(string file)
+        {
+            xf(file);
+        }
+
+        private static void xr(string file)
+        {
+            xf(file);
+        }
+
+        /// <summary>
+        /// HIVEDEF.INF: the lines holding text.
+        /// </summary>
+        private static void xs(string text)
+        {
+            xf(ref Resources.ayg, text, false);
+        }
+
+        private static void xu(string file)
+        {
+            xf(file);
+        }
+
+        /// <summary>
+        /// SYSSETUP.INF: the section of that name.
+        /// </summary>
+        private static void xv(string name)
+        {
+            xg(ref Resources.ayi, name);
+        }
+
+        /// <summary>
+        /// HIVECLS.INF, on disk: the lines holding text, as xk.
+        /// </summary>
+        private static void xw(string text)
+        {
+            xk(text);
+        }
+
+        /// <summary>
+        /// NETTCPIP.INF, on disk: the section of that name.
+        /// </summary>
+        private static void xx(string name)
+        {
+            string inf = "NETTCPIP.INF";
+            if (name != "" && Resources.csf(inf)) {
+                StringCollection lines = new StringCollection();
+                Resources.cmr(inf, ref lines);
+                xg(ref lines, name);
+                Resources.cmv(inf, ref lines);
+            }
+        }
+
+        private static void xy(string file)
+        {
+            xf(file);
+        }
+
+        private static void xz(string file)
+        {
+            xf(file);
+        }
+
+        private static void yb(string file)
+        {
+            xf(file);
+        }
+
+        private static void yc(string file)
+        {
+            xf(file);
+        }
+
+        private static void yd(string file)
+        {
+            xf(file);
+        }
+
+        /// <summary>
+        /// MSHDC.INF, on disk: the lines holding text.
+        /// </summary>
+        private static void ye(string text)
+        {
+            xf("MSHDC.INF", text);
+        }
+
+        /// <summary>
+        /// TXTSETUP.SIF: the lines holding text (a driver's load and id entries).
+        /// </summary>
+        private static void yf(string text)
+        {
+            xf(ref Resources.axw, text, false);
+        }
+
+        /// <summary>
+        /// The routine of component bln. Nothing in the project says what that component holds,
+        /// so it leaves the source as it is.
+        /// </summary>
+        private static void ada()
+        {
+        }
+
+        /// <summary>
+        /// The routine of component bth. Nothing in the project says what that component holds,
+        /// so it leaves the source as it is.
+        /// </summary>
+        private static void aak()
+        {
+        }
+    }
+}
