@@ -139,7 +139,7 @@ namespace App.Dialogs {
             xf("NETSERV.INF", text);
         }
 
-        // xp, xq, xr, xu, xy, xz, yb, yc and yd each take a file out, as xf.
+        // xp, xq, xr, xu, xy, xz, yb and yd each take a file out, as xf.
         private static void xp(string file)
         {
             xf(file);
@@ -213,9 +213,13 @@ namespace App.Dialogs {
             xf(file);
         }
 
+        /// <summary>
+        /// Blanks the file's entries in TXTSETUP.SIF and DOSNET.INF and leaves the file, which
+        /// RemoteInstallFiles still edits after naming it here.
+        /// </summary>
         private static void yc(string file)
         {
-            xf(file);
+            Resources.ctb(file);
         }
 
         private static void yd(string file)
