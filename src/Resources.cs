@@ -101,7 +101,9 @@ namespace App.Dialogs
 				return Encoding.Unicode;
 			if( read >= 2 && bom[0] == 0xFE && bom[1] == 0xFF )
 				return Encoding.BigEndianUnicode;
-			return Encoding.Default;
+			// Where the system's code page is UTF-8 (Mono), a file without a mark is written back
+			// without one.
+			return Encoding.Default.GetPreamble().Length == 0 ? Encoding.Default : new UTF8Encoding( false );
 		}
 
 		/// <summary>
@@ -171,6 +173,7 @@ namespace App.Dialogs
 			Encoding encoding = File.Exists( path ) ? csd( path ) : awh;
 			using( TextWriter writer = new StreamWriter( new FileStream( path, FileMode.Create ), encoding ) )
 			{
+				writer.NewLine = "\r\n";
 				foreach( string written in lines )
 				{
 					if( written != "" )
