@@ -49,9 +49,9 @@ namespace App.Dialogs {
             }
             bool inSection = false;
             for (int i = 0; i < lines.Count; i++) {
-                current = lines[i].Trim().ToLower(Resources.bbn);
-                if (current.StartsWith("[")) {
-                    inSection = current.StartsWith("[" + name.ToLower(Resources.bbn) + "]");
+                string lower = lines[i].Trim().ToLower(Resources.bbn);
+                if (lower.StartsWith("[")) {
+                    inSection = lower.StartsWith("[" + name.ToLower(Resources.bbn) + "]");
                 }
                 if (inSection) {
                     lines[i] = "";
@@ -76,8 +76,8 @@ namespace App.Dialogs {
                 return;
             }
             for (int i = 0; i < Resources.ayi.Count; i++) {
-                current = Resources.ayi[i].ToLower(Resources.bbn);
-                if (current.StartsWith(id.ToLower(Resources.bbn)) && current.IndexOf(dir.ToLower(Resources.bbn)) > -1) {
+                string lower = Resources.ayi[i].ToLower(Resources.bbn);
+                if (lower.StartsWith(id.ToLower(Resources.bbn)) && lower.IndexOf(dir.ToLower(Resources.bbn)) > -1) {
                     Resources.ayi[i] = "";
                 }
             }
