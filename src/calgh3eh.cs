@@ -20,6 +20,74 @@ namespace App.Dialogs
 		}
 
 		/// <summary>
+		/// Keeps the character with its shift array. A character committed again keeps its
+		/// first entry, so a caseless character committed under both cases stays one entry.
+		/// </summary>
+		public void commitChar(char symbol,int[] shifts)
+		{
+			// The bucket is the character's low byte.
+			int bucket=symbol&0xFF;
+			ShiftTable.ShiftEntry[] chain=entries[bucket];
+			if(chain==null)
+			{
+				chain=new ShiftTable.ShiftEntry[0];
+			}
+			for(int i=0;i<chain.Length;i++)
+			{
+				if(chain[i].symbol==symbol)
+				{
+					return;
+				}
+			}
+			ShiftTable.ShiftEntry[] longer=new ShiftTable.ShiftEntry[chain.Length+1];
+			Array.Copy(chain,longer,chain.Length);
+			longer[chain.Length].symbol=symbol;
+			longer[chain.Length].shifts=shifts;
+			entries[bucket]=longer;
+			count++;
+		}
+
+		/// <summary>
+		/// The characters kept in the table, as a copy that may be iterated while the shift
+		/// arrays change.
+		/// </summary>
+		public char[] commitChar()
+		{
+			char[] symbols=new char[count];
+			int next=0;
+			for(int bucket=0;bucket<entries.Length;bucket++)
+			{
+				if(entries[bucket]!=null)
+				{
+					foreach(ShiftTable.ShiftEntry entry in entries[bucket])
+					{
+						symbols[next++]=entry.symbol;
+					}
+				}
+			}
+			return symbols;
+		}
+
+		/// <summary>
+		/// The shift array kept for the character, or null where it was never committed.
+		/// </summary>
+		public int[] commitChar(char symbol)
+		{
+			ShiftTable.ShiftEntry[] chain=entries[symbol&0xFF];
+			if(chain!=null)
+			{
+				for(int i=0;i<chain.Length;i++)
+				{
+					if(chain[i].symbol==symbol)
+					{
+						return chain[i].shifts;
+					}
+				}
+			}
+			return null;
+		}
+
+		/// <summary>
 		/// Pairs one character with its shift array, which holds one slot per pattern position.
 		/// </summary>
 		private struct ShiftEntry
@@ -68,7 +136,7 @@ namespace App.Dialogs
 			for(int currentRefLocation=referenceLength-1;currentRefLocation>=0;currentRefLocation--)
 			{
 				string reverseRef=new string(reference.ToCharArray(),currentRefLocation+1,referenceLength-currentRefLocation-1);
-				if(reference.StartsWith(reverseRef))
+				if(reference.StartsWith(reverseRef,StringComparison.Ordinal))
 				{
 					regularJump=currentRefLocation+1;
 				}
@@ -76,12 +144,12 @@ namespace App.Dialogs
 				string refMinusFirst=new string(reference.ToCharArray(),0,reference.Length-1);
 				// Taken for the empty suffix, and when the suffix recurs at an index above 0 in
 				// the pattern without its last character.
-				if(refMinusFirst.LastIndexOf(reverseRef)>0||reverseRef.Length==0)
+				if(refMinusFirst.LastIndexOf(reverseRef,StringComparison.Ordinal)>0||reverseRef.Length==0)
 				{
 					foreach(char currentChar in table.commitChar())
 					{
 						string refMinusFirstCurrentChar=currentChar+reverseRef;
-						int occurance=refMinusFirst.LastIndexOf(refMinusFirstCurrentChar);
+						int occurance=refMinusFirst.LastIndexOf(refMinusFirstCurrentChar,StringComparison.Ordinal);
 						if(occurance>=0)
 						{
 							// This slide lines the earlier copy of currentChar plus the suffix up
@@ -114,6 +182,45 @@ namespace App.Dialogs
 				}
 			}
 		}
+
+		/// <summary>
+		/// Returns the position of the first instance of the pattern in text, or -1 where there
+		/// is none.
+		/// </summary>
+		/// <param name="text">The text searched.</param>
+		public int Search(string text)
+		{
+			int start=0;
+			while(start<=text.Length-referenceLength)
+			{
+				// The pattern is compared from its last character back. A character matches at a
+				// position where its shift there is 0; otherwise the shift moves the pattern on,
+				// and a character the pattern lacks moves it by jumps.
+				int currentRefLocation=referenceLength-1;
+				int shift=0;
+				while(currentRefLocation>=0)
+				{
+					int[] shifts=table.commitChar(text[start+currentRefLocation]);
+					if(shifts==null)
+					{
+						shift=jumps[currentRefLocation];
+						break;
+					}
+					if(shifts[currentRefLocation]!=0)
+					{
+						shift=shifts[currentRefLocation];
+						break;
+					}
+					currentRefLocation--;
+				}
+				if(currentRefLocation<0)
+				{
+					return start;
+				}
+				start+=shift;
+			}
+			return -1;
+		}
 	}
 	/// <summary>
 	/// This is boyer-moore string matching algorithm without case sensitivity.
@@ -121,7 +228,7 @@ namespace App.Dialogs
 	public class CaseFoldSearcher : BoyerMooreSearcher
 	{
 		
-		public CaseFoldSearcher(string reference,bool caseSensitivity):base(reference)
+		public CaseFoldSearcher(string reference,bool caseSensitivity):base(caseSensitivity?reference:reference.ToLower())
 		{
 			if(!caseSensitivity)
 			{

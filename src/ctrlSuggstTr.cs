@@ -135,12 +135,12 @@ namespace App.Dialogs
 				info=new HitTestInfo();
 
 				Point point;
-				// Space toggles the node under the mouse pointer, not the selected node. Nothing
-				// happens if the pointer is over no node.
+				// Space toggles the selected node; the pointer's place found below goes unused.
+				// Nothing happens if no node is selected.
 				info.Location=base.PointToClient(MousePosition);
 				point=new Point(info.Location.X,info.Location.Y);
 				TreeNode node;
-				node=base.GetNodeAt(point);
+				node=base.SelectedNode;
 				if(node!=null)
 				{
 					ToggleNode(node);
