@@ -33,7 +33,7 @@ namespace App.Dialogs
 				while( ( Resources.bcf = reader.ReadLine() ) != null )
 				{
 					// Lines starting with ';' or '#' and fully empty lines are skipped.
-					// Whitespace-only lines still go on.
+					// Whitespace-only lines, like any line without '=', are skipped inside [scsi] below.
 					if( !Resources.bcf.StartsWith( ";" ) && !Resources.bcf.Equals( "" ) && !Resources.bcf.StartsWith( "#" ) )
 					{
 						Resources.bce = Resources.bcf.ToLower( Resources.bbn );
@@ -51,7 +51,7 @@ namespace App.Dialogs
 								inSection = false;
 								break;
 							}
-							else if( inSection )
+							else if( inSection && Resources.bcf.IndexOf( "=" ) >= 0 )
 							{
 								// Example: abc = "Some Driver",1 gives key abc and text Some
 								// Driver. A comma inside the quotes stays, since only a comma
