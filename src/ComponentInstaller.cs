@@ -1819,7 +1819,7 @@ namespace App.Dialogs {
                 for (int i = 0; i < Resources.ayp.Count; i++) {
                     current = Resources.ayp[i];
                     if (current.IndexOf(".wmz") > -1) {
-                        xf(current.Substring(0, current.IndexOf(",")));
+                        xf(current.Split(',')[0]);
                     }
                 }
             }
@@ -2571,7 +2571,7 @@ namespace App.Dialogs {
                             hye = false;
                             break;
                         } else if (current.StartsWith("[")) {
-                            setups.AddRange(new string[] { "kbd.lgfiles.armenian", "georgian_fonts_remove" });
+                            setups.AddRange(new string[] { "kbd.lgfiles.armenian", "armenian_fonts_remove" });
                             hye = false;
                             continue;
                         }
@@ -2591,10 +2591,10 @@ namespace App.Dialogs {
                             break;
                         } else if (!current.StartsWith(";")) {
                             if (current.IndexOf(";") > -1) {
-                                current = current.Substring(0, current.IndexOf(";") - 1);
+                                current = current.Substring(0, current.IndexOf(";"));
                             }
                             if (current.IndexOf(",") > -1) {
-                                current = current.Substring(0, current.IndexOf(",") - 1);
+                                current = current.Substring(0, current.IndexOf(","));
                             }
                             xf(current.Trim());
                         }

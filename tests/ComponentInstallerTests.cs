@@ -124,8 +124,8 @@ public class ComponentInstallerTests : IDisposable
 	[Fact]
 	public void LocaleFilesTakesOutTheFilesOfUnusedLanguageGroups()
 	{
-		Fill( Resources.axy, "[Locale_List_1]", "0x00010407 ;German phone book", "[Locale_List_2]", "0x00000405", "[Locale_List_7]", "[nls.lgfiles.install.westerneurope]", "c_1252.nls", "; a comment", "c_28591.nls ; latin", "[kbd.lgfiles.westerneurope]", "kbdfr.dll", "[nls.lgfiles.install.centraleurope]", "c_1250.nls", "[Strings]" );
-		foreach( string file in new[] { "c_1252.nls", "c_28591.nls", "kbdfr.dll", "c_1250.nls", "lang/JPN/ime.dic" } )
+		Fill( Resources.axy, "[Locale_List_1]", "0x00010407 ;German phone book", "[Locale_List_2]", "0x00000405", "[Locale_List_7]", "[nls.lgfiles.install.westerneurope]", "c_1252.nls", "; a comment", "c_28591.nls ; latin", "[kbd.lgfiles.westerneurope]", "kbdfr.dll", "kbdbe.dll,1", "c_437.nls;dos", "[nls.lgfiles.install.centraleurope]", "c_1250.nls", "[Strings]" );
+		foreach( string file in new[] { "c_1252.nls", "c_28591.nls", "kbdfr.dll", "kbdbe.dll", "c_437.nls", "c_1250.nls", "lang/JPN/ime.dic" } )
 			Write( file, "" );
 
 		ComponentInstaller.LocaleFiles();
@@ -143,6 +143,18 @@ public class ComponentInstallerTests : IDisposable
 
 		Assert.Equal( new[] { "[Files]", "sndvol32.exe" }, Read( "MULTIMED.INF" ) );
 		Assert.Equal( new[] { "I386" }, Directory.GetFileSystemEntries( root ).Select( Path.GetFileName ) );
+	}
+
+	[Fact]
+	public void MediaPlayerCoreFilesTakesOutTheSkinsSysfilesNames()
+	{
+		Write( "SYSFILES.INF", "[Files]", "classic.wmz,,,1", "revert.wmz", "notepad.exe" );
+		foreach( string file in new[] { "classic.wmz", "revert.wmz", "notepad.exe" } )
+			Write( file, "" );
+
+		ComponentInstaller.MediaPlayerCoreFiles();
+
+		Assert.Equal( new[] { "SYSFILES.INF", "notepad.exe" }, Files() );
 	}
 
 	[Fact]
