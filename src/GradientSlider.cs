@@ -51,6 +51,7 @@ namespace App.Dialogs
 			// position is used directly as a pixel X offset, so maximum follows the client width.
 			maximum=base.ClientRectangle.Width;
 			Invalidate();
+			base.OnResize(e);
 		}
 		protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
 		{
@@ -129,7 +130,7 @@ namespace App.Dialogs
 
 			this.DrawText(_g);
 			barBrush.Dispose();
-			_g.Dispose();			
+			_bgBrush.Dispose();
 		}
 	}
 }

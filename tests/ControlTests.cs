@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using App.Dialogs;
 using Xunit;
@@ -12,6 +13,11 @@ public class ControlTests
 	{
 		public void Hover() { OnMouseEnter( EventArgs.Empty ); }
 		public void Press() { OnMouseDown( new MouseEventArgs( MouseButtons.Left, 1, 5, 5, 0 ) ); }
+	}
+
+	class TestSlider : GradientSlider
+	{
+		public void Paint( Graphics graphics ) { OnPaint( new PaintEventArgs( graphics, ClientRectangle ) ); }
 	}
 
 	class TestTree : CheckTreeView
@@ -67,7 +73,7 @@ public class ControlTests
 	[Fact]
 	public void Slider_TickMovesByStepAndStartsAgainPastTheEnd()
 	{
-		GradientSlider slider = new GradientSlider { Size = new Size( 50, 20 ) };
+		TestSlider slider = new TestSlider { Size = new Size( 50, 20 ) };
 		Timer timer = (Timer)SliderField( "animationTimer" ).GetValue( slider );
 		timer.Enabled = false;
 		MethodInfo onTick = typeof( Timer ).GetMethod( "OnTick", BindingFlags.NonPublic | BindingFlags.Instance );
@@ -82,6 +88,14 @@ public class ControlTests
 		SliderField( "position" ).SetValue( slider, maximum );
 		onTick.Invoke( timer, new object[] { EventArgs.Empty } );
 		Assert.Equal( (int)SliderField( "minimum" ).GetValue( slider ), (int)SliderField( "position" ).GetValue( slider ) );
+
+		// The paint event's Graphics stays its owner's: it still draws after the slider painted.
+		using( Bitmap bitmap = new Bitmap( 50, 20 ) )
+		using( Graphics graphics = Graphics.FromImage( bitmap ) )
+		{
+			slider.Paint( graphics );
+			graphics.FillRectangle( Brushes.Red, 0, 0, 1, 1 );
+		}
 	}
 
 	[Fact]
