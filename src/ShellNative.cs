@@ -72,7 +72,7 @@ namespace App.Dialogs
 		/// info.Size must hold Marshal.SizeOf(typeof(ShellExecuteInfo)) before the call; nonzero
 		/// means success.
 		/// </summary>
-		[DllImport("shell32.dll")]
+		[DllImport("shell32.dll", CharSet = CharSet.Unicode)]
 		public static extern int ShellExecuteEx(ref ShellExecuteInfo info);
 
 		/// <summary>
@@ -95,7 +95,7 @@ namespace App.Dialogs
 		[DllImport("shell32.dll")]
 		public static extern void SHAddToRecentDocs(uint flags, [MarshalAs(UnmanagedType.LPWStr)] string path);
 		
-		[DllImport("shell32.dll")]
+		[DllImport("shell32.dll", CharSet = CharSet.Unicode)]
 		public static extern int SHInvokePrinterCommand(IntPtr hwnd, uint action, [MarshalAs(UnmanagedType.LPWStr)] string printer, [MarshalAs(UnmanagedType.LPWStr)] string secondary, int modal);
 		
 		/// <summary>
@@ -120,7 +120,7 @@ namespace App.Dialogs
 		public static extern bool GetComboBoxInfo(IntPtr hwndCombo, ref ComboBoxInfo info);
 
 
-		public delegate int BrowseCallback(IntPtr hwnd, uint message, int lParam, int data);
+		public delegate int BrowseCallback(IntPtr hwnd, uint message, IntPtr lParam, IntPtr data);
 		
 		public struct BrowseInfo
 		{
@@ -131,7 +131,7 @@ namespace App.Dialogs
 			[MarshalAs(UnmanagedType.LPStr)] public string Title;
 			public uint Flags;
 			[MarshalAs(UnmanagedType.FunctionPtr)] public BrowseCallback Callback;
-			public int LParam;
+			public IntPtr LParam;
 			public int Image;
 		}
 
@@ -212,7 +212,7 @@ namespace App.Dialogs
 			public int Size;
 			public NativeRect ItemRect;
 			public NativeRect ButtonRect;
-			public IntPtr ButtonState;
+			public uint ButtonState;
 			public IntPtr ComboHandle;
 			public IntPtr EditHandle;
 			public IntPtr ListHandle;

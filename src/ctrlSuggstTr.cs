@@ -42,7 +42,7 @@ namespace App.Dialogs
 			Code4 = 4
 		}
 
-		[StructLayout(LayoutKind.Sequential, Pack = 1)]
+		[StructLayout(LayoutKind.Sequential)]
 		public struct HitTestInfo
 		{
 			public Point Location;

@@ -115,4 +115,14 @@ public class ControlTests
 		tree.Press( Keys.Space );
 		Assert.Equal( (int)CheckTreeView.CheckState.Code1, second.ImageIndex );
 	}
+
+	[Fact]
+	public void NativeStructs_HaveTheSizeWindowsExpects()
+	{
+		// TVHITTESTINFO, COMBOBOXINFO and BROWSEINFO, whose Size field or buffer Windows checks.
+		bool wide = IntPtr.Size == 8;
+		Assert.Equal( wide ? 24 : 16, Marshal.SizeOf( typeof( CheckTreeView.HitTestInfo ) ) );
+		Assert.Equal( wide ? 64 : 52, Marshal.SizeOf( typeof( ShellNative.ComboBoxInfo ) ) );
+		Assert.Equal( wide ? 64 : 32, Marshal.SizeOf( typeof( ShellNative.BrowseInfo ) ) );
+	}
 }
