@@ -33,7 +33,9 @@ namespace App.Dialogs
 		public FileListItem(bool isChecked,string key,string path,bool option,string text,bool option2,string [] columns):base(columns,-1)
 		{
 			this.isChecked=isChecked;
-			
+			this.optionA=option;
+			this.extra=text;
+			this.optionB=option2;
 			this.key=key;
 			this.path=path;
 		}
