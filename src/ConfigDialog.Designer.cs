@@ -2,7 +2,7 @@ namespace App.Dialogs
 {
 	partial class ConfigDialog
 	{
-		private void ahf()
+		private void InitializeComponent()
 		{
 			this.firstGroup = new System.Windows.Forms.GroupBox();
 			this.FirstOption = new System.Windows.Forms.RadioButton();

@@ -25,7 +25,7 @@ namespace App.Dialogs
 
 		public ConfigDialog()
 		{
-			ahf();
+			InitializeComponent();
 		}
 
 		/// <summary>

@@ -2,7 +2,7 @@ namespace App.Dialogs
 {
 	partial class ContactDialog
 	{
-		private void aiv()
+		private void InitializeComponent()
 		{
 			this.InfoLabel = new System.Windows.Forms.Label();
 			this.NameText = new System.Windows.Forms.TextBox();

@@ -17,7 +17,7 @@ namespace App.Dialogs
 
 		public ContactDialog()
 		{
-			aiv();
+			InitializeComponent();
 		}
 
 		protected override void Dispose( bool disposing )

@@ -2,7 +2,7 @@ namespace App.Dialogs
 {
 	partial class DriverListDialog
 	{
-		private void aii()
+		private void InitializeComponent()
 		{
 			this.titleLabel = new System.Windows.Forms.Label();
 			this.filterGroup = new System.Windows.Forms.GroupBox();

@@ -24,7 +24,7 @@ namespace App.Dialogs
 		/// </summary>
 		public DriverListDialog( string path )
 		{
-			aii();
+			InitializeComponent();
 			bool inSection = false;
 			// Set from path before the reader opens, then used as its encoding.
 			Resources.awh = Resources.csd( path );

@@ -2,7 +2,7 @@ namespace App.Dialogs
 {
 	partial class InfoDialog
 	{
-		private void aff()
+		private void InitializeComponent()
 		{
 			this.TitleLabel = new System.Windows.Forms.Label();
 			this.LinksGroup = new System.Windows.Forms.GroupBox();

@@ -19,7 +19,7 @@ namespace App.Dialogs
 
 		public InfoDialog()
 		{
-			aff();
+			InitializeComponent();
 		}
 
 		/// <summary>

@@ -2,7 +2,7 @@ namespace App.Dialogs
 {
 	partial class InputDialog
 	{
-		private void ahv()
+		private void InitializeComponent()
 		{
 			this.InputText = new System.Windows.Forms.TextBox();
 			this.OkButton = new System.Windows.Forms.Button();

@@ -12,7 +12,7 @@ namespace App.Dialogs
 
 		public InputDialog()
 		{
-			ahv();
+			InitializeComponent();
 		}
 
 		/// <summary>

@@ -2,7 +2,7 @@ namespace App.Dialogs
 {
 	partial class OptionsDialog
 	{
-		private void crt()
+		private void InitializeComponent()
 		{
 			this.firstPanel = new System.Windows.Forms.Panel();
 			this.FirstLabel = new System.Windows.Forms.Label();

@@ -22,7 +22,7 @@ namespace App.Dialogs
 
 		public OptionsDialog()
 		{
-			crt();
+			InitializeComponent();
 		}
 
 		/// <summary>

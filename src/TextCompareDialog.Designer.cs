@@ -2,7 +2,7 @@ namespace App.Dialogs
 {
 	partial class TextCompareDialog
 	{
-		private void agl()
+		private void InitializeComponent()
 		{
 			this.LeftLabel = new System.Windows.Forms.Label();
 			this.LeftText = new System.Windows.Forms.RichTextBox();

@@ -17,7 +17,7 @@ namespace App.Dialogs
 
 		public TextCompareDialog()
 		{
-			agl();
+			InitializeComponent();
 		}
 
 		/// <summary>
