@@ -12,7 +12,7 @@ namespace App.Dialogs {
         /// Deletes the file from the source, with its compressed twin, and blanks its entries in
         /// TXTSETUP.SIF and DOSNET.INF.
         /// </summary>
-        private static void xf(string file)
+        private static void RemoveFile(string file)
         {
             Resources.csc(file);
             Resources.ctb(file);
@@ -21,17 +21,17 @@ namespace App.Dialogs {
         /// <summary>
         /// Blanks the lines holding text in the source's INF, on disk.
         /// </summary>
-        private static void xf(string inf, string text)
+        private static void RemoveInfLines(string inf, string text)
         {
             Resources.Blank(inf, text);
         }
 
-        private static void xf(ref StringCollection lines, string text, bool atStart)
+        private static void RemoveLines(ref StringCollection lines, string text, bool atStart)
         {
             Resources.Blank(lines, text, atStart);
         }
 
-        private static void xg(string path)
+        private static void DeleteFile(string path)
         {
             path = Resources.FindPath(path);
             if (File.Exists(path)) {
@@ -42,7 +42,7 @@ namespace App.Dialogs {
         /// <summary>
         /// Blanks the section [name], its header and lines, up to the next header.
         /// </summary>
-        private static void xg(ref StringCollection lines, string name)
+        private static void RemoveSection(ref StringCollection lines, string name)
         {
             if (name == "") {
                 return;
@@ -62,15 +62,15 @@ namespace App.Dialogs {
         /// <summary>
         /// SYSSETUP.INF: the lines holding text.
         /// </summary>
-        private static void xh(string text)
+        private static void RemoveSysSetupLines(string text)
         {
-            xf(ref Resources.ayi, text, false);
+            RemoveLines(ref Resources.ayi, text, false);
         }
 
         /// <summary>
         /// SYSSETUP.INF: the lines that hold dir and begin with id.
         /// </summary>
-        private static void xh(string dir, string id)
+        private static void RemoveSysSetupLines(string dir, string id)
         {
             if (dir == "" || id == "") {
                 return;
@@ -86,39 +86,39 @@ namespace App.Dialogs {
         /// <summary>
         /// HIVESFT.INF: the lines holding text.
         /// </summary>
-        private static void xi(string text)
+        private static void RemoveHiveSftLines(string text)
         {
-            xf(ref Resources.ayt, text, false);
+            RemoveLines(ref Resources.ayt, text, false);
         }
 
         /// <summary>
         /// NETOC.INF, on disk: the lines holding text.
         /// </summary>
-        private static void xj(string text)
+        private static void RemoveNetOcLines(string text)
         {
-            xf("NETOC.INF", text);
+            RemoveInfLines("NETOC.INF", text);
         }
 
         /// <summary>
         /// HIVECLS.INF, on disk: the lines holding text.
         /// </summary>
-        private static void xk(string text)
+        private static void RemoveHiveClsLines(string text)
         {
-            xf("HIVECLS.INF", text);
+            RemoveInfLines("HIVECLS.INF", text);
         }
 
         /// <summary>
         /// HIVESYS.INF: the lines holding text.
         /// </summary>
-        private static void xl(string text)
+        private static void RemoveHiveSysLines(string text)
         {
-            xf(ref Resources.aye, text, false);
+            RemoveLines(ref Resources.aye, text, false);
         }
 
         /// <summary>
         /// SYSSETUP.INF: cuts text out of the lines that hold it, whatever its case.
         /// </summary>
-        private static void xm(string text)
+        private static void CutSysSetupText(string text)
         {
             if (text == "") {
                 return;
@@ -134,113 +134,55 @@ namespace App.Dialogs {
         /// <summary>
         /// NETSERV.INF, on disk: the lines holding text.
         /// </summary>
-        private static void xo(string text)
+        private static void RemoveNetServLines(string text)
         {
-            xf("NETSERV.INF", text);
-        }
-
-        // xp, xq, xr, xu, xy, xz, yb and yd each take a file out, as xf.
-        private static void xp(string file)
-        {
-            xf(file);
-        }
-
-        private static void xq(string file)
-        {
-            xf(file);
-        }
-
-        private static void xr(string file)
-        {
-            xf(file);
+            RemoveInfLines("NETSERV.INF", text);
         }
 
         /// <summary>
         /// HIVEDEF.INF: the lines holding text.
         /// </summary>
-        private static void xs(string text)
+        private static void RemoveHiveDefLines(string text)
         {
-            xf(ref Resources.ayg, text, false);
-        }
-
-        private static void xu(string file)
-        {
-            xf(file);
+            RemoveLines(ref Resources.ayg, text, false);
         }
 
         /// <summary>
         /// SYSSETUP.INF: the section of that name.
         /// </summary>
-        private static void xv(string name)
+        private static void RemoveSysSetupSection(string name)
         {
-            xg(ref Resources.ayi, name);
-        }
-
-        /// <summary>
-        /// HIVECLS.INF, on disk: the lines holding text, as xk.
-        /// </summary>
-        private static void xw(string text)
-        {
-            xk(text);
+            RemoveSection(ref Resources.ayi, name);
         }
 
         /// <summary>
         /// NETTCPIP.INF, on disk: the section of that name.
         /// </summary>
-        private static void xx(string name)
+        private static void RemoveNetTcpIpSection(string name)
         {
             string inf = "NETTCPIP.INF";
             if (name != "" && Resources.csf(inf)) {
                 StringCollection lines = new StringCollection();
                 Resources.cmr(inf, ref lines);
-                xg(ref lines, name);
+                RemoveSection(ref lines, name);
                 Resources.cmv(inf, ref lines);
             }
-        }
-
-        private static void xy(string file)
-        {
-            xf(file);
-        }
-
-        private static void xz(string file)
-        {
-            xf(file);
-        }
-
-        private static void yb(string file)
-        {
-            xf(file);
-        }
-
-        /// <summary>
-        /// Blanks the file's entries in TXTSETUP.SIF and DOSNET.INF and leaves the file, which
-        /// RemoteInstallFiles still edits after naming it here.
-        /// </summary>
-        private static void yc(string file)
-        {
-            Resources.ctb(file);
-        }
-
-        private static void yd(string file)
-        {
-            xf(file);
         }
 
         /// <summary>
         /// MSHDC.INF, on disk: the lines holding text.
         /// </summary>
-        private static void ye(string text)
+        private static void RemoveMsHdcLines(string text)
         {
-            xf("MSHDC.INF", text);
+            RemoveInfLines("MSHDC.INF", text);
         }
 
         /// <summary>
         /// TXTSETUP.SIF: the lines holding text (a driver's load and id entries).
         /// </summary>
-        private static void yf(string text)
+        private static void RemoveTxtSetupLines(string text)
         {
-            xf(ref Resources.axw, text, false);
+            RemoveLines(ref Resources.axw, text, false);
         }
 
         /// <summary>

@@ -17,8 +17,8 @@ namespace App.Dialogs {
             if (Directory.Exists(Resources.bcj + "\\cmpnents\\mediactr")) {
                 Resources.csq(Resources.bcj + "\\cmpnents\\mediactr");
             }
-            xh("mediactr.cat");
-            xf("medctroc.dll");
+            RemoveSysSetupLines("mediactr.cat");
+            RemoveFile("medctroc.dll");
 
             for (int i = 0; i < Resources.axx.Count; i++) {
                 if (Resources.axx[i].StartsWith("d3") && Resources.axx[i].IndexOf("\\cmpnents\\mediactr\\I386") > -1) {
@@ -42,8 +42,8 @@ namespace App.Dialogs {
                 Resources.csq(Resources.bcj + "\\cmpnents\\tabletpc");
             }
             
-            xh("tabletpc.cat");
-            xf("tabletoc.dll");
+            RemoveSysSetupLines("tabletpc.cat");
+            RemoveFile("tabletoc.dll");
             
             for (int i = 0; i < Resources.axx.Count; i++) {
                 if (Resources.axx[i].StartsWith("d2") && Resources.axx[i].IndexOf("\\cmpnents\\tabletpc\\I386") > -1) {
@@ -60,217 +60,217 @@ namespace App.Dialogs {
 
 
         public static void UpsFiles() {
-            yc("ups.exe");
-            xf("ups.cpl");
-            xf("apcups.dll");
+            Resources.ctb("ups.exe");
+            RemoveFile("ups.cpl");
+            RemoveFile("apcups.dll");
 
-            xf(ref Resources.aye, "\\ups", false);
-            xf(ref Resources.aye, "ups_", true);
+            RemoveLines(ref Resources.aye, "\\ups", false);
+            RemoveLines(ref Resources.aye, "ups_", true);
         }
 
 
         public static void NetworkWizardFiles()
         {
-            xf("netwzc.inf");
-            xi("");
-            xl("");
+            RemoveFile("netwzc.inf");
+            RemoveHiveSftLines("");
+            RemoveHiveSysLines("");
         }
 
 
         public static void WebViewFiles()
         {
-            xh("webvw.dll");
-            xf("filefold.chm");
-            xf("filefold.hlp");
-            xf("folderop.chm");
+            RemoveSysSetupLines("webvw.dll");
+            RemoveFile("filefold.chm");
+            RemoveFile("filefold.hlp");
+            RemoveFile("folderop.chm");
         }
 
 
         public static void SmartCardFiles()
         {
-            yd("scp11.scp");
-            yd("slbiop.dll");
+            RemoveFile("scp11.scp");
+            RemoveFile("slbiop.dll");
             
-            yc("CompaqM500.scp");
-            yc("slbcom.dll");
-            yd("scredir.dll");
-            yd("sccbase.dll");
+            Resources.ctb("CompaqM500.scp");
+            Resources.ctb("slbcom.dll");
+            RemoveFile("scredir.dll");
+            RemoveFile("sccbase.dll");
             
-            yd("GemplusGPK64K.scp");
-            yd("slbkygen.dll");
+            RemoveFile("GemplusGPK64K.scp");
+            RemoveFile("slbkygen.dll");
             
-            xf("scookie.scp");
-            xf("smclib.sys");
-            xf("sc.chm");
+            RemoveFile("scookie.scp");
+            RemoveFile("smclib.sys");
+            RemoveFile("sc.chm");
             
-            xh("smclib.sys");
+            RemoveSysSetupLines("smclib.sys");
 
             for (int i = 0; i < Resources.axw.Count; i++) {
                 current = Resources.axw[i].ToLower(Resources.bbn);
                 if (current.StartsWith("scard") || current.StartsWith("scc")) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                     if (current.IndexOf(",") > -1) {
                         current = current.Substring(0, current.IndexOf(",") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                 }
             }
 
-            xf(ref Resources.aye, "scardsvr", false);
+            RemoveLines(ref Resources.aye, "scardsvr", false);
 
             Resources.ctf("sczip791");
             Resources.ctf("eiccard");
             Resources.ctf("eicpcard");
 
-            xi("sccertprop");
+            RemoveHiveSftLines("sccertprop");
         }
 
 
         public static void WinlogonNotifyFiles()
         {
-            xf("wlnotify.dll");
-            xi("sccertprop");
-            xi("senslogn");
-            xi("wlballoon");
-            xf("MSTASK.INF", "notify\\schedule");
+            RemoveFile("wlnotify.dll");
+            RemoveHiveSftLines("sccertprop");
+            RemoveHiveSftLines("senslogn");
+            RemoveHiveSftLines("wlballoon");
+            RemoveInfLines("MSTASK.INF", "notify\\schedule");
         }
 
 
         public static void DirectXDiagnosticFiles() {
-            xf("dxdiag.chm");
-            xf("dxdiag.exe");
+            RemoveFile("dxdiag.chm");
+            RemoveFile("dxdiag.exe");
         }
 
 
         public static void FontFiles()
         {
-            xf("ariblk.ttf");
-            xi("ariel_black");
-            xf("comic.ttf");
-            xi("comic_sans");
-            xf("comicbd.ttf");
-            xi("comic_sans_bold");
-            xf("estre.ttf");
-            xi("estrangelo");
-            xf("gautami.ttf");
-            xi("gautami");
-            xf("georgia.ttf");
-            xi("georgia");
-            xf("georgiab.ttf");
-            xi("georgia_bold");
-            xf("georgiai.ttf");
-            xi("georgia_italic");
-            xf("georgiaz.ttf");
-            xi("georgia_bold_italic");
-            xf("impact.ttf");
-            xi("impact");
-            xf("latha.ttf");
-            xi("latha");
-            xf("mangal.ttf");
-            xi("mangal");
-            xf("mvboli.ttf");
-            xi("mvboli");
-            xf("pala.ttf");
-            xi("pala");
-            xf("palab.ttf");
-            xf("palabi.ttf");
-            xf("palai.ttf");
-            xf("raavi.ttf");
-            xi("raavi");
-            xf("script.fon");
-            xi("%script%");
-            xi("script  ");
-            xf("shruti.ttf");
-            xi("shruti");
-            xf("sylfaen.ttf");
-            xi("sylfaen");
-            xf("symbol.ttf");
-            xi("symbol.ttf");
-            xi("symbol   ");
-            xf("tunga.ttf");
-            xi("tunga");
-            xf("webdings.ttf");
-            xi("webdings");
-            xf("wst_czec.fon");
-            xi("wst_czec");
-            xf("wst_engl.fon");
-            xi("wst_engl");
-            xf("wst_fren.fon");
-            xi("wst_fren");
-            xf("wst_germ.fon");
-            xi("wst_germ");
-            xf("wst_ital.fon");
-            xi("wst_ital");
-            xf("wst_span.fon");
-            xi("wst_span");
-            xf("wst_swed.fon");
-            xi("wst_swed");
+            RemoveFile("ariblk.ttf");
+            RemoveHiveSftLines("ariel_black");
+            RemoveFile("comic.ttf");
+            RemoveHiveSftLines("comic_sans");
+            RemoveFile("comicbd.ttf");
+            RemoveHiveSftLines("comic_sans_bold");
+            RemoveFile("estre.ttf");
+            RemoveHiveSftLines("estrangelo");
+            RemoveFile("gautami.ttf");
+            RemoveHiveSftLines("gautami");
+            RemoveFile("georgia.ttf");
+            RemoveHiveSftLines("georgia");
+            RemoveFile("georgiab.ttf");
+            RemoveHiveSftLines("georgia_bold");
+            RemoveFile("georgiai.ttf");
+            RemoveHiveSftLines("georgia_italic");
+            RemoveFile("georgiaz.ttf");
+            RemoveHiveSftLines("georgia_bold_italic");
+            RemoveFile("impact.ttf");
+            RemoveHiveSftLines("impact");
+            RemoveFile("latha.ttf");
+            RemoveHiveSftLines("latha");
+            RemoveFile("mangal.ttf");
+            RemoveHiveSftLines("mangal");
+            RemoveFile("mvboli.ttf");
+            RemoveHiveSftLines("mvboli");
+            RemoveFile("pala.ttf");
+            RemoveHiveSftLines("pala");
+            RemoveFile("palab.ttf");
+            RemoveFile("palabi.ttf");
+            RemoveFile("palai.ttf");
+            RemoveFile("raavi.ttf");
+            RemoveHiveSftLines("raavi");
+            RemoveFile("script.fon");
+            RemoveHiveSftLines("%script%");
+            RemoveHiveSftLines("script  ");
+            RemoveFile("shruti.ttf");
+            RemoveHiveSftLines("shruti");
+            RemoveFile("sylfaen.ttf");
+            RemoveHiveSftLines("sylfaen");
+            RemoveFile("symbol.ttf");
+            RemoveHiveSftLines("symbol.ttf");
+            RemoveHiveSftLines("symbol   ");
+            RemoveFile("tunga.ttf");
+            RemoveHiveSftLines("tunga");
+            RemoveFile("webdings.ttf");
+            RemoveHiveSftLines("webdings");
+            RemoveFile("wst_czec.fon");
+            RemoveHiveSftLines("wst_czec");
+            RemoveFile("wst_engl.fon");
+            RemoveHiveSftLines("wst_engl");
+            RemoveFile("wst_fren.fon");
+            RemoveHiveSftLines("wst_fren");
+            RemoveFile("wst_germ.fon");
+            RemoveHiveSftLines("wst_germ");
+            RemoveFile("wst_ital.fon");
+            RemoveHiveSftLines("wst_ital");
+            RemoveFile("wst_span.fon");
+            RemoveHiveSftLines("wst_span");
+            RemoveFile("wst_swed.fon");
+            RemoveHiveSftLines("wst_swed");
         }
 
 
         public static void DrWatsonFiles()
         {
-            yc("drwatson.exe");
-            yc("drwtsn32.exe");
-            yc("drwtsn32.ico");
+            Resources.ctb("drwatson.exe");
+            Resources.ctb("drwtsn32.exe");
+            Resources.ctb("drwtsn32.ico");
 
-            yc("drwtsn32.tip");
-            xl("drwatson");
-            xi("drwatson");
+            Resources.ctb("drwtsn32.tip");
+            RemoveHiveSysLines("drwatson");
+            RemoveHiveSftLines("drwatson");
         }
 
 
         public static void SharedMediaFiles()
         {
-            xh("shmedia.dll");
+            RemoveSysSetupLines("shmedia.dll");
         }
 
 
         public static void DiskQuotaFiles() {
-            xh("dskquota.dll");
-            xh("dskquoui.dll");
-            xf("dskquoui.chm");
+            RemoveSysSetupLines("dskquota.dll");
+            RemoveSysSetupLines("dskquoui.dll");
+            RemoveFile("dskquoui.chm");
 
-            xf("dskquos.hlp");
-            xf("dskquoui.hlp");
-            xf("dskquos.chm");
-            xf("dskquop.chm");
+            RemoveFile("dskquos.hlp");
+            RemoveFile("dskquoui.hlp");
+            RemoveFile("dskquos.chm");
+            RemoveFile("dskquop.chm");
 
-            xf("proquota.exe");
-            xl("quota management");
-            xk("disk_management");
+            RemoveFile("proquota.exe");
+            RemoveHiveSysLines("quota management");
+            RemoveHiveClsLines("disk_management");
 
-            xk("disk_quota");
-            xi("disk_quota");
+            RemoveHiveClsLines("disk_quota");
+            RemoveHiveSftLines("disk_quota");
         }
 
 
         public static void EudcEditFiles()
         {
-            xf("eudcedit.exe");
-            xf("eudcedit.hlp");
-            xf("eudcedit.chm");
-            xi("eudcedit");
+            RemoveFile("eudcedit.exe");
+            RemoveFile("eudcedit.hlp");
+            RemoveFile("eudcedit.chm");
+            RemoveHiveSftLines("eudcedit");
         }
 
 
         public static void ErrorReportingFiles() {
-            xf("ersvc.dll");
+            RemoveFile("ersvc.dll");
 
-            xf("dumprep.exe");
-            xf("dwil1033.dll");
-            xf("dwwin.exe");
-            xf("faultrep.dll");
+            RemoveFile("dumprep.exe");
+            RemoveFile("dwil1033.dll");
+            RemoveFile("dwwin.exe");
+            RemoveFile("faultrep.dll");
 
             Resources.cmr("HKLM,\"SOFTWARE\\Microsoft\\PCHealth\\ErrorReporting\",\"DoReport\",%D%,0", true);
             Resources.cmr("HKLM,\"SOFTWARE\\Microsoft\\PCHealth\\ErrorReporting\",\"ShowUI\",%D%,0", true);
-            xf(ref Resources.aye, "ersvc", false);
+            RemoveLines(ref Resources.aye, "ersvc", false);
             
-            xi("winerr");
-            xi("ersvc");
+            RemoveHiveSftLines("winerr");
+            RemoveHiveSftLines("ersvc");
         }
 
 
@@ -283,41 +283,41 @@ namespace App.Dialogs {
             Resources.ctf("swflash");
             Resources.cmr("HKCR,\"CLSID\\{B708457E-DB61-4C55-A92F-0D4B5E9B1224}\"", false);
             
-            xf("inetcpl.cpl");
-            xh("inetcpl.cpl");
-            xf("shdoclc.dll");
-            xh("");
-            xf("");
-            xh("");
+            RemoveFile("inetcpl.cpl");
+            RemoveSysSetupLines("inetcpl.cpl");
+            RemoveFile("shdoclc.dll");
+            RemoveSysSetupLines("");
+            RemoveFile("");
+            RemoveSysSetupLines("");
 
-            xh("imgutil.dll");
-            xh("pngfilt.dll");
-            xh("dispex.dll");
-            xh("iesetup.dll");
-            xh("inseng.dll");
+            RemoveSysSetupLines("imgutil.dll");
+            RemoveSysSetupLines("pngfilt.dll");
+            RemoveSysSetupLines("dispex.dll");
+            RemoveSysSetupLines("iesetup.dll");
+            RemoveSysSetupLines("inseng.dll");
 
-            xh("mobsync.dll");
-            xh("mapi32.dll");
+            RemoveSysSetupLines("mobsync.dll");
+            RemoveSysSetupLines("mapi32.dll");
 
-            xh("wupdmgr.exe");
+            RemoveSysSetupLines("wupdmgr.exe");
 
-            xf("shdoclc.dll");
+            RemoveFile("shdoclc.dll");
 
-            yc("hh.exe");
-            xh("msscript.ocx");
-            xh("wshom.ocx");
-            yd("hhctrl.ocx");
-            xh("updspapi.dll");
-            xh("dxtrans.dll");
-            xf("xenroll.dll");
+            Resources.ctb("hh.exe");
+            RemoveSysSetupLines("msscript.ocx");
+            RemoveSysSetupLines("wshom.ocx");
+            RemoveFile("hhctrl.ocx");
+            RemoveSysSetupLines("updspapi.dll");
+            RemoveSysSetupLines("dxtrans.dll");
+            RemoveFile("xenroll.dll");
         }
 
 
         public static void CodecFiles()
         {
-            xh("iac25_32.ax");
+            RemoveSysSetupLines("iac25_32.ax");
 
-            xf("ir32_32.dll");
+            RemoveFile("ir32_32.dll");
             string cab = "MMDRIVER.INF";
             if (Resources.csf(cab)) {
                 Resources.cmr(cab, ref Resources.ayp);
@@ -329,18 +329,18 @@ namespace App.Dialogs {
                 }
                 Resources.cmv(cab, ref Resources.ayp);
             }
-            xi("ir32_32.dll");
+            RemoveHiveSftLines("ir32_32.dll");
 
 
-            xh("ir41_32.ax");
-            xf("ir41_qc.dll");
-            xf("ir41_qcx.dll");
+            RemoveSysSetupLines("ir41_32.ax");
+            RemoveFile("ir41_qc.dll");
+            RemoveFile("ir41_qcx.dll");
 
-            xh("ir50_32.dll");
-            xf("ir50_qc.dll");
-            xf("ir50_qcx.dll");
+            RemoveSysSetupLines("ir50_32.dll");
+            RemoveFile("ir50_qc.dll");
+            RemoveFile("ir50_qcx.dll");
 
-            xf("ivfsrc.ax");
+            RemoveFile("ivfsrc.ax");
 
             cab = "MPLAYER2.INF";
             if (Resources.csf(cab)) {
@@ -363,11 +363,11 @@ namespace App.Dialogs {
                 if (current.IndexOf(".adm") > -1) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                     if (current.IndexOf(",") > -1) {
                         current = current.Substring(0, current.IndexOf(",") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                 }
             }
@@ -404,16 +404,16 @@ namespace App.Dialogs {
         public static void FilterManagerFiles()
         {
             Resources.ctf("foldfilt");
-            xf("fltlib.dll");
-            xf("fltmc.exe");
-            xf("fltmgr.sys");
-            xl("fsfilter");
+            RemoveFile("fltlib.dll");
+            RemoveFile("fltmc.exe");
+            RemoveFile("fltmgr.sys");
+            RemoveHiveSysLines("fsfilter");
         }
 
 
         public static void ConfigureInternetExplorer()
         {
-            xh("msieftp.dll");
+            RemoveSysSetupLines("msieftp.dll");
             Resources.ctf("axant5");
             
             if (Resources.ayo.Contains(Resources.bln))
@@ -456,78 +456,78 @@ namespace App.Dialogs {
             Resources.ctb("ieharden.inf");
             Resources.ctf("ie");
             
-            xh("iepeers.dll");
-            xh("ieaksie.dll");
-            xh("iedkcs32.dll");
-            xh("ieinfo5.ocx");
-            xh("cdfview.dll");
-            xh("licmgr10.dll");
-            xh("msr2c.dll");
-            xh("msrating.dll");
-            xh("mstime.dll");
-            xh("occache.dll");
+            RemoveSysSetupLines("iepeers.dll");
+            RemoveSysSetupLines("ieaksie.dll");
+            RemoveSysSetupLines("iedkcs32.dll");
+            RemoveSysSetupLines("ieinfo5.ocx");
+            RemoveSysSetupLines("cdfview.dll");
+            RemoveSysSetupLines("licmgr10.dll");
+            RemoveSysSetupLines("msr2c.dll");
+            RemoveSysSetupLines("msrating.dll");
+            RemoveSysSetupLines("mstime.dll");
+            RemoveSysSetupLines("occache.dll");
 
-            xh("plugin.ocx");
-            xh("proctexe.ocx");
-            xh("tdc.ocx");
-            xh("webcheck.dll");
-            xh("shdocvw.dll");
-            xh("asctrls.ocx");
+            RemoveSysSetupLines("plugin.ocx");
+            RemoveSysSetupLines("proctexe.ocx");
+            RemoveSysSetupLines("tdc.ocx");
+            RemoveSysSetupLines("webcheck.dll");
+            RemoveSysSetupLines("shdocvw.dll");
+            RemoveSysSetupLines("asctrls.ocx");
 
-            xf("accessib.chm");
-            xf("admparse.dll");
-            xf("ckcnv.exe");
-            xh("corpol.dll");
-            xh("danim.dll");
-            xh("datime.dll");
-            xh("daxctle.ocx");
-            xf("homepage.inf");
-            xf("html.iec");
-            xf("ie4uinit.exe");
-            xf("ieaccess.inf");
-            xf("ieakeng.dll");
-            xf("ieakui.dll");
-            xf("ieencode.dll");
-            xf("ieeula.chm");
-            xf("ieinfo5.mof");
-            yb("ieinfo5.mof");
-            xf("ieos.chm");
-            xf("iereset.inf");
-            xf("iesacls.inf");
-            xf("ieshared.chm");
-            xf("iesupp.chm");
-            xf("ieuinit.inf");
-            xf("iewebhlp.chm");
-            xf("iexplore.chm");
-            xf("iexplore.hlp");
-            xf("inetcorp.adm");
-            xf("inetres.adm");
-            xf("inetres.chm");
-            xf("inetset.adm");
-            xf("jobexec.dll");
-            xf("jsproxy.dll");
-            xh("logon.scr");
-            xf("mmutilse.dll");
-            xf("msencode.dll");
-            xf("msnauth.cnt");
-            xf("msnauth.hlp");
-            xf("msr2cenu.dll");
-            xf("msratelc.dll");
-            xf("ratings.chm");
-            xf("ratings.cnt");
-            xf("ratings.hlp");
-            xf("related.htm");
-            xf("rsaci.rat");
-            xf("secauth.hlp");
-            xf("start.wav");
-            xf("tip.htm");
-            xf("tips.gif");
-            xf("update.cnt");
-            xf("channels.scf");
+            RemoveFile("accessib.chm");
+            RemoveFile("admparse.dll");
+            RemoveFile("ckcnv.exe");
+            RemoveSysSetupLines("corpol.dll");
+            RemoveSysSetupLines("danim.dll");
+            RemoveSysSetupLines("datime.dll");
+            RemoveSysSetupLines("daxctle.ocx");
+            RemoveFile("homepage.inf");
+            RemoveFile("html.iec");
+            RemoveFile("ie4uinit.exe");
+            RemoveFile("ieaccess.inf");
+            RemoveFile("ieakeng.dll");
+            RemoveFile("ieakui.dll");
+            RemoveFile("ieencode.dll");
+            RemoveFile("ieeula.chm");
+            RemoveFile("ieinfo5.mof");
+            RemoveFile("ieinfo5.mof");
+            RemoveFile("ieos.chm");
+            RemoveFile("iereset.inf");
+            RemoveFile("iesacls.inf");
+            RemoveFile("ieshared.chm");
+            RemoveFile("iesupp.chm");
+            RemoveFile("ieuinit.inf");
+            RemoveFile("iewebhlp.chm");
+            RemoveFile("iexplore.chm");
+            RemoveFile("iexplore.hlp");
+            RemoveFile("inetcorp.adm");
+            RemoveFile("inetres.adm");
+            RemoveFile("inetres.chm");
+            RemoveFile("inetset.adm");
+            RemoveFile("jobexec.dll");
+            RemoveFile("jsproxy.dll");
+            RemoveSysSetupLines("logon.scr");
+            RemoveFile("mmutilse.dll");
+            RemoveFile("msencode.dll");
+            RemoveFile("msnauth.cnt");
+            RemoveFile("msnauth.hlp");
+            RemoveFile("msr2cenu.dll");
+            RemoveFile("msratelc.dll");
+            RemoveFile("ratings.chm");
+            RemoveFile("ratings.cnt");
+            RemoveFile("ratings.hlp");
+            RemoveFile("related.htm");
+            RemoveFile("rsaci.rat");
+            RemoveFile("secauth.hlp");
+            RemoveFile("start.wav");
+            RemoveFile("tip.htm");
+            RemoveFile("tips.gif");
+            RemoveFile("update.cnt");
+            RemoveFile("channels.scf");
 
-            xh("mmefxe.ocx");
+            RemoveSysSetupLines("mmefxe.ocx");
 
-            xf("");
+            RemoveFile("");
 
             for (int i = 0; i < Resources.ayi.Count; i++) {
                 current = Resources.ayi[i].ToLower(Resources.bbn);
@@ -536,22 +536,22 @@ namespace App.Dialogs {
                 }
             }
 
-            xi("iexplore.exe");
-            xi("26923b43-4d38-484f-9b9e-de460746276c");
-            xi("internet explorer");
-            xi("active setup");
-            xi("4cfb60c1-faa6-47f1-89aa-0b18730c9fd3");
-            xf(ref Resources.ayf, "1848", false);
-            xf(ref Resources.ayf, "hkr,\"2138\\files\\3", true);
-            xf(ref Resources.ayf, "internet explorer", false);
+            RemoveHiveSftLines("iexplore.exe");
+            RemoveHiveSftLines("26923b43-4d38-484f-9b9e-de460746276c");
+            RemoveHiveSftLines("internet explorer");
+            RemoveHiveSftLines("active setup");
+            RemoveHiveSftLines("4cfb60c1-faa6-47f1-89aa-0b18730c9fd3");
+            RemoveLines(ref Resources.ayf, "1848", false);
+            RemoveLines(ref Resources.ayf, "hkr,\"2138\\files\\3", true);
+            RemoveLines(ref Resources.ayf, "internet explorer", false);
         }
 
 
         public static void CabViewFiles()
         {
-            xh("webcomp.dll");
-            xh("cabview.dll");
-            xf(ref Resources.ayf, "2463", false);
+            RemoveSysSetupLines("webcomp.dll");
+            RemoveSysSetupLines("cabview.dll");
+            RemoveLines(ref Resources.ayf, "2463", false);
         }
 
 
@@ -566,50 +566,50 @@ namespace App.Dialogs {
             Resources.csz("ims.inf");
             Resources.csz("iisdbg.inf");
             Resources.ctb("iis.dll");
-            xf("iis6.cab");
-            xf("iis5_01.cab");
-            xf("iis5_02.cab");
-            xf("iis5_03.cab");
-            xf("iisdbg.cab");
-            xf("iisdbg.dll");
-            xf("iissuba.dll");
-            xf("ims.cab");
-            xf("ins.cab");
-            xf("infoctrs.dll");
-            xf("infoctrs.h2");
-            xf("infoctrs.ini");
-            xf("w3ctrs51.dll");
-            xf("w3ctrs51.h");
-            xf("w3ctrs51.ini");
-            xf("w3ctrs51.reg");
-            xf("ftpctrs.ini");
-            xf("ftpctrs.reg");
-            xf("sp4iis.exe");
-            xh("ins.cat");
-            xh("ims.cat");
-            xh("nt5iis.cat");
-            xh("cdonts.dll");
-            xh("scripto.dll");
-            xf("spiisupd.exe");
-            xf("imsinsnt.dll");
-            xf("certrqtp.inc");
-            xf("certsgcl.inc");
-            xf("certsrck.inc");
-            xi("iis");
-            xf("certrsdn.asp");
-            xf("certrqus.asp");
-            xf("certrqma.asp");
-            xf("certrqbi.asp");
-            xf("certrqad.asp");
-            xf("certrser.asp");
-            xf("certrspn.asp");
-            xf("certrsob.asp");
-            xf("certrsis.asp");
-            xf("certcarc.asp");
-            xf("certckpn.asp");
-            xf("certdflt.asp");
-            xf("certfnsh.asp");
-            xf("certrqxt.asp");
+            RemoveFile("iis6.cab");
+            RemoveFile("iis5_01.cab");
+            RemoveFile("iis5_02.cab");
+            RemoveFile("iis5_03.cab");
+            RemoveFile("iisdbg.cab");
+            RemoveFile("iisdbg.dll");
+            RemoveFile("iissuba.dll");
+            RemoveFile("ims.cab");
+            RemoveFile("ins.cab");
+            RemoveFile("infoctrs.dll");
+            RemoveFile("infoctrs.h2");
+            RemoveFile("infoctrs.ini");
+            RemoveFile("w3ctrs51.dll");
+            RemoveFile("w3ctrs51.h");
+            RemoveFile("w3ctrs51.ini");
+            RemoveFile("w3ctrs51.reg");
+            RemoveFile("ftpctrs.ini");
+            RemoveFile("ftpctrs.reg");
+            RemoveFile("sp4iis.exe");
+            RemoveSysSetupLines("ins.cat");
+            RemoveSysSetupLines("ims.cat");
+            RemoveSysSetupLines("nt5iis.cat");
+            RemoveSysSetupLines("cdonts.dll");
+            RemoveSysSetupLines("scripto.dll");
+            RemoveFile("spiisupd.exe");
+            RemoveFile("imsinsnt.dll");
+            RemoveFile("certrqtp.inc");
+            RemoveFile("certsgcl.inc");
+            RemoveFile("certsrck.inc");
+            RemoveHiveSftLines("iis");
+            RemoveFile("certrsdn.asp");
+            RemoveFile("certrqus.asp");
+            RemoveFile("certrqma.asp");
+            RemoveFile("certrqbi.asp");
+            RemoveFile("certrqad.asp");
+            RemoveFile("certrser.asp");
+            RemoveFile("certrspn.asp");
+            RemoveFile("certrsob.asp");
+            RemoveFile("certrsis.asp");
+            RemoveFile("certcarc.asp");
+            RemoveFile("certckpn.asp");
+            RemoveFile("certdflt.asp");
+            RemoveFile("certfnsh.asp");
+            RemoveFile("certrqxt.asp");
         }
 
 
@@ -640,13 +640,13 @@ namespace App.Dialogs {
                     }
                 }
             }
-            xf("vjoy.dll");
+            RemoveFile("vjoy.dll");
 
-            xf("joy.cpl");
-            xf("joy.chm");
-            xf("dijoy.hlp");
+            RemoveFile("joy.cpl");
+            RemoveFile("joy.chm");
+            RemoveFile("dijoy.hlp");
 
-            xf("gameenum.exe");
+            RemoveFile("gameenum.exe");
         }
 
 
@@ -654,24 +654,24 @@ namespace App.Dialogs {
         {
             Resources.ctf("wmsocm");
             Resources.csz("wmsocm.inf");
-            xf("wms.cab");
-            xf("wms4.cab");
-            xf("wmsocm.dll");
-            xf("wmerrenu.dll");
-            xh("wmsocm.cat");
+            RemoveFile("wms.cab");
+            RemoveFile("wms4.cab");
+            RemoveFile("wmsocm.dll");
+            RemoveFile("wmerrenu.dll");
+            RemoveSysSetupLines("wmsocm.cat");
         }
 
 
         public static void NtBackupFiles()
         {
-            yd("ntbackup.exe");
-            yc("ntbackup.hlp");
-            yc("ntbackup.chm");
-            yc("en-US_ntbackup.exe.mui");
+            RemoveFile("ntbackup.exe");
+            Resources.ctb("ntbackup.hlp");
+            Resources.ctb("ntbackup.chm");
+            Resources.ctb("en-US_ntbackup.exe.mui");
 
-            xl("ntbackup");
-            xi("ntbackup");
-            xk("msbackupfile");
+            RemoveHiveSysLines("ntbackup");
+            RemoveHiveSftLines("ntbackup");
+            RemoveHiveClsLines("msbackupfile");
         }
 
 
@@ -682,59 +682,59 @@ namespace App.Dialogs {
             Resources.ctf("msmqocmw");
             Resources.ctf("msmqocm");
             Resources.ctb("msmqocm.dll");
-            xf("mqsysoc.inf");
-            xf("msmqocm.dll");
+            RemoveFile("mqsysoc.inf");
+            RemoveFile("msmqocm.dll");
 
-            xf("mqad.dll");
-            xf("mqbkup.exe");
-            xf("mqcertui.dll");
-            xf("mqgentr.dll");
-            xf("mqise.dll");
-            xf("mqperf.ini");
-            xf("mqperf.dll");
-            xf("mqsec.dll");
-            xf("mqsnap.dll");
-            xf("mqtgsvc.exe");
-            xf("mqtrig.dll");
-            xf("mqupgrd.dll");
-            xf("mqutil.dll");
-            xf("proxycfg.exe");
-            xf("mqoa10.tlb");
-            xf("mqoa10.tlb");
-            xf("mqoa20.tlb");
-            xf("mqoa.dll");
+            RemoveFile("mqad.dll");
+            RemoveFile("mqbkup.exe");
+            RemoveFile("mqcertui.dll");
+            RemoveFile("mqgentr.dll");
+            RemoveFile("mqise.dll");
+            RemoveFile("mqperf.ini");
+            RemoveFile("mqperf.dll");
+            RemoveFile("mqsec.dll");
+            RemoveFile("mqsnap.dll");
+            RemoveFile("mqtgsvc.exe");
+            RemoveFile("mqtrig.dll");
+            RemoveFile("mqupgrd.dll");
+            RemoveFile("mqutil.dll");
+            RemoveFile("proxycfg.exe");
+            RemoveFile("mqoa10.tlb");
+            RemoveFile("mqoa10.tlb");
+            RemoveFile("mqoa20.tlb");
+            RemoveFile("mqoa.dll");
 
-            xk("dcbcadf5-db1b-4764-9320-9a5082af1581");
-            xk("39ce96fe-f4c5-4484-a143-4c2d5d324229");
-            xk("{f90618ba-49d4-4aaa-ad2a-021d1a7c7ce2}");
-            xk("7fbe7759-5760-444d-b8a5-5e7ab9a84cce");
-            xk("{520185fd-f45e-4b46-a2a6-5828a3f387c0}");
-            xk("0188ac2f-ecb3-4173-9779-635ca2039c72");
-            xk("{02f5e92d-eda5-48ab-ce39-62edf27625e8}");
-            xk("7fbe7759-5760-444d-b8a5-5e7ab9a84cce");
-            xk("64c478fb-f9b0-4695-8a7f-439ac94326d3");
-            xk("39ce96fe-f4c5-4484-a143-4c2d5d324229");
-            xk("d7ab3341-c9d3-11d1-bb47-0080c7c5a2c0");
-            xk("be5f0241-e489-4957-8cc4-a452fcf3e23e");
+            RemoveHiveClsLines("dcbcadf5-db1b-4764-9320-9a5082af1581");
+            RemoveHiveClsLines("39ce96fe-f4c5-4484-a143-4c2d5d324229");
+            RemoveHiveClsLines("{f90618ba-49d4-4aaa-ad2a-021d1a7c7ce2}");
+            RemoveHiveClsLines("7fbe7759-5760-444d-b8a5-5e7ab9a84cce");
+            RemoveHiveClsLines("{520185fd-f45e-4b46-a2a6-5828a3f387c0}");
+            RemoveHiveClsLines("0188ac2f-ecb3-4173-9779-635ca2039c72");
+            RemoveHiveClsLines("{02f5e92d-eda5-48ab-ce39-62edf27625e8}");
+            RemoveHiveClsLines("7fbe7759-5760-444d-b8a5-5e7ab9a84cce");
+            RemoveHiveClsLines("64c478fb-f9b0-4695-8a7f-439ac94326d3");
+            RemoveHiveClsLines("39ce96fe-f4c5-4484-a143-4c2d5d324229");
+            RemoveHiveClsLines("d7ab3341-c9d3-11d1-bb47-0080c7c5a2c0");
+            RemoveHiveClsLines("be5f0241-e489-4957-8cc4-a452fcf3e23e");
         }
 
 
         public static void ConnectionWizardFiles()
         {
             Resources.ctf("icwnt5");
-            xh("inetcfg.dll");
+            RemoveSysSetupLines("inetcfg.dll");
             Resources.cmr("HKCU,\"SOFTWARE\\Microsoft\\Internet Connection Wizard\",\"Completed\",%D%,B", true);
         }
 
 
         public static void JgFontFiles()
         {
-            xf("jgaw400.dll");
-            xf("jgdw400.dll");
-            xf("jgmd400.dll");
-            xf("jgpl400.dll");
-            xf("jgsd400.dll");
-            xf("jgsh400.dll");
+            RemoveFile("jgaw400.dll");
+            RemoveFile("jgdw400.dll");
+            RemoveFile("jgmd400.dll");
+            RemoveFile("jgpl400.dll");
+            RemoveFile("jgsd400.dll");
+            RemoveFile("jgsh400.dll");
         }
 
 
@@ -744,70 +744,70 @@ namespace App.Dialogs {
             Resources.csz("optional.inf");
             Resources.cmr("HKLM,\"%EMN%\\Accessibility_Options\"", false);
 
-            xf("magnify.exe");
-            xf("narrator.exe");
-            xf("osk.exe");
-            xf("utilman.exe");
-            xf("magnify.chm");
-            xf("magnify.hlp");
-            xf("reader.chm");
-            xf("reader.hlp");
-            xf("osk.chm");
-            xf("osk.hlp");
-            xf("utilmgr.chm");
-            xf("utilmgr.hlp");
-            xf("mag_hook.dll");
-            xf("narrhook.dll");
-            xf("sethc.exe");
-            xh("msaatext.dll");
-            xf("sethc.exe");
-            xf("skeys.exe");
+            RemoveFile("magnify.exe");
+            RemoveFile("narrator.exe");
+            RemoveFile("osk.exe");
+            RemoveFile("utilman.exe");
+            RemoveFile("magnify.chm");
+            RemoveFile("magnify.hlp");
+            RemoveFile("reader.chm");
+            RemoveFile("reader.hlp");
+            RemoveFile("osk.chm");
+            RemoveFile("osk.hlp");
+            RemoveFile("utilmgr.chm");
+            RemoveFile("utilmgr.hlp");
+            RemoveFile("mag_hook.dll");
+            RemoveFile("narrhook.dll");
+            RemoveFile("sethc.exe");
+            RemoveSysSetupLines("msaatext.dll");
+            RemoveFile("sethc.exe");
+            RemoveFile("skeys.exe");
 
-            xf(ref Resources.ayg, "hkcu,\"control panel\\accessibility", true);
-            xi("accessibility");
-            xi("magnifier_");
-            xi("narrator_");
-            xi("osk_");
-            xf(ref Resources.ayf, "hkr,\"1257", true);
-            xf(ref Resources.ayf, "hkr,\"1493", true);
-            xf(ref Resources.ayf, "hkr,\"1850", true);
-            xf(ref Resources.ayf, "hkr,\"1898", true);
-            xf(ref Resources.ayf, "hkr,\"1912", true);
+            RemoveLines(ref Resources.ayg, "hkcu,\"control panel\\accessibility", true);
+            RemoveHiveSftLines("accessibility");
+            RemoveHiveSftLines("magnifier_");
+            RemoveHiveSftLines("narrator_");
+            RemoveHiveSftLines("osk_");
+            RemoveLines(ref Resources.ayf, "hkr,\"1257", true);
+            RemoveLines(ref Resources.ayf, "hkr,\"1493", true);
+            RemoveLines(ref Resources.ayf, "hkr,\"1850", true);
+            RemoveLines(ref Resources.ayf, "hkr,\"1898", true);
+            RemoveLines(ref Resources.ayf, "hkr,\"1912", true);
 
-            xh("accessibility");
-            xh("utilman");
-            xh("magnifier");
-            xh("reader");
-            xh("screenkeyboard");
-            xf("utilman.exe");
-            xf("msswchx.exe");
-            xf("umandlg.dll");
-            xk("acwfile");
+            RemoveSysSetupLines("accessibility");
+            RemoveSysSetupLines("utilman");
+            RemoveSysSetupLines("magnifier");
+            RemoveSysSetupLines("reader");
+            RemoveSysSetupLines("screenkeyboard");
+            RemoveFile("utilman.exe");
+            RemoveFile("msswchx.exe");
+            RemoveFile("umandlg.dll");
+            RemoveHiveClsLines("acwfile");
         }
 
 
         public static void InternetAuthenticationFiles()
         {
-            xj("ias");
-            xf("netias.inf");
-            xf("ias.mdb");
-            xh("iasperf.dll");
-            xy("ias.pnf");
-            xh("iasacct.dll");
-            xh("iasads.dll");
-            xh("iasadmin.dll");
-            xh("iasnap.dll");
-            xh("iasnt4.cat");
-            xh("iaspolcy.dll");
-            xh("iasrad.dll");
-            xh("iasrecst.dll");
-            xh("iassam.dll");
-            xh("iassdo.dll");
-            xh("iasevent.dll");
-            xh("iaspipe.dll");
-            xh("iasuserr.dll");
-            xh("iasmmc.dll");
-            xh("napmmc.dll");
+            RemoveNetOcLines("ias");
+            RemoveFile("netias.inf");
+            RemoveFile("ias.mdb");
+            RemoveSysSetupLines("iasperf.dll");
+            RemoveFile("ias.pnf");
+            RemoveSysSetupLines("iasacct.dll");
+            RemoveSysSetupLines("iasads.dll");
+            RemoveSysSetupLines("iasadmin.dll");
+            RemoveSysSetupLines("iasnap.dll");
+            RemoveSysSetupLines("iasnt4.cat");
+            RemoveSysSetupLines("iaspolcy.dll");
+            RemoveSysSetupLines("iasrad.dll");
+            RemoveSysSetupLines("iasrecst.dll");
+            RemoveSysSetupLines("iassam.dll");
+            RemoveSysSetupLines("iassdo.dll");
+            RemoveSysSetupLines("iasevent.dll");
+            RemoveSysSetupLines("iaspipe.dll");
+            RemoveSysSetupLines("iasuserr.dll");
+            RemoveSysSetupLines("iasmmc.dll");
+            RemoveSysSetupLines("napmmc.dll");
 
             for (int i = 0; i < Resources.ayt.Count; i++) {
                 current = Resources.ayt[i].ToLower(Resources.bbn);
@@ -817,64 +817,64 @@ namespace App.Dialogs {
                 }
             }
 
-            xi("\"ias\"");
-            xk("6bc09692-0ce6-11d1-baae-00c04fc2e20d");
-            xk("6bc09693-0ce6-11d1-baae-00c04fc2e20d");
-            xk("6bc096c4-0ce6-11d1-baae-00c04fc2e20d");
+            RemoveHiveSftLines("\"ias\"");
+            RemoveHiveClsLines("6bc09692-0ce6-11d1-baae-00c04fc2e20d");
+            RemoveHiveClsLines("6bc09693-0ce6-11d1-baae-00c04fc2e20d");
+            RemoveHiveClsLines("6bc096c4-0ce6-11d1-baae-00c04fc2e20d");
         }
 
 
         public static void DataAccessFiles() {
-            xh("vbajet32.dll");
+            RemoveSysSetupLines("vbajet32.dll");
 
-            xf("msrecr40.dll");
-            xf("msrepl40.dll");
-            xf("msjetint.dll");
-            xh("msjet40.dll");
-            xz("msjet40.dll");
-            xf("msjint40.dll");
-            xf("msjter40.dll");
-            xh("msjtes40.dll");
-            xz("msjtes40.dll");
-            xh("msrd2x40.dll");
-            xh("msrd3x40.dll");
-            xz("msrd3x40.dll");
-            xf("mswdat10.dll");
-            xf("msexchdao.dll");
-            xf("vbajet32.dll");
+            RemoveFile("msrecr40.dll");
+            RemoveFile("msrepl40.dll");
+            RemoveFile("msjetint.dll");
+            RemoveSysSetupLines("msjet40.dll");
+            RemoveFile("msjet40.dll");
+            RemoveFile("msjint40.dll");
+            RemoveFile("msjter40.dll");
+            RemoveSysSetupLines("msjtes40.dll");
+            RemoveFile("msjtes40.dll");
+            RemoveSysSetupLines("msrd2x40.dll");
+            RemoveSysSetupLines("msrd3x40.dll");
+            RemoveFile("msrd3x40.dll");
+            RemoveFile("mswdat10.dll");
+            RemoveFile("msexchdao.dll");
+            RemoveFile("vbajet32.dll");
 
-            xh("msjetoledb40.dll");
-            xz("msjetoledb40.dll");
-            xf("msjetol1.dll");
-            xh("msexch40.dll");
-            xh("msexcl40.dll");
-            xh("msltus40.dll");
-            xh("mstext80.dll");
-            xh("mstext40.dll");
-            xh("");
+            RemoveSysSetupLines("msjetoledb40.dll");
+            RemoveFile("msjetoledb40.dll");
+            RemoveFile("msjetol1.dll");
+            RemoveSysSetupLines("msexch40.dll");
+            RemoveSysSetupLines("msexcl40.dll");
+            RemoveSysSetupLines("msltus40.dll");
+            RemoveSysSetupLines("mstext80.dll");
+            RemoveSysSetupLines("mstext40.dll");
+            RemoveSysSetupLines("");
 
-            xh("iasrecst.dll");
-            xz("iasrecst.dll");
-            xf("jet500.dll");
-            xk("6bc09693-0ce6-11d1-baae-00c04fc2e20d");
+            RemoveSysSetupLines("iasrecst.dll");
+            RemoveFile("iasrecst.dll");
+            RemoveFile("jet500.dll");
+            RemoveHiveClsLines("6bc09693-0ce6-11d1-baae-00c04fc2e20d");
         }
 
 
         public static void ToshibaDriverFiles() {
-            xf("toside.sys");
-            yf("toside");
-            xl("toside");
-            ye("toside");
-            ye("\"toshiba");
-            ye("toshiba_hdc");
+            RemoveFile("toside.sys");
+            RemoveTxtSetupLines("toside");
+            RemoveHiveSysLines("toside");
+            RemoveMsHdcLines("toside");
+            RemoveMsHdcLines("\"toshiba");
+            RemoveMsHdcLines("toshiba_hdc");
         }
 
 
         public static void MultimediaInfFiles() {
-            xf("mplay32.exe");
-            xf("sndrec32.exe");
-            xh("sndrec32");
-            xh("cdplayerold");
+            RemoveFile("mplay32.exe");
+            RemoveFile("sndrec32.exe");
+            RemoveSysSetupLines("sndrec32");
+            RemoveSysSetupLines("cdplayerold");
             Resources.cso("multimed.inf");
 
             File.Move(Resources.bcj + "\\multimed.inf", Resources.bcj + "\\multimed_org.inf");
@@ -890,62 +890,62 @@ namespace App.Dialogs {
                 }
             }
             Resources.csx("multimed.inf");
-            xg(Resources.bcj + "\\multimed_org.inf");
+            DeleteFile(Resources.bcj + "\\multimed_org.inf");
 
-            xk("mplay32.exe");
-            xk("mplayer");
-            xk("{00022601-0000-0000-C000-000000000046}");
-            xk("{0003000e-0000-0000-c000-000000000046}");
-            xk("{00020c01-0000-0000-c000-000000000046}");
-            xk("hkcr,\".wav");
-            xk("hkcr,\"soundrec");
+            RemoveHiveClsLines("mplay32.exe");
+            RemoveHiveClsLines("mplayer");
+            RemoveHiveClsLines("{00022601-0000-0000-C000-000000000046}");
+            RemoveHiveClsLines("{0003000e-0000-0000-c000-000000000046}");
+            RemoveHiveClsLines("{00020c01-0000-0000-c000-000000000046}");
+            RemoveHiveClsLines("hkcr,\".wav");
+            RemoveHiveClsLines("hkcr,\"soundrec");
         }
 
 
         public static void AdminPakFiles()
         {
-            xf("sasetup.msi");
-            xf("adminpak.msi");
-            xf("adminpk.chm");
-            xh("adminpak.cat");
+            RemoveFile("sasetup.msi");
+            RemoveFile("adminpak.msi");
+            RemoveFile("adminpk.chm");
+            RemoveSysSetupLines("adminpak.cat");
         }
 
 
         public static void CommandLineTools() {
-            yc("arp.exe");
-            yc("at.exe");
-            yc("atsvc.exe");
-            yc("debug.exe");
-            yc("edit.com");
-            yc("edlin.exe");
-            yc("finger.exe");
-            yc("ftp.exe");
-            yc("ipconfig.exe");
-            yc("nbtstat.exe");
-            yc("net.exe");
-            yc("netstat.exe");
-            yc("nslookup.exe");
-            yc("ping.exe");
-            yc("posix.exe");
-            yc("rcp.exe");
-            yc("rdisk.exe");
-            yc("rexec.exe");
-            yc("route.exe");
-            yc("rsh.exe");
-            yc("secfixup.exe");
-            yc("syskey.exe");
-            yc("telnet.exe");
-            yc("tftp.exe");
-            yc("tracert.exe");
-            yc("xcopy.exe");
+            Resources.ctb("arp.exe");
+            Resources.ctb("at.exe");
+            Resources.ctb("atsvc.exe");
+            Resources.ctb("debug.exe");
+            Resources.ctb("edit.com");
+            Resources.ctb("edlin.exe");
+            Resources.ctb("finger.exe");
+            Resources.ctb("ftp.exe");
+            Resources.ctb("ipconfig.exe");
+            Resources.ctb("nbtstat.exe");
+            Resources.ctb("net.exe");
+            Resources.ctb("netstat.exe");
+            Resources.ctb("nslookup.exe");
+            Resources.ctb("ping.exe");
+            Resources.ctb("posix.exe");
+            Resources.ctb("rcp.exe");
+            Resources.ctb("rdisk.exe");
+            Resources.ctb("rexec.exe");
+            Resources.ctb("route.exe");
+            Resources.ctb("rsh.exe");
+            Resources.ctb("secfixup.exe");
+            Resources.ctb("syskey.exe");
+            Resources.ctb("telnet.exe");
+            Resources.ctb("tftp.exe");
+            Resources.ctb("tracert.exe");
+            Resources.ctb("xcopy.exe");
 
-            yc("lpq.exe");
-            yc("lpr.exe");
-            yc("nbtstat.exe");
-            yc("Wizard.pathping.exe");
-            yc("tcpsvcs.exe");
-            yc("tracerpt.exe");
-            yc("tracert6.exe");
+            Resources.ctb("lpq.exe");
+            Resources.ctb("lpr.exe");
+            Resources.ctb("nbtstat.exe");
+            Resources.ctb("Wizard.pathping.exe");
+            Resources.ctb("tcpsvcs.exe");
+            Resources.ctb("tracerpt.exe");
+            Resources.ctb("tracert6.exe");
         }
 
 
@@ -960,24 +960,24 @@ namespace App.Dialogs {
         {
             Resources.ctf("mib");
             Resources.ctf("snmp");
-            xh("dhcpmibd.dll");
-            xf("rtipxmib.dll");
-            xu("snmp.wmi");
-            xj("snmp");
-            xj("snmp");
-            xf("mib.bin");
+            RemoveSysSetupLines("dhcpmibd.dll");
+            RemoveFile("rtipxmib.dll");
+            RemoveFile("snmp.wmi");
+            RemoveNetOcLines("snmp");
+            RemoveNetOcLines("snmp");
+            RemoveFile("mib.bin");
             if (Resources.cmi >= Resources.cmj) {
-                xf("wsnmp32.dll");
-                xf("mgmtapi.dll");
+                RemoveFile("wsnmp32.dll");
+                RemoveFile("mgmtapi.dll");
             }
-            xi("snmp");
+            RemoveHiveSftLines("snmp");
         }
 
 
         public static void ActiveDirectoryFiles()
         {
             if (Resources.cmi < Resources.cmo) {
-                xh("dsprop.dll");
+                RemoveSysSetupLines("dsprop.dll");
             }
             for (int i = 0; i < Resources.ayi.Count; i++) {
                 current = Resources.ayi[i].ToLower(Resources.bbn);
@@ -986,50 +986,50 @@ namespace App.Dialogs {
                 }
             }
 
-            xf("activeds.tlb");
-            xf("dsclient.hlp");
-            xf("omc.chm");
-            xf("olesvr.ico");
-            xf("adsmsext.dll");
-            xf("adsxdll.dll");
-            xf("adsnt.dll");
-            xf("adsnw.dll");
-            xf("netmsg.dll");
-            xf("sam.dll");
-            xh("adprop.dll");
+            RemoveFile("activeds.tlb");
+            RemoveFile("dsclient.hlp");
+            RemoveFile("omc.chm");
+            RemoveFile("olesvr.ico");
+            RemoveFile("adsmsext.dll");
+            RemoveFile("adsxdll.dll");
+            RemoveFile("adsnt.dll");
+            RemoveFile("adsnw.dll");
+            RemoveFile("netmsg.dll");
+            RemoveFile("sam.dll");
+            RemoveSysSetupLines("adprop.dll");
             Resources.csq(Resources.bcc + "ADMT");
-            xf("dsadd.exe");
-            xf("dsadmin.chm");
-            xh("dsadmin.dll");
-            xf("dsadmin.hlp");
-            xf("dsget.exe");
-            xf("dsmod.exe");
-            xf("dsmove.exe");
-            xh("dsquery.dll");
-            xf("dsquery.exe");
-            xf("dsrm.exe");
+            RemoveFile("dsadd.exe");
+            RemoveFile("dsadmin.chm");
+            RemoveSysSetupLines("dsadmin.dll");
+            RemoveFile("dsadmin.hlp");
+            RemoveFile("dsget.exe");
+            RemoveFile("dsmod.exe");
+            RemoveFile("dsmove.exe");
+            RemoveSysSetupLines("dsquery.dll");
+            RemoveFile("dsquery.exe");
+            RemoveFile("dsrm.exe");
 
-            xk("{e2a7d600-ca00-11ce-b88f-00aa003e1398}");
-            xf("dssec.dat");
-            xf("dssite.chm");
-            xf("dssite.msc");
-            xh("domadmin.dll");
-            xf("domadmin.hlp");
-            xf("domadmin.chm");
-            xk("{D45F084F-E6FB-11cf-ADBB-00AA00A007BC}");
-            xk("{ed1ac4d4-fa18-11d1-b350-00a0c922e780}");
-            xk("{f686900f-2a41-4791-bc45-744d5f82bf2e}");
-            xk("{118610b0-ea20-11d1-a316-00c04fb9d83a}");
-            xk("{e372b4af-f473-11d1-bad3-00aa00a1dee9}");
-            xk("{30bb9d24-b0e4-11d1-83fa-00a0c90dc849}");
-            xk("{dd71a000-f690-11d1-851a-00c04fc3005d}");
-            xk("{4212cab6-aa90-11d1-851a-00c04fc3005d}");
-            xk("{366f876c-d5ca-11d2-9a89-00c04f79c5d0}");
-            xk("");
-            xk("");
-            xi("\u0007ds");
-            xi("");
-            xk("hkcr,\"adcs");
+            RemoveHiveClsLines("{e2a7d600-ca00-11ce-b88f-00aa003e1398}");
+            RemoveFile("dssec.dat");
+            RemoveFile("dssite.chm");
+            RemoveFile("dssite.msc");
+            RemoveSysSetupLines("domadmin.dll");
+            RemoveFile("domadmin.hlp");
+            RemoveFile("domadmin.chm");
+            RemoveHiveClsLines("{D45F084F-E6FB-11cf-ADBB-00AA00A007BC}");
+            RemoveHiveClsLines("{ed1ac4d4-fa18-11d1-b350-00a0c922e780}");
+            RemoveHiveClsLines("{f686900f-2a41-4791-bc45-744d5f82bf2e}");
+            RemoveHiveClsLines("{118610b0-ea20-11d1-a316-00c04fb9d83a}");
+            RemoveHiveClsLines("{e372b4af-f473-11d1-bad3-00aa00a1dee9}");
+            RemoveHiveClsLines("{30bb9d24-b0e4-11d1-83fa-00a0c90dc849}");
+            RemoveHiveClsLines("{dd71a000-f690-11d1-851a-00c04fc3005d}");
+            RemoveHiveClsLines("{4212cab6-aa90-11d1-851a-00c04fc3005d}");
+            RemoveHiveClsLines("{366f876c-d5ca-11d2-9a89-00c04f79c5d0}");
+            RemoveHiveClsLines("");
+            RemoveHiveClsLines("");
+            RemoveHiveSftLines("\u0007ds");
+            RemoveHiveSftLines("");
+            RemoveHiveClsLines("hkcr,\"adcs");
         }
 
 
@@ -1038,15 +1038,15 @@ namespace App.Dialogs {
             VersionTools.ahk("syssetup.dll", 12);
             VersionTools.ahk("winlogon.exe", 8);
             VersionTools.ahn("winlogon.exe");
-            xh("els.dll");
-            xf("els.chm");
-            xf("els.hlp");
-            xf("eventlog.dll");
-            xf("eventvwr.exe");
-            xh("eventvwr");
-            yc("netevent.dll");
-            xf("iologmsg.dll");
-            xh("thuisdr1.inf");
+            RemoveSysSetupLines("els.dll");
+            RemoveFile("els.chm");
+            RemoveFile("els.hlp");
+            RemoveFile("eventlog.dll");
+            RemoveFile("eventvwr.exe");
+            RemoveSysSetupLines("eventvwr");
+            Resources.ctb("netevent.dll");
+            RemoveFile("iologmsg.dll");
+            RemoveSysSetupLines("thuisdr1.inf");
 
             Resources.ayp.Clear();
             foreach (string s1 in Resources.aye) {
@@ -1066,11 +1066,11 @@ namespace App.Dialogs {
             }
             Resources.ayp.Clear();
 
-            xf(ref Resources.ayg, "event_viewer", false);
-            xi("event viewer");
-            xi("eventlog");
-            xf(ref Resources.ayf, "event viewer", false);
-            xf(ref Resources.ayf, "hkr,\"1291\\files\\4", true);
+            RemoveLines(ref Resources.ayg, "event_viewer", false);
+            RemoveHiveSftLines("event viewer");
+            RemoveHiveSftLines("eventlog");
+            RemoveLines(ref Resources.ayf, "event viewer", false);
+            RemoveLines(ref Resources.ayf, "hkr,\"1291\\files\\4", true);
         }
 
         public static void FaxFiles()
@@ -1080,79 +1080,79 @@ namespace App.Dialogs {
             Resources.csz("fxsocm.inf");
             Resources.csz("faxsetup.inf");
 
-            xf("faxadmin.dll");
-            xf("faxcount.h");
-            xf("faxevent.dll");
-            xf("faxmapi.dll");
-            xf("faxocm.dll");
-            xf("faxperf.dll");
-            xf("faxperf.ini");
-            xf("faxroute.dll");
-            xf("faxserv.msc");
-            xf("faxt30.dll");
-            xf("faxtiff.dll");
-            xf("faxsvc.exe");
-            xf("faxpatch.exe");
-            xf("fxsocm.dll");
-            xf("winfax.dll");
-            xf("fxsadmin.chm");
-            xf("fxsadmin.hlp");
-            xf("fxsclnt.cab");
-            xf("wfxclntm.exe");
-            xf("fxscov_s.chm");
-            xf("wfxclnt.exe");
-            xh("fxscat.cat");
-            xh("fxsocm.dll");
-            xh("faxadmin.dll");
-            xh("routeext.dll");
-            xh("faxcom.dll");
-            xh("faxshell.dll");
-            xf("wfxsclnt.cab");
-            xf("wfxsclnt.msi");
+            RemoveFile("faxadmin.dll");
+            RemoveFile("faxcount.h");
+            RemoveFile("faxevent.dll");
+            RemoveFile("faxmapi.dll");
+            RemoveFile("faxocm.dll");
+            RemoveFile("faxperf.dll");
+            RemoveFile("faxperf.ini");
+            RemoveFile("faxroute.dll");
+            RemoveFile("faxserv.msc");
+            RemoveFile("faxt30.dll");
+            RemoveFile("faxtiff.dll");
+            RemoveFile("faxsvc.exe");
+            RemoveFile("faxpatch.exe");
+            RemoveFile("fxsocm.dll");
+            RemoveFile("winfax.dll");
+            RemoveFile("fxsadmin.chm");
+            RemoveFile("fxsadmin.hlp");
+            RemoveFile("fxsclnt.cab");
+            RemoveFile("wfxclntm.exe");
+            RemoveFile("fxscov_s.chm");
+            RemoveFile("wfxclnt.exe");
+            RemoveSysSetupLines("fxscat.cat");
+            RemoveSysSetupLines("fxsocm.dll");
+            RemoveSysSetupLines("faxadmin.dll");
+            RemoveSysSetupLines("routeext.dll");
+            RemoveSysSetupLines("faxcom.dll");
+            RemoveSysSetupLines("faxshell.dll");
+            RemoveFile("wfxsclnt.cab");
+            RemoveFile("wfxsclnt.msi");
         }
 
 
         public static void MigrationWizardFiles() {
-            xf("fastwiz.exe");
-            xf("guitrn.dll");
-            xf("guitrn_a.dll");
-            xf("guitrn_u.dll");
-            xf("log.dll");
-            xf("migapp.inf");
-            xf("migism.dll");
-            xf("migism.inf");
-            xf("migism_a.dll");
-            xf("migism_u.dll");
-            xf("migload.exe");
-            xf("migsys.inf");
-            xf("miguser.inf");
-            xf("migwiz.exe");
-            xf("migwiz.man");
-            xf("migwiz.inf");
-            xf("migwiz_a.exe");
-            xf("migwiz_u.exe");
-            xf("script.dll");
-            xf("script_a.dll");
-            xf("script_u.dll");
-            xf("shfolder.dll");
-            xf("sysfiles.inf");
-            xf("sysmod.dll");
-            xf("sysmod_a.dll");
-            xf("sysmod_u.dll");
-            xf("usmtdef.inf");
-            xf("iconlib.dll");
-            xf("migwiz.man");
-            xf("packager.exe");
-            xh("migwiz");
-            xi("migwiz.exe");
-            xh("sysfiles.inf");
+            RemoveFile("fastwiz.exe");
+            RemoveFile("guitrn.dll");
+            RemoveFile("guitrn_a.dll");
+            RemoveFile("guitrn_u.dll");
+            RemoveFile("log.dll");
+            RemoveFile("migapp.inf");
+            RemoveFile("migism.dll");
+            RemoveFile("migism.inf");
+            RemoveFile("migism_a.dll");
+            RemoveFile("migism_u.dll");
+            RemoveFile("migload.exe");
+            RemoveFile("migsys.inf");
+            RemoveFile("miguser.inf");
+            RemoveFile("migwiz.exe");
+            RemoveFile("migwiz.man");
+            RemoveFile("migwiz.inf");
+            RemoveFile("migwiz_a.exe");
+            RemoveFile("migwiz_u.exe");
+            RemoveFile("script.dll");
+            RemoveFile("script_a.dll");
+            RemoveFile("script_u.dll");
+            RemoveFile("shfolder.dll");
+            RemoveFile("sysfiles.inf");
+            RemoveFile("sysmod.dll");
+            RemoveFile("sysmod_a.dll");
+            RemoveFile("sysmod_u.dll");
+            RemoveFile("usmtdef.inf");
+            RemoveFile("iconlib.dll");
+            RemoveFile("migwiz.man");
+            RemoveFile("packager.exe");
+            RemoveSysSetupLines("migwiz");
+            RemoveHiveSftLines("migwiz.exe");
+            RemoveSysSetupLines("sysfiles.inf");
         }
 
 
         public static void GamesFiles()
         {
             Resources.ctf("games");
-            xf("cards.dll");
+            RemoveFile("cards.dll");
             Resources.csz(",games.inf,");
         }
 
@@ -1161,16 +1161,16 @@ namespace App.Dialogs {
         {
             Resources.ctf("igames");
             Resources.csz(",igames.inf,");
-            xf("zoneoc.dll");
+            RemoveFile("zoneoc.dll");
         }
 
 
         public static void OemBiosFiles()
         {
-            xf("oembios.bin");
-            xf("oembios.dat");
-            xf("oembios.sig");
-            xh("oembios.cat");
+            RemoveFile("oembios.bin");
+            RemoveFile("oembios.dat");
+            RemoveFile("oembios.sig");
+            RemoveSysSetupLines("oembios.cat");
         }
 
 
@@ -1184,13 +1184,13 @@ namespace App.Dialogs {
         public static void RsvpFiles()
         {
             Resources.ctf("rsvp");
-            xf("qosname.dll");
-            xf("rsvp.exe");
-            xf("rsvp.ini");
-            xf("rsvp16.dll");
-            xf("rsvpsp.dll");
-            xf("rsvpui.dll");
-            xl("rsvp");
+            RemoveFile("qosname.dll");
+            RemoveFile("rsvp.exe");
+            RemoveFile("rsvp.ini");
+            RemoveFile("rsvp16.dll");
+            RemoveFile("rsvpsp.dll");
+            RemoveFile("rsvpui.dll");
+            RemoveHiveSysLines("rsvp");
         }
 
 
@@ -1198,17 +1198,17 @@ namespace App.Dialogs {
         {
             Resources.ctf("nwlnkipx");
             Resources.ctf("netpsa");
-            xf("psched.sys");
-            xf("spmcastr.dll");
-            xf("pschdprf.ini");
+            RemoveFile("psched.sys");
+            RemoveFile("spmcastr.dll");
+            RemoveFile("pschdprf.ini");
         }
 
 
         public static void DistributedLinkTrackingFiles() {
-            yc("trkwks.exe");
-            xf(ref Resources.aye, "trkwks", false);
-            xf(ref Resources.aye, "track_", true);
-            xi("trkwks");
+            Resources.ctb("trkwks.exe");
+            RemoveLines(ref Resources.aye, "trkwks", false);
+            RemoveLines(ref Resources.aye, "track_", true);
+            RemoveHiveSftLines("trkwks");
         }
 
 
@@ -1217,49 +1217,49 @@ namespace App.Dialogs {
                 Resources.cmr("HKCU,\"Software\\Microsoft\\Ntbackup\",\"Dont Show MS Warning\",0x00010001,1", true);
             }
 
-            yc("NTMarta.dll");
-            yc("ntmsevt.dll");
-            yc("NtmsSnmp.dll");
+            Resources.ctb("NTMarta.dll");
+            Resources.ctb("ntmsevt.dll");
+            Resources.ctb("NtmsSnmp.dll");
 
-            xf("NtmsUiPr.chm");
-            xf("NtmsUiPr.dll");
+            RemoveFile("NtmsUiPr.chm");
+            RemoveFile("NtmsUiPr.dll");
 
-            xf("mll_qic.dll");
-            xf("nt4_mtf.dll");
-            xf("");
+            RemoveFile("mll_qic.dll");
+            RemoveFile("nt4_mtf.dll");
+            RemoveFile("");
 
-            xf("ntmsoprq.msc");
-            xf("rsm.exe");
-            xf("rsm.hlp");
-            xf("rsmconw.chm");
-            xf("rsmddr.dll");
-            yd("rsnotify.exe");
+            RemoveFile("ntmsoprq.msc");
+            RemoveFile("rsm.exe");
+            RemoveFile("rsm.hlp");
+            RemoveFile("rsmconw.chm");
+            RemoveFile("rsmddr.dll");
+            RemoveFile("rsnotify.exe");
 
-            xh("ntmsevt.dll");
-            xh("NtmsSnmp.dll");
-            xh("rsmbi.exe");
-            xh("rsmfsr.exe");
-            xh("rsmsink.exe");
-            xh("rsmui.exe");
+            RemoveSysSetupLines("ntmsevt.dll");
+            RemoveSysSetupLines("NtmsSnmp.dll");
+            RemoveSysSetupLines("rsmbi.exe");
+            RemoveSysSetupLines("rsmfsr.exe");
+            RemoveSysSetupLines("rsmsink.exe");
+            RemoveSysSetupLines("rsmui.exe");
 
-            xf(ref Resources.aye, "ntms", false);
-            xf(ref Resources.aye, "removable_storage", true);
+            RemoveLines(ref Resources.aye, "ntms", false);
+            RemoveLines(ref Resources.aye, "removable_storage", true);
 
-            xk("runrsmui.cmd");
-            xi("NtmsUiPr");
+            RemoveHiveClsLines("runrsmui.cmd");
+            RemoveHiveSftLines("NtmsUiPr");
         }
 
 
         public static void RunAsFiles()
         {
-            yd("seclogon.dll");
-            yc("runas.exe");
-            xh("seclogon.exe");
+            RemoveFile("seclogon.dll");
+            Resources.ctb("runas.exe");
+            RemoveSysSetupLines("seclogon.exe");
 
-            xf(ref Resources.aye, "seclogon", false);
-            xi("seclogon");
+            RemoveLines(ref Resources.aye, "seclogon", false);
+            RemoveHiveSftLines("seclogon");
 
-            xk("runas");
+            RemoveHiveClsLines("runas");
             Resources.cmr("HKCR,\"cplfile\\shell\\runas\"", false);
             Resources.cmr("HKCR,\"exefile\\shell\\runas\"", false);
         }
@@ -1268,36 +1268,36 @@ namespace App.Dialogs {
         public static void WstCodecFiles()
         {
             Resources.ctf("wstcodec");
-            xh("wstdecod.dll");
-            xf("wstpager.ax");
-            xf("wstrendr.ax");
+            RemoveSysSetupLines("wstdecod.dll");
+            RemoveFile("wstpager.ax");
+            RemoveFile("wstrendr.ax");
         }
 
 
         public static void IpConferenceFiles()
         {
-            xh("confmsp.dll");
-            xf("ipconf.tsp");
-            xi("ipconf");
-            xi("conference");
+            RemoveSysSetupLines("confmsp.dll");
+            RemoveFile("ipconf.tsp");
+            RemoveHiveSftLines("ipconf");
+            RemoveHiveSftLines("conference");
         }
 
 
         public static void BackgroundTransferFiles()
         {
             Resources.ctf("qmgr");
-            xf("bitsprx2.mof");
-            xf("bitsprx3.mof");
-            xf("qmgr.mof");
-            xf("");
-            xh("qmgr.mof");
-            xh("qmgrprxy.dll");
+            RemoveFile("bitsprx2.mof");
+            RemoveFile("bitsprx3.mof");
+            RemoveFile("qmgr.mof");
+            RemoveFile("");
+            RemoveSysSetupLines("qmgr.mof");
+            RemoveSysSetupLines("qmgrprxy.dll");
         }
 
 
         public static void WebFoldersFiles()
         {
-            xf("webfldrs.msi");
+            RemoveFile("webfldrs.msi");
             string cab = "IE.INF";
             if (Resources.ayo.Contains(Resources.bhr) && Resources.csf(cab)) {
                 Resources.cmr(cab, ref Resources.ayp);
@@ -1313,57 +1313,57 @@ namespace App.Dialogs {
 
         public static void AlgFiles()
         {
-            xo("svc-alg");
-            xf("alg.exe");
-            xl("svc-alg");
+            RemoveNetServLines("svc-alg");
+            RemoveFile("alg.exe");
+            RemoveHiveSysLines("svc-alg");
         }
 
 
         public static void TextInputFiles()
         {
-            xf("msimtf.dll");
-            xf("thaitip.ime");
-            xh("msctfime.ime");
-            xf("msctfime.ime");
-            xf("ctfmon.exe");
+            RemoveFile("msimtf.dll");
+            RemoveFile("thaitip.ime");
+            RemoveSysSetupLines("msctfime.ime");
+            RemoveFile("msctfime.ime");
+            RemoveFile("ctfmon.exe");
             Resources.cmr("HKCU,\"%SMWC%\\Run\",\"ctfmon.exe\"", false);
             Resources.cmr("HKCU,\"SOFTWARE\\Microsoft\\CTF\"", false);
-            xi("\\ctf");
-            xi("\\imm");
-            xf(ref Resources.ayg, "\\ctf", false);
-            xf(ref Resources.ayf, "hkr,\"2196", true);
-            xf(ref Resources.axy, "system32\\input.dll", false);
-            xl("system32\\input.dll");
-            xf("input.chm");
-            xf("input.hlp");
-            xf("langbar.chm");
-            xh("msutb.dll");
+            RemoveHiveSftLines("\\ctf");
+            RemoveHiveSftLines("\\imm");
+            RemoveLines(ref Resources.ayg, "\\ctf", false);
+            RemoveLines(ref Resources.ayf, "hkr,\"2196", true);
+            RemoveLines(ref Resources.axy, "system32\\input.dll", false);
+            RemoveHiveSysLines("system32\\input.dll");
+            RemoveFile("input.chm");
+            RemoveFile("input.hlp");
+            RemoveFile("langbar.chm");
+            RemoveSysSetupLines("msutb.dll");
         }
 
 
         public static void NetshMonitorFiles()
         {
-            xf("netsh.exe");
-            xf("ipv6mon.dll");
-            xf("ifmon.dll");
-            xf("ippromon.dll");
-            xf("rasmontr.dll");
-            xf("rtrmgr.dll");
-            xf("NSHWB.dll");
-            xf("winsmon.dll");
-            xf("aaaamon.dll");
-            xh("dgnet.dll");
-            xf("hnetmon.dll");
-            xf("NSHIPSEC.DLL");
-            xf("nshipsec.dll");
-            xf("ipmontr.dll");
-            xf("ipxmontr.dll");
-            xf("ipxpromn.dll");
+            RemoveFile("netsh.exe");
+            RemoveFile("ipv6mon.dll");
+            RemoveFile("ifmon.dll");
+            RemoveFile("ippromon.dll");
+            RemoveFile("rasmontr.dll");
+            RemoveFile("rtrmgr.dll");
+            RemoveFile("NSHWB.dll");
+            RemoveFile("winsmon.dll");
+            RemoveFile("aaaamon.dll");
+            RemoveSysSetupLines("dgnet.dll");
+            RemoveFile("hnetmon.dll");
+            RemoveFile("NSHIPSEC.DLL");
+            RemoveFile("nshipsec.dll");
+            RemoveFile("ipmontr.dll");
+            RemoveFile("ipxmontr.dll");
+            RemoveFile("ipxpromn.dll");
             if (!Resources.ayo.Contains(Resources.bko)) {
-                xf("p2pnetsh.dll");
+                RemoveFile("p2pnetsh.dll");
             }
 
-            xi("netsh");
+            RemoveHiveSftLines("netsh");
         }
 
 
@@ -1373,118 +1373,118 @@ namespace App.Dialogs {
                 AlgFiles();
             }
             Resources.ctf("netfw.inf");
-            xh("");
-            xf("firewall.cpl");
-            xh("ip6fwapi.dll");
-            xh("ip6fwcfg.dll");
-            xh("ip6fwhlp.dll");
-            xh("ip6fw.inf");
-            xf("ip6fw.sys");
-            xf("cmnicfg.xml");
-            xf("ipcfg.xml");
-            xf("osinfo.xml");
+            RemoveSysSetupLines("");
+            RemoveFile("firewall.cpl");
+            RemoveSysSetupLines("ip6fwapi.dll");
+            RemoveSysSetupLines("ip6fwcfg.dll");
+            RemoveSysSetupLines("ip6fwhlp.dll");
+            RemoveSysSetupLines("ip6fw.inf");
+            RemoveFile("ip6fw.sys");
+            RemoveFile("cmnicfg.xml");
+            RemoveFile("ipcfg.xml");
+            RemoveFile("osinfo.xml");
 
-            xf("routinglinks.xml");
-            xf("upnphostconfig.xml");
+            RemoveFile("routinglinks.xml");
+            RemoveFile("upnphostconfig.xml");
 
-            xo("svc-sharedaccess");
-            xj("icfv6");
-            xo("no icf/w nat");
-            xs("firewall");
-            xl("firewall");
-            xl("sharedaccess");
-            xi("firewall");
-            xi("");
-            xi("sharedaccess");
-            xk("firewall");
-            xk("ip6fwapi");
-            xk("0ca545c6-37ad-4a6c-bf92-9f7610067ef5");
-            xk("304ce942-6e39-40d8-943a-b913c40c9cd4");
-            xk("ec9846b3-2762-4a6b-a214-6acb603462d2");
-            xk("hkcr,\"hnetcfg.fw");
+            RemoveNetServLines("svc-sharedaccess");
+            RemoveNetOcLines("icfv6");
+            RemoveNetServLines("no icf/w nat");
+            RemoveHiveDefLines("firewall");
+            RemoveHiveSysLines("firewall");
+            RemoveHiveSysLines("sharedaccess");
+            RemoveHiveSftLines("firewall");
+            RemoveHiveSftLines("");
+            RemoveHiveSftLines("sharedaccess");
+            RemoveHiveClsLines("firewall");
+            RemoveHiveClsLines("ip6fwapi");
+            RemoveHiveClsLines("0ca545c6-37ad-4a6c-bf92-9f7610067ef5");
+            RemoveHiveClsLines("304ce942-6e39-40d8-943a-b913c40c9cd4");
+            RemoveHiveClsLines("ec9846b3-2762-4a6b-a214-6acb603462d2");
+            RemoveHiveClsLines("hkcr,\"hnetcfg.fw");
         }
 
 
         public static void SecurityCenterFiles() {
             Resources.ctf("seccntr");
             Resources.csz("seccntr.inf");
-            xh("seccenter");
-            xf(ref Resources.aye, "wscsvc", false);
-            xf(ref Resources.aye, "securitycenter", false);
-            xf(ref Resources.aye, "security_center", true);
-            xi("wscui");
-            xi("security center");
-            xi("3116f0fd-a8d7-46a7-83da-d13c8e2ba836");
-            xf("wscui.cpl");
-            xf("wscsvc.dll");
-            xf("wscntfy.exe");
-            xf("wscenter.mof");
+            RemoveSysSetupLines("seccenter");
+            RemoveLines(ref Resources.aye, "wscsvc", false);
+            RemoveLines(ref Resources.aye, "securitycenter", false);
+            RemoveLines(ref Resources.aye, "security_center", true);
+            RemoveHiveSftLines("wscui");
+            RemoveHiveSftLines("security center");
+            RemoveHiveSftLines("3116f0fd-a8d7-46a7-83da-d13c8e2ba836");
+            RemoveFile("wscui.cpl");
+            RemoveFile("wscsvc.dll");
+            RemoveFile("wscntfy.exe");
+            RemoveFile("wscenter.mof");
         }
 
 
         public static void RemoteAssistanceFiles()
         {
-            xh("remote_assistance");
-            xh("rcimlby.exe");
-            xh("rcbdyctl.dll");
-            xf("rdchost.dll");
-            xf("rdsaddin.exe");
-            xf("rdshost.exe");
-            xf("remasst.chm");
-            xf("sessmgr.exe");
-            xk("msrcincident");
-            xk("ms_rcincident");
+            RemoveSysSetupLines("remote_assistance");
+            RemoveSysSetupLines("rcimlby.exe");
+            RemoveSysSetupLines("rcbdyctl.dll");
+            RemoveFile("rdchost.dll");
+            RemoveFile("rdsaddin.exe");
+            RemoveFile("rdshost.exe");
+            RemoveFile("remasst.chm");
+            RemoveFile("sessmgr.exe");
+            RemoveHiveClsLines("msrcincident");
+            RemoveHiveClsLines("ms_rcincident");
         }
 
 
         public static void RemoteInstallFiles()
         {
-            yc("reminst.inf");
-            yc("risstndrd.sif");
-            yc("ristndrd.sif");
-            yc("osc.cab");
-            yc("welcome.osc");
-            yc("oschoice.exe");
-            yc("startrom.com");
-            yc("startrom.n12");
+            Resources.ctb("reminst.inf");
+            Resources.ctb("risstndrd.sif");
+            Resources.ctb("ristndrd.sif");
+            Resources.ctb("osc.cab");
+            Resources.ctb("welcome.osc");
+            Resources.ctb("oschoice.exe");
+            Resources.ctb("startrom.com");
+            Resources.ctb("startrom.n12");
             string cab = "REMINST.INF";
             if (Resources.csf(cab)) {
                 Resources.cmr(cab, ref Resources.ayp);
-                xg(ref Resources.ayp, "extractfromcabs");
+                RemoveSection(ref Resources.ayp, "extractfromcabs");
                 Resources.cmv(cab, ref Resources.ayp);
             }
             Resources.ctf("reminst");
             Resources.ctf("ocmri");
             Resources.csz("ocmri.inf");
             if (!Resources.csl(ref Resources.blg)) {
-                yc("usetup.exe");
-                yc("osloader.exe");
+                Resources.ctb("usetup.exe");
+                Resources.ctb("osloader.exe");
             }
         }
 
 
         public static void RemoteDesktopFiles() {
-            xf("mstsc.exe");
-            xf("rdesktop.exe");
-            xf("rdesktop.chm");
+            RemoveFile("mstsc.exe");
+            RemoveFile("rdesktop.exe");
+            RemoveFile("rdesktop.chm");
         }
 
 
         public static void PcHealthFiles() {
             Resources.ctf("pchealth");
-            xi("pchealth");
-            xi("event viewer");
+            RemoveHiveSftLines("pchealth");
+            RemoveHiveSftLines("event viewer");
             if (Resources.cms(ref Resources.bmj)) {
-                xh("%SystemRoot%\\pchealth", "13");
+                RemoveSysSetupLines("%SystemRoot%\\pchealth", "13");
             }
         }
 
 
         public static void TimeServiceFiles() {
-            yd("w32time.dll");
+            RemoveFile("w32time.dll");
 
-            xf("w32tm.exe");
-            xf("timesrv.chm");
+            RemoveFile("w32tm.exe");
+            RemoveFile("timesrv.chm");
             bool skip = false;
 
             Resources.ayp.Clear();
@@ -1514,63 +1514,63 @@ namespace App.Dialogs {
 
             Resources.ayp.Clear();
 
-            xi("w32time");
+            RemoveHiveSftLines("w32time");
         }
 
 
         public static void PerformanceLogFiles() {
-            xf("smlogsvc.exe");
+            RemoveFile("smlogsvc.exe");
             for (int i = 0; i < Resources.ayi.Count; i++) {
                 if (Resources.ayi[i].ToLower(Resources.bbn).IndexOf("pdh.dll") > -1) {
                     Resources.ayi[i] = "";
                 }
             }
-            xf(ref Resources.aye, "sysmonlog", false);
+            RemoveLines(ref Resources.aye, "sysmonlog", false);
         }
 
         public static void PerformanceMonitorFiles() {
-            xh("smlogcfg.dll");
+            RemoveSysSetupLines("smlogcfg.dll");
 
-            xf("mpconcepts.chm");
-            xf("smlogcfg.chm");
-            xf("mpconcepts.chm");
-            xf("perfmon.exe");
-            xf("perfmon.msc");
-            xf("sysmon.chm");
-            xf("sysmon.hlp");
-            xh("sysmon.ocx");
-            xh("sysmon");
-            xh("wbemperf.dll");
-            xf("perfos.dll");
-            xf("perfproc.dll");
-            xf("perfdisk.dll");
-            xf("logman.exe");
-            xf("relog.exe");
-            xf("tracerpt.exe");
-            xf("typeperf.exe");
+            RemoveFile("mpconcepts.chm");
+            RemoveFile("smlogcfg.chm");
+            RemoveFile("mpconcepts.chm");
+            RemoveFile("perfmon.exe");
+            RemoveFile("perfmon.msc");
+            RemoveFile("sysmon.chm");
+            RemoveFile("sysmon.hlp");
+            RemoveSysSetupLines("sysmon.ocx");
+            RemoveSysSetupLines("sysmon");
+            RemoveSysSetupLines("wbemperf.dll");
+            RemoveFile("perfos.dll");
+            RemoveFile("perfproc.dll");
+            RemoveFile("perfdisk.dll");
+            RemoveFile("logman.exe");
+            RemoveFile("relog.exe");
+            RemoveFile("tracerpt.exe");
+            RemoveFile("typeperf.exe");
 
-            yc("diskperf.exe");
+            Resources.ctb("diskperf.exe");
 
-            xl("hklm,\"system\\currentcontrolset\\services\\perf");
-            xk("perffile");
-            xk("performance_monitor_file");
+            RemoveHiveSysLines("hklm,\"system\\currentcontrolset\\services\\perf");
+            RemoveHiveClsLines("perffile");
+            RemoveHiveClsLines("performance_monitor_file");
         }
 
         public static void IpSecPolicyFiles() {
-            xf("ipseconw.chm");
-            xf("ipsecsnp.hlp");
-            xf("ipsecw.chm");
-            xf("polagent.dll");
-            xf("polagent.exe");
-            xx("install.addservice.policyagent");
+            RemoveFile("ipseconw.chm");
+            RemoveFile("ipsecsnp.hlp");
+            RemoveFile("ipsecw.chm");
+            RemoveFile("polagent.dll");
+            RemoveFile("polagent.exe");
+            RemoveNetTcpIpSection("install.addservice.policyagent");
         }
 
 
         public static void SystemRestoreFiles()
         {
-            xi("srservice");
+            RemoveHiveSftLines("srservice");
             Resources.ctf("sr");
-            xf("sr.mof");
+            RemoveFile("sr.mof");
         }
 
 
@@ -1580,11 +1580,11 @@ namespace App.Dialogs {
                 if (current.IndexOf(".vbs") > -1 && current.IndexOf("iis") == -1 && !current.StartsWith("adsutil")) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                     if (current.IndexOf(",") > -1) {
                         current = current.Substring(0, current.IndexOf(",") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                 }
             }
@@ -1592,27 +1592,27 @@ namespace App.Dialogs {
 
 
         public static void WindowsTourFiles() {
-            xh("windowstour");
+            RemoveSysSetupLines("windowstour");
             Resources.cmr("HKLM,\"%SMWC%\\Applets\\Tour\",\"RunCount\",%D%,0", true);
             for (int i = 0; i < Resources.axw.Count; i++) {
                 current = Resources.axw[i].ToLower(Resources.bbn);
                 if (current.IndexOf(",91,") > -1 || current.IndexOf(",92,") > -1) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                     if (current.IndexOf(",") > -1) {
                         current = current.Substring(0, current.IndexOf(",") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                 }
             }
             Resources.ayk.Add("tourstart.exe");
-            xf("tourstrt.exe");
-            xf("welcome.exe");
-            xf("welcome.ini");
-            xm(",WelcomeAdd");
-            xm(",WelcomeDel");
+            RemoveFile("tourstrt.exe");
+            RemoveFile("welcome.exe");
+            RemoveFile("welcome.ini");
+            CutSysSetupText(",WelcomeAdd");
+            CutSysSetupText(",WelcomeDel");
         }
 
 
@@ -1621,7 +1621,7 @@ namespace App.Dialogs {
             Resources.ctf("ldmxfws");
             Resources.ctf("scsi");
 
-            xf("hpt3xx.sys");
+            RemoveFile("hpt3xx.sys");
 
             for (int i = 0; i < Resources.aye.Count; i++) {
                 current = Resources.aye[i].ToLower(Resources.bbn);
@@ -1694,51 +1694,51 @@ namespace App.Dialogs {
         public static void JavaVmFiles()
         {
             Resources.ctf("nt5java");
-            xf("clspack.exe");
-            xf("dx3j.dll");
-            xf("javacypt.dll");
-            xf("javaee.dll");
-            xf("javaperm.hlp");
-            xf("javaprxy.dll");
-            xf("javart.dll");
-            xf("javasec.hlp");
-            xf("javasup.vxd");
-            xf("jdbgmgr.exe");
-            xf("jit.dll");
-            xf("jview.exe");
-            xf("msawt.dll");
-            xf("msjava.dll");
-            xf("msjava.exe");
+            RemoveFile("clspack.exe");
+            RemoveFile("dx3j.dll");
+            RemoveFile("javacypt.dll");
+            RemoveFile("javaee.dll");
+            RemoveFile("javaperm.hlp");
+            RemoveFile("javaprxy.dll");
+            RemoveFile("javart.dll");
+            RemoveFile("javasec.hlp");
+            RemoveFile("javasup.vxd");
+            RemoveFile("jdbgmgr.exe");
+            RemoveFile("jit.dll");
+            RemoveFile("jview.exe");
+            RemoveFile("msawt.dll");
+            RemoveFile("msjava.dll");
+            RemoveFile("msjava.exe");
 
-            xf("setdebug.exe");
-            xf("vmhelper.dll");
-            xf("wjview.exe");
-            xf("zonedoff.reg");
-            xf("zonedon.reg");
-            xf("jautoexp.dat");
-            xf("javasntx.dll");
-            xf("jview.exe");
-            xf("runvm.exe");
-            xf("setdebug.exe");
-            xf("vminst.log");
-            xf("wjview.exe");
-            xf("javaperm.hlp");
-            xf("javasec.hlp");
-            xf("javalog.txt");
-            xf("afcr.exe");
-            xf("cabr.exe");
-            xf("classd.exe");
-            xf("classr.exe");
-            xf("dx3r.exe");
-            xf("dxar.exe");
-            xh("msjava.dll");
-            xh("vmhelper.dll");
-            xh("javaprxy.dll");
-            xh("javacypt.dll");
-            xh("msawt.dll");
-            xh("dx3j.dll");
-            xi("msjavavm");
-            xi("desc_java");
+            RemoveFile("setdebug.exe");
+            RemoveFile("vmhelper.dll");
+            RemoveFile("wjview.exe");
+            RemoveFile("zonedoff.reg");
+            RemoveFile("zonedon.reg");
+            RemoveFile("jautoexp.dat");
+            RemoveFile("javasntx.dll");
+            RemoveFile("jview.exe");
+            RemoveFile("runvm.exe");
+            RemoveFile("setdebug.exe");
+            RemoveFile("vminst.log");
+            RemoveFile("wjview.exe");
+            RemoveFile("javaperm.hlp");
+            RemoveFile("javasec.hlp");
+            RemoveFile("javalog.txt");
+            RemoveFile("afcr.exe");
+            RemoveFile("cabr.exe");
+            RemoveFile("classd.exe");
+            RemoveFile("classr.exe");
+            RemoveFile("dx3r.exe");
+            RemoveFile("dxar.exe");
+            RemoveSysSetupLines("msjava.dll");
+            RemoveSysSetupLines("vmhelper.dll");
+            RemoveSysSetupLines("javaprxy.dll");
+            RemoveSysSetupLines("javacypt.dll");
+            RemoveSysSetupLines("msawt.dll");
+            RemoveSysSetupLines("dx3j.dll");
+            RemoveHiveSftLines("msjavavm");
+            RemoveHiveSftLines("desc_java");
         }
 
 
@@ -1756,12 +1756,12 @@ namespace App.Dialogs {
                 }
                 Resources.cmv(cab, ref Resources.ayp);
             }
-            xf("beethov9.wma");
-            xf("newstrys.wma");
+            RemoveFile("beethov9.wma");
+            RemoveFile("newstrys.wma");
             Resources.ctf("mymusic");
-            xf("music.wma");
-            xf("music.bmp");
-            xf("music.asx");
+            RemoveFile("music.wma");
+            RemoveFile("music.bmp");
+            RemoveFile("music.asx");
         }
 
 
@@ -1774,39 +1774,39 @@ namespace App.Dialogs {
             Resources.ctf("netrevnt");
             Resources.ctf("mplayer2");
             Resources.ctf("drm");
-            xh("media player");
-            xh("encdec.dll");
+            RemoveSysSetupLines("media player");
+            RemoveSysSetupLines("encdec.dll");
             Resources.csz("wmpocm.inf");
-            xh("wmpocm.inf");
-            xf("wmpocm.exe");
-            xh("asfsipc.dll");
-            xh("acelpdec.ax");
-            xh("msadds32.ax");
-            xh("dxmasf.dll");
-            xh("iac25_32.ax");
-            xh("ir41_32.ax");
-            xf("msscds32.ax");
-            xf("nl_anetdw.acm");
-            xf("");
-            xf("unregmp2.exe");
-            xf("dcache.bin");
-            xf("mssap.dll");
+            RemoveSysSetupLines("wmpocm.inf");
+            RemoveFile("wmpocm.exe");
+            RemoveSysSetupLines("asfsipc.dll");
+            RemoveSysSetupLines("acelpdec.ax");
+            RemoveSysSetupLines("msadds32.ax");
+            RemoveSysSetupLines("dxmasf.dll");
+            RemoveSysSetupLines("iac25_32.ax");
+            RemoveSysSetupLines("ir41_32.ax");
+            RemoveFile("msscds32.ax");
+            RemoveFile("nl_anetdw.acm");
+            RemoveFile("");
+            RemoveFile("unregmp2.exe");
+            RemoveFile("dcache.bin");
+            RemoveFile("mssap.dll");
         }
 
 
         public static void MediaPlayerCoreFiles()
         {
             Resources.ctf("wmp");
-            xf("wmp.ocx");
-            xf("npdrmv2.zip");
+            RemoveFile("wmp.ocx");
+            RemoveFile("npdrmv2.zip");
 
-            xf("wmpcore.dll");
-            xf("wmplay.chm");
-            xf("wmplayer.chm");
-            xf("wmploc.dll");
-            xf("wmpstub.exe");
-            xf("wmpui.dll");
-            xf("wmpvis.dll");
+            RemoveFile("wmpcore.dll");
+            RemoveFile("wmplay.chm");
+            RemoveFile("wmplayer.chm");
+            RemoveFile("wmploc.dll");
+            RemoveFile("wmpstub.exe");
+            RemoveFile("wmpui.dll");
+            RemoveFile("wmpvis.dll");
             if (Resources.aww) {
                 Resources.cmr("HKLM,\"SOFTWARE\\Microsoft\\MediaPlayer\\ShimInclusionList\\MOZILLA.EXE\"", true);
                 Resources.cmr("HKLM,\"SOFTWARE\\Microsoft\\MediaPlayer\\ShimInclusionList\\PHOENIX.EXE\"", true);
@@ -1819,7 +1819,7 @@ namespace App.Dialogs {
                 for (int i = 0; i < Resources.ayp.Count; i++) {
                     current = Resources.ayp[i];
                     if (current.IndexOf(".wmz") > -1) {
-                        xf(current.Split(',')[0]);
+                        RemoveFile(current.Split(',')[0]);
                     }
                 }
             }
@@ -1833,72 +1833,72 @@ namespace App.Dialogs {
             Resources.ctf("wmdm");
             Resources.ctf("wmp");
             Resources.ctf("wmtour");
-            xh("wmerrenu.cat");
-            xh("thunks.cat");
-            xf("npdrmv2.zip");
-            xq("npdrmv2.zip");
-            xf("npds.zip");
-            xq("npds.zip");
-            xf("mindex.dll");
-            xf("wmerror.dll");
-            xf("asferror.dll");
-            xf("atomic.wmz");
-            xf("bluesky.wmz");
-            xf("goo.wmz");
-            xf("iconic.wmz");
-            xf("personal.wmz");
-            xf("pro.wmz");
-            xf("radio.wmz");
+            RemoveSysSetupLines("wmerrenu.cat");
+            RemoveSysSetupLines("thunks.cat");
+            RemoveFile("npdrmv2.zip");
+            RemoveFile("npdrmv2.zip");
+            RemoveFile("npds.zip");
+            RemoveFile("npds.zip");
+            RemoveFile("mindex.dll");
+            RemoveFile("wmerror.dll");
+            RemoveFile("asferror.dll");
+            RemoveFile("atomic.wmz");
+            RemoveFile("bluesky.wmz");
+            RemoveFile("goo.wmz");
+            RemoveFile("iconic.wmz");
+            RemoveFile("personal.wmz");
+            RemoveFile("pro.wmz");
+            RemoveFile("radio.wmz");
 
             Resources.csz("wmpocm.inf");
-            xh("wmpocm.inf");
-            xf("wmpocm.exe");
-            xf("custsat.dll");
-            xf("wmerrenu.dll");
-            xf("wmerrdeu.dll ");
-            xf("acelpdec.ax");
-            xh("acelpdec.ax");
-            xh("blackbox.dll");
-            xh("msnetobj.dll");
-            xf("");
-            xf("sl_anet.acm");
-            xf("mp43dmod.dll");
-            xf("mp4sdmod.dll");
-            xf("mpg4dmod.dll");
-            xf("msaud32.acm");
-            xf("msisam11.dll");
-            xf("mslbn32.dll");
-            xf("msuni11.dll");
-            xf("wmadmod.dll");
-            xf("wmadmoe.dll");
-            xf("wmasf.dll");
-            xf("wmidx.dll");
-            xf("wmnetmgr.dll");
-            xf("wmnim.dll");
-            xf("wmudrmpk.dll");
-            xf("wmv776.dll");
-            xf("wmv815.dll");
-            xf("wmv976.dll");
-            xf("wvc1dmod.dll");
-            xf("wmv8dmod.dll");
-            xi("cd burning");
-            xk("media_player");
-            xk("00022601-0000-0000-c000-000000000046");
-            xk("hkcr,\"mplayer");
-            xf(ref Resources.ayg, "media_player", false);
-            xf(ref Resources.ayf, "accessories_multimedia_media_player_lnk", true);
+            RemoveSysSetupLines("wmpocm.inf");
+            RemoveFile("wmpocm.exe");
+            RemoveFile("custsat.dll");
+            RemoveFile("wmerrenu.dll");
+            RemoveFile("wmerrdeu.dll ");
+            RemoveFile("acelpdec.ax");
+            RemoveSysSetupLines("acelpdec.ax");
+            RemoveSysSetupLines("blackbox.dll");
+            RemoveSysSetupLines("msnetobj.dll");
+            RemoveFile("");
+            RemoveFile("sl_anet.acm");
+            RemoveFile("mp43dmod.dll");
+            RemoveFile("mp4sdmod.dll");
+            RemoveFile("mpg4dmod.dll");
+            RemoveFile("msaud32.acm");
+            RemoveFile("msisam11.dll");
+            RemoveFile("mslbn32.dll");
+            RemoveFile("msuni11.dll");
+            RemoveFile("wmadmod.dll");
+            RemoveFile("wmadmoe.dll");
+            RemoveFile("wmasf.dll");
+            RemoveFile("wmidx.dll");
+            RemoveFile("wmnetmgr.dll");
+            RemoveFile("wmnim.dll");
+            RemoveFile("wmudrmpk.dll");
+            RemoveFile("wmv776.dll");
+            RemoveFile("wmv815.dll");
+            RemoveFile("wmv976.dll");
+            RemoveFile("wvc1dmod.dll");
+            RemoveFile("wmv8dmod.dll");
+            RemoveHiveSftLines("cd burning");
+            RemoveHiveClsLines("media_player");
+            RemoveHiveClsLines("00022601-0000-0000-c000-000000000046");
+            RemoveHiveClsLines("hkcr,\"mplayer");
+            RemoveLines(ref Resources.ayg, "media_player", false);
+            RemoveLines(ref Resources.ayf, "accessories_multimedia_media_player_lnk", true);
 
             Resources.ctf("MigApp");
-            xf("wmp10.cab");
+            RemoveFile("wmp10.cab");
             Resources.csz("wmp10.inf");
-            xi("wmpinfo");
-            xi("8dd448e6-c188-4aed-af92-44956194eb1f");
+            RemoveHiveSftLines("wmpinfo");
+            RemoveHiveSftLines("8dd448e6-c188-4aed-af92-44956194eb1f");
         }
 
 
         public static void BatteryFiles() {
             Resources.ctf("battery");
-            xf("compbatt.sys");
+            RemoveFile("compbatt.sys");
         }
 
 
@@ -1948,7 +1948,7 @@ namespace App.Dialogs {
         {
             Resources.ctf("tape");
             Resources.ctf("mstape");
-            xf("tape.sys");
+            RemoveFile("tape.sys");
         }
 
 
@@ -1962,11 +1962,11 @@ namespace App.Dialogs {
             Resources.ctf("sbp2");
             Resources.ctf("avc");
             Resources.ctf("wdma_avc");
-            xf("avc.sys");
-            xf("kd1394.dll");
-            yf("ohci1394");
-            yf("ohcil1394");
-            yf("sbp2port");
+            RemoveFile("avc.sys");
+            RemoveFile("kd1394.dll");
+            RemoveTxtSetupLines("ohci1394");
+            RemoveTxtSetupLines("ohcil1394");
+            RemoveTxtSetupLines("sbp2port");
         }
 
 
@@ -1978,11 +1978,11 @@ namespace App.Dialogs {
             Resources.ctf("netaarps");
             Resources.ctf("netauni");
 
-            xf("atm.chm");
-            xf("atmadm.exe");
-            xf("adgetmac.exe");
-            xx("atmarpc.addservice");
-            xf("atmarpc.sys");
+            RemoveFile("atm.chm");
+            RemoveFile("atmadm.exe");
+            RemoveFile("adgetmac.exe");
+            RemoveNetTcpIpSection("atmarpc.addservice");
+            RemoveFile("atmarpc.sys");
         }
 
 
@@ -1992,11 +1992,11 @@ namespace App.Dialogs {
                 if (current.IndexOf(".mof") > -1 || current.IndexOf(".mfl") > -1) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                     if (current.IndexOf(",") > -1) {
                         current = current.Substring(0, current.IndexOf(",") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                 }
             }
@@ -2007,55 +2007,55 @@ namespace App.Dialogs {
             Resources.ctf("winmgmt");
             Resources.ctf("wbemmsi");
             Resources.ctf("");
-            xf("newfeat1.chm");
-            xf("newfeat1.hlp");
-            xf("wmifltr.chm");
-            xf("wmicmoff.xsl");
-            xf("Wbemessp.dll");
-            xf("Wbemevt.mof");
-            xf("wmicvalu.xsl");
-            xf("wminfo.chc");
-            xf("Wmimsevt.dll");
-            xf("Wmipero.dll");
-            xf("textvalu.xsl");
-            xh("servdeps.dll");
-            xh("cimwin32.dll");
-            xh("cimw32ex.dll");
-            xh("cmprops.dll");
-            xh("fastprox.dll");
-            xh("mofd.dll");
-            xh("ntevt.dll");
-            xh("secrcw32.dll");
-            xh("stdprov.dll");
-            xh("");
-            xh("wbemads.dll");
-            xh("wbemads.mof");
-            xh("wbemcomn.dll");
-            xh("wbemcore.dll");
-            xh("wbemdisp.dll");
-            xh("wbemess.dll");
-            xh("wbemprox.dll");
-            xh("wbemsvc.dll");
-            xh("wmiprov.dll");
-            xh("wbemperf.dll");
-            xh("mofcomp.exe");
-            xh("logdrive.dll");
-            xr("cluswmi.mof");
-            xf("wbemupgd.dll");
-            xh("Krashuks.wbm");
-            xf("wmiacpi.sys");
-            xf("");
-            xh("Woodm.mof");
-            xf("");
-            xh("%SystemRoot%\\System32\\Wbem", "12");
-            xf("tscfgwmi.mof");
-            xp("cimomlw9.sys");
-            xf("");
-            xp("");
-            xf("tscfgwmi.mof");
-            xp("tscfgwmi.mof");
-            xi("wbem");
-            xi("wmi");
+            RemoveFile("newfeat1.chm");
+            RemoveFile("newfeat1.hlp");
+            RemoveFile("wmifltr.chm");
+            RemoveFile("wmicmoff.xsl");
+            RemoveFile("Wbemessp.dll");
+            RemoveFile("Wbemevt.mof");
+            RemoveFile("wmicvalu.xsl");
+            RemoveFile("wminfo.chc");
+            RemoveFile("Wmimsevt.dll");
+            RemoveFile("Wmipero.dll");
+            RemoveFile("textvalu.xsl");
+            RemoveSysSetupLines("servdeps.dll");
+            RemoveSysSetupLines("cimwin32.dll");
+            RemoveSysSetupLines("cimw32ex.dll");
+            RemoveSysSetupLines("cmprops.dll");
+            RemoveSysSetupLines("fastprox.dll");
+            RemoveSysSetupLines("mofd.dll");
+            RemoveSysSetupLines("ntevt.dll");
+            RemoveSysSetupLines("secrcw32.dll");
+            RemoveSysSetupLines("stdprov.dll");
+            RemoveSysSetupLines("");
+            RemoveSysSetupLines("wbemads.dll");
+            RemoveSysSetupLines("wbemads.mof");
+            RemoveSysSetupLines("wbemcomn.dll");
+            RemoveSysSetupLines("wbemcore.dll");
+            RemoveSysSetupLines("wbemdisp.dll");
+            RemoveSysSetupLines("wbemess.dll");
+            RemoveSysSetupLines("wbemprox.dll");
+            RemoveSysSetupLines("wbemsvc.dll");
+            RemoveSysSetupLines("wmiprov.dll");
+            RemoveSysSetupLines("wbemperf.dll");
+            RemoveSysSetupLines("mofcomp.exe");
+            RemoveSysSetupLines("logdrive.dll");
+            RemoveFile("cluswmi.mof");
+            RemoveFile("wbemupgd.dll");
+            RemoveSysSetupLines("Krashuks.wbm");
+            RemoveFile("wmiacpi.sys");
+            RemoveFile("");
+            RemoveSysSetupLines("Woodm.mof");
+            RemoveFile("");
+            RemoveSysSetupLines("%SystemRoot%\\System32\\Wbem", "12");
+            RemoveFile("tscfgwmi.mof");
+            RemoveFile("cimomlw9.sys");
+            RemoveFile("");
+            RemoveFile("");
+            RemoveFile("tscfgwmi.mof");
+            RemoveFile("tscfgwmi.mof");
+            RemoveHiveSftLines("wbem");
+            RemoveHiveSftLines("wmi");
 
             Resources.ayp.Clear();
             bool skip = false;
@@ -2091,7 +2091,7 @@ namespace App.Dialogs {
                     Resources.ayi[i] = "";
                 }
             }
-            xk("wmiadapter");
+            RemoveHiveClsLines("wmiadapter");
         }
 
 
@@ -2102,20 +2102,20 @@ namespace App.Dialogs {
             Resources.csc("msmsgs.ins");
             Resources.ctf("SoftboundInfo.BFC");
             Resources.ctf("wmaccess");
-            xh("msmsgs.cat");
-            xf("mmssetup.cab");
-            xf("msmsgs.exe");
-            xf("msgrocm.dll");
+            RemoveSysSetupLines("msmsgs.cat");
+            RemoveFile("mmssetup.cab");
+            RemoveFile("msmsgs.exe");
+            RemoveFile("msgrocm.dll");
             Resources.csz("msmsgs.inf");
             Resources.csz("wmaccess.inf");
-            xh("rtcshare.exe");
+            RemoveSysSetupLines("rtcshare.exe");
         }
 
 
         public static void MessengerService() {
-            xf("her3w3.exe");
-            xv("messenger_service_inst");
-            xi("messenger");
+            RemoveFile("her3w3.exe");
+            RemoveSysSetupSection("messenger_service_inst");
+            RemoveHiveSftLines("messenger");
 
             for (int i = 0; i < Resources.aye.Count; i++) {
                 if (Resources.aye[i].IndexOf("\"msgsvc\",") > -1) {
@@ -2128,36 +2128,36 @@ namespace App.Dialogs {
 
         public static void MovieMakerFiles()
         {
-            xi("movie maker");
+            RemoveHiveSftLines("movie maker");
             Resources.ctf("moviemk");
-            xh("movie maker");
-            xh("wmm2fxa.dll");
-            xh("wmmutil.dll");
-            xf("wmmutil.dll");
-            xf("wmmutil.dll");
-            xf("sample.asf");
-            xf("wmmfilt.dll");
-            xf("wmmres.dll");
+            RemoveSysSetupLines("movie maker");
+            RemoveSysSetupLines("wmm2fxa.dll");
+            RemoveSysSetupLines("wmmutil.dll");
+            RemoveFile("wmmutil.dll");
+            RemoveFile("wmmutil.dll");
+            RemoveFile("sample.asf");
+            RemoveFile("wmmfilt.dll");
+            RemoveFile("wmmres.dll");
         }
 
 
         public static void XmlProvisioningFiles() {
-            xf("msxml3r.dll");
-            xf("urlmon.dll");
+            RemoveFile("msxml3r.dll");
+            RemoveFile("urlmon.dll");
 
-            xk("{BDC87E85-662A-11d2-A09E-00C04F6BEAFD}");
-            xk("{06C41860-4680-11D2-9426-0060B067B858}");
-            xk("{3051E500-4680-11D2-9426-0060B067B858}");
-            xk("{06C67C52-BCBD-11d2-9800-00C04FB92EFD}");
-            xk("{a3b4a85a-57ff-453f-bad8-0216dfcf536e}");
-            xl("khronos_provisioning_repositories_xmlprov._.khronos");
+            RemoveHiveClsLines("{BDC87E85-662A-11d2-A09E-00C04F6BEAFD}");
+            RemoveHiveClsLines("{06C41860-4680-11D2-9426-0060B067B858}");
+            RemoveHiveClsLines("{3051E500-4680-11D2-9426-0060B067B858}");
+            RemoveHiveClsLines("{06C67C52-BCBD-11d2-9800-00C04FB92EFD}");
+            RemoveHiveClsLines("{a3b4a85a-57ff-453f-bad8-0216dfcf536e}");
+            RemoveHiveSysLines("khronos_provisioning_repositories_xmlprov._.khronos");
 
             int i;
             for (i = 0; i < Resources.axw.Count; i++) {
                 current = Resources.axw[i].ToLower(Resources.bbn);
                 if (current.StartsWith("xmlp_") && current.IndexOf("=") > -1) {
                     current = current.Substring(0, current.IndexOf("=") - 1).Trim();
-                    xf(current.Trim('"').Trim());
+                    RemoveFile(current.Trim('"').Trim());
                 }
             }
 
@@ -2174,7 +2174,7 @@ namespace App.Dialogs {
                     break;
                 }
             }
-            xh("%SystemRoot%\\Provisioning", "15");
+            RemoveSysSetupLines("%SystemRoot%\\Provisioning", "15");
         }
 
 
@@ -2226,14 +2226,14 @@ namespace App.Dialogs {
                     Resources.aye[i] = "";
                 }
             }
-            yc("serial.sys");
-            xf("parvdm.sys");
-            xf("parport.sys");
-            yc("serenum.sys");
-            xf("sermouse.sys");
-            xf("dgdrect.inf");
-            xf("portmon.exe");
-            xf("spxports.dll");
+            Resources.ctb("serial.sys");
+            RemoveFile("parvdm.sys");
+            RemoveFile("parport.sys");
+            Resources.ctb("serenum.sys");
+            RemoveFile("sermouse.sys");
+            RemoveFile("dgdrect.inf");
+            RemoveFile("portmon.exe");
+            RemoveFile("spxports.dll");
             for (int i = 0; i < Resources.axw.Count; i++) {
                 current = Resources.axw[i].ToLower(Resources.bbn);
                 if (current.StartsWith("serial ") || current.IndexOf("\"serial\"") > -1 || current.StartsWith("serenum ") || current.IndexOf("\"serenum\"") > -1) {
@@ -2245,7 +2245,7 @@ namespace App.Dialogs {
 
         public static void ScheduledTasksFiles()
         {
-            xi("schedule");
+            RemoveHiveSftLines("schedule");
 
             Resources.ctb("schedsvc.dll");
             Resources.cmr("HKCR,\"%EMN%\\{D6277990-4C6A-11CF-8D87-00AA0060F5BF}\"", false);
@@ -2254,8 +2254,8 @@ namespace App.Dialogs {
             Resources.cmr("HKLM,\"%SC%\\CLSID\\{D6277990-4C6A-11CF-8D87-00AA0060F5BF}\"", false);
             Resources.cmr("HKCR,\"CLSID\\{D6277990-4C6A-11CF-8D87-00AA0060F5BF}\"", false);
 
-            xm(",SchedDel");
-            xm(",SchedAdd");
+            CutSysSetupText(",SchedDel");
+            CutSysSetupText(",SchedAdd");
             string cab = "IE.INF";
             if (Resources.ayo.Contains(Resources.bhr) && Resources.csf(cab)) {
                 Resources.cmr(cab, ref Resources.ayp);
@@ -2269,9 +2269,9 @@ namespace App.Dialogs {
             }
             Resources.ctf("mstask");
 
-            xf("at.exe");
-            xf("mstask.exe");
-            xf("sctasks.exe");
+            RemoveFile("at.exe");
+            RemoveFile("mstask.exe");
+            RemoveFile("sctasks.exe");
         }
 
 
@@ -2281,27 +2281,27 @@ namespace App.Dialogs {
                 if (current.IndexOf(".script") == -1 && current.IndexOf(".scr") > -1) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
-                        xf(current.Trim('"').Trim().Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim().Trim('"').Trim());
                     }
                     if (current.IndexOf(",") > -1) {
                         current = current.Substring(0, current.IndexOf(",") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                 }
             }
-            xf(ref Resources.ayg, "control panel\\screen saver", false);
-            xf(ref Resources.ayg, "hkcu,\"control panel\\desktop\",\"scrnsave.exe", true);
-            xf(ref Resources.ayg, "screen_saver", true);
-            xi("screen saver.");
+            RemoveLines(ref Resources.ayg, "control panel\\screen saver", false);
+            RemoveLines(ref Resources.ayg, "hkcu,\"control panel\\desktop\",\"scrnsave.exe", true);
+            RemoveLines(ref Resources.ayg, "screen_saver", true);
+            RemoveHiveSftLines("screen saver.");
         }
 
 
         public static void WordPadFiles() {
             Resources.ctf("wordpad");
             Resources.csz("wordpad.inf");
-            xw("hkcr,\".doc");
-            xw("winword");
-            xk("hkcr,\".doc");
+            RemoveHiveClsLines("hkcr,\".doc");
+            RemoveHiveClsLines("winword");
+            RemoveHiveClsLines("hkcr,\".doc");
         }
 
 
@@ -2596,7 +2596,7 @@ namespace App.Dialogs {
                             if (current.IndexOf(",") > -1) {
                                 current = current.Substring(0, current.IndexOf(","));
                             }
-                            xf(current.Trim());
+                            RemoveFile(current.Trim());
                         }
                     }
                 }
@@ -2605,17 +2605,17 @@ namespace App.Dialogs {
 
 
         public static void FrontPageExtensionFiles() {
-            xf("fp40ext.cab");
-            xf("fp40ext.dll");
-            xf("fp50ext.cab");
-            xf("fp40ext.dll");
+            RemoveFile("fp40ext.cab");
+            RemoveFile("fp40ext.dll");
+            RemoveFile("fp50ext.cab");
+            RemoveFile("fp40ext.dll");
             Resources.ctf("fp40ext");
             Resources.ctf("fp50ext");
             Resources.csz("fp40ext.inf");
             Resources.csz("fp50ext.inf");
-            xh("fp4.cat");
-            xh("fp5.cat");
-            xi("fp_extensions");
+            RemoveSysSetupLines("fp4.cat");
+            RemoveSysSetupLines("fp5.cat");
+            RemoveHiveSftLines("fp_extensions");
         }
 
 
@@ -2624,41 +2624,41 @@ namespace App.Dialogs {
             Resources.ctf("netlpd");
             Resources.ctf("ippocm");
             Resources.csz("ippocm.inf");
-            xf("lpq.exe");
-            xf("lpr.exe");
-            xf("lprhelp.dll");
-            xf("lprmonui.dll");
-            xh("bidispl.dll");
-            xf("inetpp.dll");
-            xf("inetppui.dll");
-            xf("my.gif");
-            xf("page1.asp");
-            xf("pcl.sep");
-            xf("prtwebvw.css");
-            xf("pscript.sep");
-            xf("sysprint.sep");
-            xf("sysprtj.sep");
-            xf("tcpmib.dll");
-            xf("tcpmon.dll");
-            xf("tcpmon.hlp");
-            xf("tcpmon.ini");
-            xf("tcpmonui.dll");
-            xf("printmon.inf");
-            xh("oleprn.dll");
-            xf("printupg.inf");
-            xf("prtupg9x.inf");
-            xf("wpnpinst.exe");
-            xk("{2A3A8155-7BB3-440b-A802-84F5080FB510}");
+            RemoveFile("lpq.exe");
+            RemoveFile("lpr.exe");
+            RemoveFile("lprhelp.dll");
+            RemoveFile("lprmonui.dll");
+            RemoveSysSetupLines("bidispl.dll");
+            RemoveFile("inetpp.dll");
+            RemoveFile("inetppui.dll");
+            RemoveFile("my.gif");
+            RemoveFile("page1.asp");
+            RemoveFile("pcl.sep");
+            RemoveFile("prtwebvw.css");
+            RemoveFile("pscript.sep");
+            RemoveFile("sysprint.sep");
+            RemoveFile("sysprtj.sep");
+            RemoveFile("tcpmib.dll");
+            RemoveFile("tcpmon.dll");
+            RemoveFile("tcpmon.hlp");
+            RemoveFile("tcpmon.ini");
+            RemoveFile("tcpmonui.dll");
+            RemoveFile("printmon.inf");
+            RemoveSysSetupLines("oleprn.dll");
+            RemoveFile("printupg.inf");
+            RemoveFile("prtupg9x.inf");
+            RemoveFile("wpnpinst.exe");
+            RemoveHiveClsLines("{2A3A8155-7BB3-440b-A802-84F5080FB510}");
             for (int i = 0; i < Resources.axw.Count; i++) {
                 current = Resources.axw[i].ToLower(Resources.bbn);
                 if (current.StartsWith("ipp_")) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                     if (current.IndexOf(",") > -1) {
                         current = current.Substring(0, current.IndexOf(",") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                 }
             }
@@ -2685,11 +2685,11 @@ namespace App.Dialogs {
                 if (current.IndexOf(",26") > -1) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                     if (current.IndexOf(",") > -1) {
                         current = current.Substring(0, current.IndexOf(",") - 1).Trim();
-                        xf(current.Trim('"').Trim());
+                        RemoveFile(current.Trim('"').Trim());
                     }
                 }
             }
