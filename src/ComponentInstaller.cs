@@ -318,16 +318,16 @@ namespace App.Dialogs {
             RemoveSysSetupLines("iac25_32.ax");
 
             RemoveFile("ir32_32.dll");
-            string cab = "MMDRIVER.INF";
-            if (Resources.csf(cab)) {
-                Resources.cmr(cab, ref Resources.ayp);
+            string inf = "MMDRIVER.INF";
+            if (Resources.csf(inf)) {
+                Resources.cmr(inf, ref Resources.ayp);
                 for (int i = 0; i < Resources.ayp.Count; i++) {
                     if (Resources.ayp[i].StartsWith("Indeo")) {
                         Resources.ayp[i] = "";
                         break;
                     }
                 }
-                Resources.cmv(cab, ref Resources.ayp);
+                Resources.cmv(inf, ref Resources.ayp);
             }
             RemoveHiveSftLines("ir32_32.dll");
 
@@ -342,16 +342,16 @@ namespace App.Dialogs {
 
             RemoveFile("ivfsrc.ax");
 
-            cab = "MPLAYER2.INF";
-            if (Resources.csf(cab)) {
-                Resources.cmr(cab, ref Resources.ayp);
+            inf = "MPLAYER2.INF";
+            if (Resources.csf(inf)) {
+                Resources.cmr(inf, ref Resources.ayp);
                 for (int i = 0; i < Resources.ayp.Count; i++) {
                     if (Resources.ayp[i].IndexOf("ivfsrc.ax") > -1) {
                         Resources.ayp[i] = "";
                         break;
                     }
                 }
-                Resources.cmv(cab, ref Resources.ayp);
+                Resources.cmv(inf, ref Resources.ayp);
             }
         }
 
@@ -373,29 +373,29 @@ namespace App.Dialogs {
             }
 
             if (Resources.csl(ref Resources.bmx)) {
-                string cab = "WMP.INF";
-                if (Resources.csf(cab)) {
-                    Resources.cmr(cab, ref Resources.ayp);
+                string inf = "WMP.INF";
+                if (Resources.csf(inf)) {
+                    Resources.cmr(inf, ref Resources.ayp);
                     for (int j = 0; j < Resources.ayp.Count; j++) {
                         current = Resources.ayp[j].ToLower(Resources.bbn);
                         if (current.StartsWith("wmplayer.adm")) {
                             Resources.ayp[j] = "";
                         }
                     }
-                    Resources.cmv(cab, ref Resources.ayp);
+                    Resources.cmv(inf, ref Resources.ayp);
                 }
             }
             if (Resources.csl(ref Resources.bip)) {
-                string cab = "AU.INF";
-                if (Resources.csf(cab)) {
-                    Resources.cmr(cab, ref Resources.ayp);
+                string inf = "AU.INF";
+                if (Resources.csf(inf)) {
+                    Resources.cmr(inf, ref Resources.ayp);
                     for (int j = 0; j < Resources.ayp.Count; j++) {
                         current = Resources.ayp[j].ToLower(Resources.bbn);
                         if (current.StartsWith("wuau.adm")) {
                             Resources.ayp[j] = "";
                         }
                     }
-                    Resources.cmv(cab, ref Resources.ayp);
+                    Resources.cmv(inf, ref Resources.ayp);
                 }
             }
         }
@@ -1298,15 +1298,15 @@ namespace App.Dialogs {
         public static void WebFoldersFiles()
         {
             RemoveFile("webfldrs.msi");
-            string cab = "IE.INF";
-            if (Resources.ayo.Contains(Resources.bhr) && Resources.csf(cab)) {
-                Resources.cmr(cab, ref Resources.ayp);
+            string inf = "IE.INF";
+            if (Resources.ayo.Contains(Resources.bhr) && Resources.csf(inf)) {
+                Resources.cmr(inf, ref Resources.ayp);
                 for (int i = 0; i < Resources.ayp.Count; i++) {
                     if (Resources.ayp[i].ToLower(Resources.bbn).IndexOf("webfldr") > -1) {
                         Resources.ayp[i] = "";
                     }
                 }
-                Resources.cmv(cab, ref Resources.ayp);
+                Resources.cmv(inf, ref Resources.ayp);
             }
         }
 
@@ -1447,11 +1447,11 @@ namespace App.Dialogs {
             Resources.ctb("oschoice.exe");
             Resources.ctb("startrom.com");
             Resources.ctb("startrom.n12");
-            string cab = "REMINST.INF";
-            if (Resources.csf(cab)) {
-                Resources.cmr(cab, ref Resources.ayp);
+            string inf = "REMINST.INF";
+            if (Resources.csf(inf)) {
+                Resources.cmr(inf, ref Resources.ayp);
                 RemoveSection(ref Resources.ayp, "extractfromcabs");
-                Resources.cmv(cab, ref Resources.ayp);
+                Resources.cmv(inf, ref Resources.ayp);
             }
             Resources.ctf("reminst");
             Resources.ctf("ocmri");
@@ -1643,10 +1643,10 @@ namespace App.Dialogs {
             }
             Resources.cms(ref Resources.axw);
 
-            string cab = "SCSI.INF";
-            if (Resources.csf(cab)) {
+            string inf = "SCSI.INF";
+            if (Resources.csf(inf)) {
                 bool skip = false;
-                Resources.cmr(cab, ref Resources.ayp);
+                Resources.cmr(inf, ref Resources.ayp);
                 for (int i = 0; i < Resources.ayp.Count; i++) {
                     current = Resources.ayp[i].ToLower(Resources.bbn);
                     if (skip && current.StartsWith("[")) {
@@ -1663,13 +1663,13 @@ namespace App.Dialogs {
                         skip = true;
                     }
                 }
-                Resources.cmv(cab, ref Resources.ayp);
+                Resources.cmv(inf, ref Resources.ayp);
             }
 
-            cab = "PNPSCSI.INF";
-            if (Resources.csf(cab)) {
+            inf = "PNPSCSI.INF";
+            if (Resources.csf(inf)) {
                 bool skip = false;
-                Resources.cmr(cab, ref Resources.ayp);
+                Resources.cmr(inf, ref Resources.ayp);
                 for (int i = 0; i < Resources.ayp.Count; i++) {
                     current = Resources.ayp[i].ToLower(Resources.bbn);
                     if (skip && current.StartsWith("[")) {
@@ -1686,7 +1686,7 @@ namespace App.Dialogs {
                         skip = true;
                     }
                 }
-                Resources.cmv(cab, ref Resources.ayp);
+                Resources.cmv(inf, ref Resources.ayp);
             }
         }
 
@@ -1744,9 +1744,9 @@ namespace App.Dialogs {
 
         public static void MyMusicFiles()
         {
-            string cab = "SHL_IMG.INF";
-            if (Resources.csf(cab)) {
-                Resources.cmr(cab, ref Resources.ayp);
+            string inf = "SHL_IMG.INF";
+            if (Resources.csf(inf)) {
+                Resources.cmr(inf, ref Resources.ayp);
                 for (int i = 0; i < Resources.ayp.Count; i++) {
                     current = Resources.ayp[i];
                     if (current.IndexOf(",DefaultMyMusic.CopyFiles") > -1) {
@@ -1754,7 +1754,7 @@ namespace App.Dialogs {
                         break;
                     }
                 }
-                Resources.cmv(cab, ref Resources.ayp);
+                Resources.cmv(inf, ref Resources.ayp);
             }
             RemoveFile("beethov9.wma");
             RemoveFile("newstrys.wma");
@@ -1813,9 +1813,9 @@ namespace App.Dialogs {
                 Resources.cmr("HKLM,\"SOFTWARE\\Microsoft\\MediaPlayer\\ShimInclusionList\\MOZILLAFIREBIRD.EXE\"", true);
                 Resources.cmr("HKLM,\"SOFTWARE\\Microsoft\\MediaPlayer\\ShimInclusionList\\FIREFOX.EXE\"", true);
             }
-            string cab = "SYSFILES.INF";
-            if (Resources.csf(cab)) {
-                Resources.cmr(cab, ref Resources.ayp);
+            string inf = "SYSFILES.INF";
+            if (Resources.csf(inf)) {
+                Resources.cmr(inf, ref Resources.ayp);
                 for (int i = 0; i < Resources.ayp.Count; i++) {
                     current = Resources.ayp[i];
                     if (current.IndexOf(".wmz") > -1) {
@@ -2256,16 +2256,16 @@ namespace App.Dialogs {
 
             CutSysSetupText(",SchedDel");
             CutSysSetupText(",SchedAdd");
-            string cab = "IE.INF";
-            if (Resources.ayo.Contains(Resources.bhr) && Resources.csf(cab)) {
-                Resources.cmr(cab, ref Resources.ayp);
+            string inf = "IE.INF";
+            if (Resources.ayo.Contains(Resources.bhr) && Resources.csf(inf)) {
+                Resources.cmr(inf, ref Resources.ayp);
                 for (int i = 0; i < Resources.ayp.Count; i++) {
                     current = Resources.ayp[i].ToLower(Resources.bbn);
                     if (current.IndexOf("mstask") > -1 || current.IndexOf("schedulingagent") > -1) {
                         Resources.ayp[i] = "";
                     }
                 }
-                Resources.cmv(cab, ref Resources.ayp);
+                Resources.cmv(inf, ref Resources.ayp);
             }
             Resources.ctf("mstask");
 
@@ -2306,7 +2306,7 @@ namespace App.Dialogs {
 
 
         public static void LocaleFiles() {
-            bool sp2 = false;
+            bool weu = false;
             bool cee = false;
             bool bte = false;
             bool grk = false;
@@ -2330,16 +2330,16 @@ namespace App.Dialogs {
                     if (current.IndexOf(";x") > -1) {
                         break;
                     } else if (current.StartsWith("[locale_list_1]")) {
-                        sp2 = true;
+                        weu = true;
                         break;
                     }
-                    if (sp2) {
+                    if (weu) {
                         if (current.StartsWith("0x") && !current.StartsWith("0x00010407")) {
-                            sp2 = false;
+                            weu = false;
                             break;
                         } else if (current.StartsWith("[")) {
                             setups.AddRange(new string[] { "nls.lgfiles.install.westerneurope", "kbd.lgfiles.westerneurope", "westerneurope_fonts_remove", "agt.dll.lgfiles.westerneurope", "agt.hlp.lgfiles.westerneurope" });
-                            sp2 = false;
+                            weu = false;
                             continue;
                         }
                     }
