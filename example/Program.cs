@@ -11,15 +11,15 @@ static class Program
 	[STAThread]
 	static void Main( string[] args )
 	{
-		Resources.bcj = Path.GetFullPath( args[0] );
-		Resources.bcc = Find( Resources.bcj, "I386" ) + Path.DirectorySeparatorChar;
+		Resources.SourceFolder = Path.GetFullPath( args[0] );
+		Resources.I386Folder = Find( Resources.SourceFolder, "I386" ) + Path.DirectorySeparatorChar;
 
 		string[] infs = { "TXTSETUP.SIF", "DOSNET.INF", "INTL.INF", "HIVESYS.INF", "HIVEDEF.INF", "SYSSETUP.INF", "HIVESFT.INF", "HIVEUSD.INF", "DEFLTWK.INF", "DEFLTSV.INF" };
-		StringCollection[] lists = { Resources.axw, Resources.axx, Resources.axy, Resources.aye, Resources.ayg, Resources.ayi, Resources.ayt, Resources.ayf, Resources.ayb, Resources.ayc };
+		StringCollection[] lists = { Resources.TxtSetupLines, Resources.DosNetLines, Resources.IntlLines, Resources.HiveSysLines, Resources.HiveDefLines, Resources.SysSetupLines, Resources.HiveSftLines, Resources.HiveUsdLines, Resources.DefltWkLines, Resources.DefltSvLines };
 		for( int i = 0; i < infs.Length; i++ )
 		{
-			if( Resources.csf( infs[i] ) )
-				Resources.cmr( infs[i], ref lists[i] );
+			if( Resources.HasFile( infs[i] ) )
+				Resources.ReadInf( infs[i], ref lists[i] );
 		}
 
 		ComponentInstaller.FontFiles();
@@ -27,12 +27,12 @@ static class Program
 
 		for( int i = 0; i < infs.Length; i++ )
 		{
-			if( Resources.csf( infs[i] ) )
-				Resources.cmv( infs[i], ref lists[i] );
+			if( Resources.HasFile( infs[i] ) )
+				Resources.WriteInf( infs[i], ref lists[i] );
 		}
-		Console.WriteLine( "Fonts and games taken out of " + Resources.bcj );
+		Console.WriteLine( "Fonts and games taken out of " + Resources.SourceFolder );
 
-		Application.Run( new DriverListDialog( Find( Resources.bcc, "TXTSETUP.SIF" ) ) );
+		Application.Run( new DriverListDialog( Find( Resources.I386Folder, "TXTSETUP.SIF" ) ) );
 	}
 
 	// The entry of that name in the folder, whatever its case, as Windows finds it.

@@ -14,8 +14,8 @@ namespace App.Dialogs {
         /// </summary>
         private static void RemoveFile(string file)
         {
-            Resources.csc(file);
-            Resources.ctb(file);
+            Resources.DeleteSourceFile(file);
+            Resources.RemoveFileEntries(file);
         }
 
         /// <summary>
@@ -49,9 +49,9 @@ namespace App.Dialogs {
             }
             bool inSection = false;
             for (int i = 0; i < lines.Count; i++) {
-                string lower = lines[i].Trim().ToLower(Resources.bbn);
+                string lower = lines[i].Trim().ToLower(Resources.Culture);
                 if (lower.StartsWith("[")) {
-                    inSection = lower.StartsWith("[" + name.ToLower(Resources.bbn) + "]");
+                    inSection = lower.StartsWith("[" + name.ToLower(Resources.Culture) + "]");
                 }
                 if (inSection) {
                     lines[i] = "";
@@ -64,7 +64,7 @@ namespace App.Dialogs {
         /// </summary>
         private static void RemoveSysSetupLines(string text)
         {
-            RemoveLines(ref Resources.ayi, text, false);
+            RemoveLines(ref Resources.SysSetupLines, text, false);
         }
 
         /// <summary>
@@ -75,10 +75,10 @@ namespace App.Dialogs {
             if (dir == "" || id == "") {
                 return;
             }
-            for (int i = 0; i < Resources.ayi.Count; i++) {
-                string lower = Resources.ayi[i].ToLower(Resources.bbn);
-                if (lower.StartsWith(id.ToLower(Resources.bbn)) && lower.IndexOf(dir.ToLower(Resources.bbn)) > -1) {
-                    Resources.ayi[i] = "";
+            for (int i = 0; i < Resources.SysSetupLines.Count; i++) {
+                string lower = Resources.SysSetupLines[i].ToLower(Resources.Culture);
+                if (lower.StartsWith(id.ToLower(Resources.Culture)) && lower.IndexOf(dir.ToLower(Resources.Culture)) > -1) {
+                    Resources.SysSetupLines[i] = "";
                 }
             }
         }
@@ -88,7 +88,7 @@ namespace App.Dialogs {
         /// </summary>
         private static void RemoveHiveSftLines(string text)
         {
-            RemoveLines(ref Resources.ayt, text, false);
+            RemoveLines(ref Resources.HiveSftLines, text, false);
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace App.Dialogs {
         /// </summary>
         private static void RemoveHiveSysLines(string text)
         {
-            RemoveLines(ref Resources.aye, text, false);
+            RemoveLines(ref Resources.HiveSysLines, text, false);
         }
 
         /// <summary>
@@ -123,10 +123,10 @@ namespace App.Dialogs {
             if (text == "") {
                 return;
             }
-            for (int i = 0; i < Resources.ayi.Count; i++) {
+            for (int i = 0; i < Resources.SysSetupLines.Count; i++) {
                 int at;
-                while ((at = Resources.ayi[i].ToLower(Resources.bbn).IndexOf(text.ToLower(Resources.bbn))) > -1) {
-                    Resources.ayi[i] = Resources.ayi[i].Remove(at, text.Length);
+                while ((at = Resources.SysSetupLines[i].ToLower(Resources.Culture).IndexOf(text.ToLower(Resources.Culture))) > -1) {
+                    Resources.SysSetupLines[i] = Resources.SysSetupLines[i].Remove(at, text.Length);
                 }
             }
         }
@@ -144,7 +144,7 @@ namespace App.Dialogs {
         /// </summary>
         private static void RemoveHiveDefLines(string text)
         {
-            RemoveLines(ref Resources.ayg, text, false);
+            RemoveLines(ref Resources.HiveDefLines, text, false);
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace App.Dialogs {
         /// </summary>
         private static void RemoveSysSetupSection(string name)
         {
-            RemoveSection(ref Resources.ayi, name);
+            RemoveSection(ref Resources.SysSetupLines, name);
         }
 
         /// <summary>
@@ -161,11 +161,11 @@ namespace App.Dialogs {
         private static void RemoveNetTcpIpSection(string name)
         {
             string inf = "NETTCPIP.INF";
-            if (name != "" && Resources.csf(inf)) {
+            if (name != "" && Resources.HasFile(inf)) {
                 StringCollection lines = new StringCollection();
-                Resources.cmr(inf, ref lines);
+                Resources.ReadInf(inf, ref lines);
                 RemoveSection(ref lines, name);
-                Resources.cmv(inf, ref lines);
+                Resources.WriteInf(inf, ref lines);
             }
         }
 
@@ -182,7 +182,7 @@ namespace App.Dialogs {
         /// </summary>
         private static void RemoveTxtSetupLines(string text)
         {
-            RemoveLines(ref Resources.axw, text, false);
+            RemoveLines(ref Resources.TxtSetupLines, text, false);
         }
 
         /// <summary>

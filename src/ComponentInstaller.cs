@@ -11,21 +11,21 @@ namespace App.Dialogs {
 
         public static void ConfigureMediaCenter()
         {
-            Resources.ctf("medctroc");
-            Resources.csz("medctroc.inf");
+            Resources.RemoveInf("medctroc");
+            Resources.RemoveSysOcLines("medctroc.inf");
 
-            if (Directory.Exists(Resources.bcj + "\\cmpnents\\mediactr")) {
-                Resources.csq(Resources.bcj + "\\cmpnents\\mediactr");
+            if (Directory.Exists(Resources.SourceFolder + "\\cmpnents\\mediactr")) {
+                Resources.DeleteFolder(Resources.SourceFolder + "\\cmpnents\\mediactr");
             }
             RemoveSysSetupLines("mediactr.cat");
             RemoveFile("medctroc.dll");
 
-            for (int i = 0; i < Resources.axx.Count; i++) {
-                if (Resources.axx[i].StartsWith("d3") && Resources.axx[i].IndexOf("\\cmpnents\\mediactr\\I386") > -1) {
-                    Resources.axx[i] = "";
-                    for (int j = 0; j < Resources.axx.Count; j++) {
-                        if (Resources.axx[j].StartsWith("d3,")) {
-                            Resources.axx[j] = "";
+            for (int i = 0; i < Resources.DosNetLines.Count; i++) {
+                if (Resources.DosNetLines[i].StartsWith("d3") && Resources.DosNetLines[i].IndexOf("\\cmpnents\\mediactr\\I386") > -1) {
+                    Resources.DosNetLines[i] = "";
+                    for (int j = 0; j < Resources.DosNetLines.Count; j++) {
+                        if (Resources.DosNetLines[j].StartsWith("d3,")) {
+                            Resources.DosNetLines[j] = "";
                         }
                     }
                     break;
@@ -36,21 +36,21 @@ namespace App.Dialogs {
 
         public static void ConfigureTabletPc()
         {
-            Resources.ctf("tabletpc");
-            Resources.csz("tabletpc.inf");
-            if (Directory.Exists(Resources.bcj + "\\cmpnents\\tabletpc")) {
-                Resources.csq(Resources.bcj + "\\cmpnents\\tabletpc");
+            Resources.RemoveInf("tabletpc");
+            Resources.RemoveSysOcLines("tabletpc.inf");
+            if (Directory.Exists(Resources.SourceFolder + "\\cmpnents\\tabletpc")) {
+                Resources.DeleteFolder(Resources.SourceFolder + "\\cmpnents\\tabletpc");
             }
             
             RemoveSysSetupLines("tabletpc.cat");
             RemoveFile("tabletoc.dll");
             
-            for (int i = 0; i < Resources.axx.Count; i++) {
-                if (Resources.axx[i].StartsWith("d2") && Resources.axx[i].IndexOf("\\cmpnents\\tabletpc\\I386") > -1) {
-                    Resources.axx[i] = "";
-                    for (int j = 0; j < Resources.axx.Count; j++) {
-                        if (Resources.axx[j].StartsWith("d2,")) {
-                            Resources.axx[j] = "";
+            for (int i = 0; i < Resources.DosNetLines.Count; i++) {
+                if (Resources.DosNetLines[i].StartsWith("d2") && Resources.DosNetLines[i].IndexOf("\\cmpnents\\tabletpc\\I386") > -1) {
+                    Resources.DosNetLines[i] = "";
+                    for (int j = 0; j < Resources.DosNetLines.Count; j++) {
+                        if (Resources.DosNetLines[j].StartsWith("d2,")) {
+                            Resources.DosNetLines[j] = "";
                         }
                     }
                     break;
@@ -60,12 +60,12 @@ namespace App.Dialogs {
 
 
         public static void UpsFiles() {
-            Resources.ctb("ups.exe");
+            Resources.RemoveFileEntries("ups.exe");
             RemoveFile("ups.cpl");
             RemoveFile("apcups.dll");
 
-            RemoveLines(ref Resources.aye, "\\ups", false);
-            RemoveLines(ref Resources.aye, "ups_", true);
+            RemoveLines(ref Resources.HiveSysLines, "\\ups", false);
+            RemoveLines(ref Resources.HiveSysLines, "ups_", true);
         }
 
 
@@ -91,8 +91,8 @@ namespace App.Dialogs {
             RemoveFile("scp11.scp");
             RemoveFile("slbiop.dll");
             
-            Resources.ctb("CompaqM500.scp");
-            Resources.ctb("slbcom.dll");
+            Resources.RemoveFileEntries("CompaqM500.scp");
+            Resources.RemoveFileEntries("slbcom.dll");
             RemoveFile("scredir.dll");
             RemoveFile("sccbase.dll");
             
@@ -105,8 +105,8 @@ namespace App.Dialogs {
             
             RemoveSysSetupLines("smclib.sys");
 
-            for (int i = 0; i < Resources.axw.Count; i++) {
-                current = Resources.axw[i].ToLower(Resources.bbn);
+            for (int i = 0; i < Resources.TxtSetupLines.Count; i++) {
+                current = Resources.TxtSetupLines[i].ToLower(Resources.Culture);
                 if (current.StartsWith("scard") || current.StartsWith("scc")) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
@@ -119,11 +119,11 @@ namespace App.Dialogs {
                 }
             }
 
-            RemoveLines(ref Resources.aye, "scardsvr", false);
+            RemoveLines(ref Resources.HiveSysLines, "scardsvr", false);
 
-            Resources.ctf("sczip791");
-            Resources.ctf("eiccard");
-            Resources.ctf("eicpcard");
+            Resources.RemoveInf("sczip791");
+            Resources.RemoveInf("eiccard");
+            Resources.RemoveInf("eicpcard");
 
             RemoveHiveSftLines("sccertprop");
         }
@@ -213,11 +213,11 @@ namespace App.Dialogs {
 
         public static void DrWatsonFiles()
         {
-            Resources.ctb("drwatson.exe");
-            Resources.ctb("drwtsn32.exe");
-            Resources.ctb("drwtsn32.ico");
+            Resources.RemoveFileEntries("drwatson.exe");
+            Resources.RemoveFileEntries("drwtsn32.exe");
+            Resources.RemoveFileEntries("drwtsn32.ico");
 
-            Resources.ctb("drwtsn32.tip");
+            Resources.RemoveFileEntries("drwtsn32.tip");
             RemoveHiveSysLines("drwatson");
             RemoveHiveSftLines("drwatson");
         }
@@ -265,9 +265,9 @@ namespace App.Dialogs {
             RemoveFile("dwwin.exe");
             RemoveFile("faultrep.dll");
 
-            Resources.cmr("HKLM,\"SOFTWARE\\Microsoft\\PCHealth\\ErrorReporting\",\"DoReport\",%D%,0", true);
-            Resources.cmr("HKLM,\"SOFTWARE\\Microsoft\\PCHealth\\ErrorReporting\",\"ShowUI\",%D%,0", true);
-            RemoveLines(ref Resources.aye, "ersvc", false);
+            Resources.QueueRegistryLine("HKLM,\"SOFTWARE\\Microsoft\\PCHealth\\ErrorReporting\",\"DoReport\",%D%,0", true);
+            Resources.QueueRegistryLine("HKLM,\"SOFTWARE\\Microsoft\\PCHealth\\ErrorReporting\",\"ShowUI\",%D%,0", true);
+            RemoveLines(ref Resources.HiveSysLines, "ersvc", false);
             
             RemoveHiveSftLines("winerr");
             RemoveHiveSftLines("ersvc");
@@ -275,13 +275,13 @@ namespace App.Dialogs {
 
 
         public static void InternetExplorerFiles() {
-            if (Resources.ayo.Contains(Resources.bhr))
+            if (Resources.ChosenComponents.Contains(Resources.InternetExplorerId))
             {
                 ConfigureInternetExplorer();
             }
             
-            Resources.ctf("swflash");
-            Resources.cmr("HKCR,\"CLSID\\{B708457E-DB61-4C55-A92F-0D4B5E9B1224}\"", false);
+            Resources.RemoveInf("swflash");
+            Resources.QueueRegistryLine("HKCR,\"CLSID\\{B708457E-DB61-4C55-A92F-0D4B5E9B1224}\"", false);
             
             RemoveFile("inetcpl.cpl");
             RemoveSysSetupLines("inetcpl.cpl");
@@ -303,7 +303,7 @@ namespace App.Dialogs {
 
             RemoveFile("shdoclc.dll");
 
-            Resources.ctb("hh.exe");
+            Resources.RemoveFileEntries("hh.exe");
             RemoveSysSetupLines("msscript.ocx");
             RemoveSysSetupLines("wshom.ocx");
             RemoveFile("hhctrl.ocx");
@@ -319,15 +319,15 @@ namespace App.Dialogs {
 
             RemoveFile("ir32_32.dll");
             string inf = "MMDRIVER.INF";
-            if (Resources.csf(inf)) {
-                Resources.cmr(inf, ref Resources.ayp);
-                for (int i = 0; i < Resources.ayp.Count; i++) {
-                    if (Resources.ayp[i].StartsWith("Indeo")) {
-                        Resources.ayp[i] = "";
+            if (Resources.HasFile(inf)) {
+                Resources.ReadInf(inf, ref Resources.ScratchLines);
+                for (int i = 0; i < Resources.ScratchLines.Count; i++) {
+                    if (Resources.ScratchLines[i].StartsWith("Indeo")) {
+                        Resources.ScratchLines[i] = "";
                         break;
                     }
                 }
-                Resources.cmv(inf, ref Resources.ayp);
+                Resources.WriteInf(inf, ref Resources.ScratchLines);
             }
             RemoveHiveSftLines("ir32_32.dll");
 
@@ -343,23 +343,23 @@ namespace App.Dialogs {
             RemoveFile("ivfsrc.ax");
 
             inf = "MPLAYER2.INF";
-            if (Resources.csf(inf)) {
-                Resources.cmr(inf, ref Resources.ayp);
-                for (int i = 0; i < Resources.ayp.Count; i++) {
-                    if (Resources.ayp[i].IndexOf("ivfsrc.ax") > -1) {
-                        Resources.ayp[i] = "";
+            if (Resources.HasFile(inf)) {
+                Resources.ReadInf(inf, ref Resources.ScratchLines);
+                for (int i = 0; i < Resources.ScratchLines.Count; i++) {
+                    if (Resources.ScratchLines[i].IndexOf("ivfsrc.ax") > -1) {
+                        Resources.ScratchLines[i] = "";
                         break;
                     }
                 }
-                Resources.cmv(inf, ref Resources.ayp);
+                Resources.WriteInf(inf, ref Resources.ScratchLines);
             }
         }
 
 
         public static void AdminTemplateFiles()
         {
-            for (int i = 0; i < Resources.axw.Count; i++) {
-                current = Resources.axw[i].ToLower(Resources.bbn);
+            for (int i = 0; i < Resources.TxtSetupLines.Count; i++) {
+                current = Resources.TxtSetupLines[i].ToLower(Resources.Culture);
                 if (current.IndexOf(".adm") > -1) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
@@ -372,30 +372,30 @@ namespace App.Dialogs {
                 }
             }
 
-            if (Resources.csl(ref Resources.bmx)) {
+            if (Resources.IsKept(ref Resources.MediaPlayerId)) {
                 string inf = "WMP.INF";
-                if (Resources.csf(inf)) {
-                    Resources.cmr(inf, ref Resources.ayp);
-                    for (int j = 0; j < Resources.ayp.Count; j++) {
-                        current = Resources.ayp[j].ToLower(Resources.bbn);
+                if (Resources.HasFile(inf)) {
+                    Resources.ReadInf(inf, ref Resources.ScratchLines);
+                    for (int j = 0; j < Resources.ScratchLines.Count; j++) {
+                        current = Resources.ScratchLines[j].ToLower(Resources.Culture);
                         if (current.StartsWith("wmplayer.adm")) {
-                            Resources.ayp[j] = "";
+                            Resources.ScratchLines[j] = "";
                         }
                     }
-                    Resources.cmv(inf, ref Resources.ayp);
+                    Resources.WriteInf(inf, ref Resources.ScratchLines);
                 }
             }
-            if (Resources.csl(ref Resources.bip)) {
+            if (Resources.IsKept(ref Resources.AutomaticUpdatesId)) {
                 string inf = "AU.INF";
-                if (Resources.csf(inf)) {
-                    Resources.cmr(inf, ref Resources.ayp);
-                    for (int j = 0; j < Resources.ayp.Count; j++) {
-                        current = Resources.ayp[j].ToLower(Resources.bbn);
+                if (Resources.HasFile(inf)) {
+                    Resources.ReadInf(inf, ref Resources.ScratchLines);
+                    for (int j = 0; j < Resources.ScratchLines.Count; j++) {
+                        current = Resources.ScratchLines[j].ToLower(Resources.Culture);
                         if (current.StartsWith("wuau.adm")) {
-                            Resources.ayp[j] = "";
+                            Resources.ScratchLines[j] = "";
                         }
                     }
-                    Resources.cmv(inf, ref Resources.ayp);
+                    Resources.WriteInf(inf, ref Resources.ScratchLines);
                 }
             }
         }
@@ -403,7 +403,7 @@ namespace App.Dialogs {
 
         public static void FilterManagerFiles()
         {
-            Resources.ctf("foldfilt");
+            Resources.RemoveInf("foldfilt");
             RemoveFile("fltlib.dll");
             RemoveFile("fltmc.exe");
             RemoveFile("fltmgr.sys");
@@ -414,47 +414,47 @@ namespace App.Dialogs {
         public static void ConfigureInternetExplorer()
         {
             RemoveSysSetupLines("msieftp.dll");
-            Resources.ctf("axant5");
+            Resources.RemoveInf("axant5");
             
-            if (Resources.ayo.Contains(Resources.bln))
+            if (Resources.ChosenComponents.Contains(Resources.bln))
             {
                 ada();
             }
 
-            if (Resources.ayo.Contains(Resources.bjv))
+            if (Resources.ChosenComponents.Contains(Resources.WebFoldersId))
             {
                 WebFoldersFiles();
             }
 
-            if (Resources.ayo.Contains(Resources.bth))
+            if (Resources.ChosenComponents.Contains(Resources.bth))
             {
                 aak();
             }
 
-            Resources.cmr("HKCU,\"%SMWC%\\Explorer\\StartPage\",\"Favorites\",%B%,\"ff\"", true);
+            Resources.QueueRegistryLine("HKCU,\"%SMWC%\\Explorer\\StartPage\",\"Favorites\",%B%,\"ff\"", true);
 
             
-            Resources.cmr("HKLM,\"%SMWC%\\Explorer\\HideDesktopIcons\\ClassicStartMenu\",\"{871C5380-42A0-1069-A2EA-08002B30309D}\",%D%,1", true);
-            Resources.cmr("HKLM,\"%SMWC%\\Explorer\\HideDesktopIcons\\NewStartPanel\",\"{871C5380-42A0-1069-A2EA-08002B30309D}\",%D%,1", true);
-            Resources.cmr("HKLM,\"%SMWC%\",\"WallPaperDir\",0x00020002,\"%SystemRoot%\\Web\\Wallpaper\"", true);
-            Resources.cmr("HKLM,\"%SMWC%\\RunOnceEx\\nlQl\",9,,\"cmd.exe /c md \"\"%SystemRoot%\\Web\\Wallpaper\"\"\"", true);
-            Resources.cmr("HKLM,\"%SMWC%\\RunOnceEx\\nlQl\",1,,\"cmd.exe /c md \"\"%16410%\\Microsoft\\Internet Explorer\\Quick Launch\"\"\"", true);
-            Resources.cmr("HKLM,\"%SMWC%\\Explorer\\NewShortcutHandlers\",\"{FBF23B40-E3F0-101B-8488-00AA003E56F8}\",,\"\"", true);
+            Resources.QueueRegistryLine("HKLM,\"%SMWC%\\Explorer\\HideDesktopIcons\\ClassicStartMenu\",\"{871C5380-42A0-1069-A2EA-08002B30309D}\",%D%,1", true);
+            Resources.QueueRegistryLine("HKLM,\"%SMWC%\\Explorer\\HideDesktopIcons\\NewStartPanel\",\"{871C5380-42A0-1069-A2EA-08002B30309D}\",%D%,1", true);
+            Resources.QueueRegistryLine("HKLM,\"%SMWC%\",\"WallPaperDir\",0x00020002,\"%SystemRoot%\\Web\\Wallpaper\"", true);
+            Resources.QueueRegistryLine("HKLM,\"%SMWC%\\RunOnceEx\\nlQl\",9,,\"cmd.exe /c md \"\"%SystemRoot%\\Web\\Wallpaper\"\"\"", true);
+            Resources.QueueRegistryLine("HKLM,\"%SMWC%\\RunOnceEx\\nlQl\",1,,\"cmd.exe /c md \"\"%16410%\\Microsoft\\Internet Explorer\\Quick Launch\"\"\"", true);
+            Resources.QueueRegistryLine("HKLM,\"%SMWC%\\Explorer\\NewShortcutHandlers\",\"{FBF23B40-E3F0-101B-8488-00AA003E56F8}\",,\"\"", true);
             
-            if (!Resources.csl(ref Resources.bof)) {
-                Resources.cmr("HKLM,\"%SMWC%\\RunOnceEx\\nlQl\",2,,\"cmd.exe /c md \"\"%AppData%\\Microsoft\\Internet Explorer\\Quick Launch\"\"\"", true);
+            if (!Resources.IsKept(ref Resources.bof)) {
+                Resources.QueueRegistryLine("HKLM,\"%SMWC%\\RunOnceEx\\nlQl\",2,,\"cmd.exe /c md \"\"%AppData%\\Microsoft\\Internet Explorer\\Quick Launch\"\"\"", true);
             }
             
-            Resources.cmr("HKLM,\"%SMI%\",\"Version\",,\"6.0.2800.2180\"", true);
-            Resources.cmr("HKLM,\"%SMI%\",\"Build\",,\"62800\"", true);
-            Resources.cmr("HKLM,\"%SMI%\",\"IntegratedBrowser\",%D%,0", true);
-            Resources.cmr("HKCU,\"%PE%\",\"NoInternetIcon\",%D%,1", true);
-            Resources.cmr("HKCU,\"%SMWC%\\Explorer\\Desktop\\NameSpace\\{FBF23B42-E3F0-101B-8488-00AA003E56F8}\"", false);
+            Resources.QueueRegistryLine("HKLM,\"%SMI%\",\"Version\",,\"6.0.2800.2180\"", true);
+            Resources.QueueRegistryLine("HKLM,\"%SMI%\",\"Build\",,\"62800\"", true);
+            Resources.QueueRegistryLine("HKLM,\"%SMI%\",\"IntegratedBrowser\",%D%,0", true);
+            Resources.QueueRegistryLine("HKCU,\"%PE%\",\"NoInternetIcon\",%D%,1", true);
+            Resources.QueueRegistryLine("HKCU,\"%SMWC%\\Explorer\\Desktop\\NameSpace\\{FBF23B42-E3F0-101B-8488-00AA003E56F8}\"", false);
 
-            Resources.csz("ieaccess.inf");
-            Resources.csz("ieharden.inf");
-            Resources.ctb("ieharden.inf");
-            Resources.ctf("ie");
+            Resources.RemoveSysOcLines("ieaccess.inf");
+            Resources.RemoveSysOcLines("ieharden.inf");
+            Resources.RemoveFileEntries("ieharden.inf");
+            Resources.RemoveInf("ie");
             
             RemoveSysSetupLines("iepeers.dll");
             RemoveSysSetupLines("ieaksie.dll");
@@ -529,10 +529,10 @@ namespace App.Dialogs {
 
             RemoveFile("");
 
-            for (int i = 0; i < Resources.ayi.Count; i++) {
-                current = Resources.ayi[i].ToLower(Resources.bbn);
+            for (int i = 0; i < Resources.SysSetupLines.Count; i++) {
+                current = Resources.SysSetupLines[i].ToLower(Resources.Culture);
                 if (current.StartsWith("windowsupdate") || current.StartsWith("%windowsupdate%")) {
-                    Resources.ayi[i] = "";
+                    Resources.SysSetupLines[i] = "";
                 }
             }
 
@@ -541,9 +541,9 @@ namespace App.Dialogs {
             RemoveHiveSftLines("internet explorer");
             RemoveHiveSftLines("active setup");
             RemoveHiveSftLines("4cfb60c1-faa6-47f1-89aa-0b18730c9fd3");
-            RemoveLines(ref Resources.ayf, "1848", false);
-            RemoveLines(ref Resources.ayf, "hkr,\"2138\\files\\3", true);
-            RemoveLines(ref Resources.ayf, "internet explorer", false);
+            RemoveLines(ref Resources.HiveUsdLines, "1848", false);
+            RemoveLines(ref Resources.HiveUsdLines, "hkr,\"2138\\files\\3", true);
+            RemoveLines(ref Resources.HiveUsdLines, "internet explorer", false);
         }
 
 
@@ -551,21 +551,21 @@ namespace App.Dialogs {
         {
             RemoveSysSetupLines("webcomp.dll");
             RemoveSysSetupLines("cabview.dll");
-            RemoveLines(ref Resources.ayf, "2463", false);
+            RemoveLines(ref Resources.HiveUsdLines, "2463", false);
         }
 
 
         public static void InternetInformationServicesFiles()
         {
-            Resources.ctf("iis");
-            Resources.ctf("ims");
-            Resources.ctf("ins");
-            Resources.ctf("iisdbg.inf");
-            Resources.csz("ins.inf");
-            Resources.csz("iis.inf");
-            Resources.csz("ims.inf");
-            Resources.csz("iisdbg.inf");
-            Resources.ctb("iis.dll");
+            Resources.RemoveInf("iis");
+            Resources.RemoveInf("ims");
+            Resources.RemoveInf("ins");
+            Resources.RemoveInf("iisdbg.inf");
+            Resources.RemoveSysOcLines("ins.inf");
+            Resources.RemoveSysOcLines("iis.inf");
+            Resources.RemoveSysOcLines("ims.inf");
+            Resources.RemoveSysOcLines("iisdbg.inf");
+            Resources.RemoveFileEntries("iis.dll");
             RemoveFile("iis6.cab");
             RemoveFile("iis5_01.cab");
             RemoveFile("iis5_02.cab");
@@ -615,28 +615,28 @@ namespace App.Dialogs {
 
         public static void SwntFiles()
         {
-            Resources.ctf("swnt");
-            Resources.ctf("swenum");
+            Resources.RemoveInf("swnt");
+            Resources.RemoveInf("swenum");
         }
 
 
         public static void UsbHidFiles()
         {
-            Resources.ctf("SFM16n");
-            Resources.ctf("lwusbhid");
+            Resources.RemoveInf("SFM16n");
+            Resources.RemoveInf("lwusbhid");
         }
 
 
         public static void GameControllerFiles() {
-            Resources.ctf("wdmjoy");
-            Resources.ctf("gameport");
-            Resources.ctf("adm_port");
+            Resources.RemoveInf("wdmjoy");
+            Resources.RemoveInf("gameport");
+            Resources.RemoveInf("adm_port");
 
-            for (int i = 0; i < Resources.aye.Count; i++) {
-                current = Resources.aye[i].ToLower(Resources.bbn);
+            for (int i = 0; i < Resources.HiveSysLines.Count; i++) {
+                current = Resources.HiveSysLines[i].ToLower(Resources.Culture);
                 if (current.IndexOf("joystick") > -1 || current.IndexOf("hidgame") > -1) {
                     if (!current.EndsWith("joystick\\oem\",,0x00000012")) {
-                        Resources.aye[i] = "";
+                        Resources.HiveSysLines[i] = "";
                     }
                 }
             }
@@ -652,8 +652,8 @@ namespace App.Dialogs {
 
         public static void WindowsMediaSetupFiles()
         {
-            Resources.ctf("wmsocm");
-            Resources.csz("wmsocm.inf");
+            Resources.RemoveInf("wmsocm");
+            Resources.RemoveSysOcLines("wmsocm.inf");
             RemoveFile("wms.cab");
             RemoveFile("wms4.cab");
             RemoveFile("wmsocm.dll");
@@ -665,9 +665,9 @@ namespace App.Dialogs {
         public static void NtBackupFiles()
         {
             RemoveFile("ntbackup.exe");
-            Resources.ctb("ntbackup.hlp");
-            Resources.ctb("ntbackup.chm");
-            Resources.ctb("en-US_ntbackup.exe.mui");
+            Resources.RemoveFileEntries("ntbackup.hlp");
+            Resources.RemoveFileEntries("ntbackup.chm");
+            Resources.RemoveFileEntries("en-US_ntbackup.exe.mui");
 
             RemoveHiveSysLines("ntbackup");
             RemoveHiveSftLines("ntbackup");
@@ -677,11 +677,11 @@ namespace App.Dialogs {
 
         public static void MessageQueueFiles()
         {
-            Resources.csz("msmq");
-            Resources.ctf("msmqocms");
-            Resources.ctf("msmqocmw");
-            Resources.ctf("msmqocm");
-            Resources.ctb("msmqocm.dll");
+            Resources.RemoveSysOcLines("msmq");
+            Resources.RemoveInf("msmqocms");
+            Resources.RemoveInf("msmqocmw");
+            Resources.RemoveInf("msmqocm");
+            Resources.RemoveFileEntries("msmqocm.dll");
             RemoveFile("mqsysoc.inf");
             RemoveFile("msmqocm.dll");
 
@@ -721,9 +721,9 @@ namespace App.Dialogs {
 
         public static void ConnectionWizardFiles()
         {
-            Resources.ctf("icwnt5");
+            Resources.RemoveInf("icwnt5");
             RemoveSysSetupLines("inetcfg.dll");
-            Resources.cmr("HKCU,\"SOFTWARE\\Microsoft\\Internet Connection Wizard\",\"Completed\",%D%,B", true);
+            Resources.QueueRegistryLine("HKCU,\"SOFTWARE\\Microsoft\\Internet Connection Wizard\",\"Completed\",%D%,B", true);
         }
 
 
@@ -740,9 +740,9 @@ namespace App.Dialogs {
 
         public static void AccessibilityFiles()
         {
-            Resources.ctf("optional");
-            Resources.csz("optional.inf");
-            Resources.cmr("HKLM,\"%EMN%\\Accessibility_Options\"", false);
+            Resources.RemoveInf("optional");
+            Resources.RemoveSysOcLines("optional.inf");
+            Resources.QueueRegistryLine("HKLM,\"%EMN%\\Accessibility_Options\"", false);
 
             RemoveFile("magnify.exe");
             RemoveFile("narrator.exe");
@@ -763,16 +763,16 @@ namespace App.Dialogs {
             RemoveFile("sethc.exe");
             RemoveFile("skeys.exe");
 
-            RemoveLines(ref Resources.ayg, "hkcu,\"control panel\\accessibility", true);
+            RemoveLines(ref Resources.HiveDefLines, "hkcu,\"control panel\\accessibility", true);
             RemoveHiveSftLines("accessibility");
             RemoveHiveSftLines("magnifier_");
             RemoveHiveSftLines("narrator_");
             RemoveHiveSftLines("osk_");
-            RemoveLines(ref Resources.ayf, "hkr,\"1257", true);
-            RemoveLines(ref Resources.ayf, "hkr,\"1493", true);
-            RemoveLines(ref Resources.ayf, "hkr,\"1850", true);
-            RemoveLines(ref Resources.ayf, "hkr,\"1898", true);
-            RemoveLines(ref Resources.ayf, "hkr,\"1912", true);
+            RemoveLines(ref Resources.HiveUsdLines, "hkr,\"1257", true);
+            RemoveLines(ref Resources.HiveUsdLines, "hkr,\"1493", true);
+            RemoveLines(ref Resources.HiveUsdLines, "hkr,\"1850", true);
+            RemoveLines(ref Resources.HiveUsdLines, "hkr,\"1898", true);
+            RemoveLines(ref Resources.HiveUsdLines, "hkr,\"1912", true);
 
             RemoveSysSetupLines("accessibility");
             RemoveSysSetupLines("utilman");
@@ -809,11 +809,11 @@ namespace App.Dialogs {
             RemoveSysSetupLines("iasmmc.dll");
             RemoveSysSetupLines("napmmc.dll");
 
-            for (int i = 0; i < Resources.ayt.Count; i++) {
-                current = Resources.ayt[i].ToLower(Resources.bbn);
+            for (int i = 0; i < Resources.HiveSftLines.Count; i++) {
+                current = Resources.HiveSftLines[i].ToLower(Resources.Culture);
                 if (current.IndexOf("iassvcs.dll") > -1) {
                     Resources.awl = true;
-                    Resources.ayt[i] = "";
+                    Resources.HiveSftLines[i] = "";
                 }
             }
 
@@ -875,22 +875,22 @@ namespace App.Dialogs {
             RemoveFile("sndrec32.exe");
             RemoveSysSetupLines("sndrec32");
             RemoveSysSetupLines("cdplayerold");
-            Resources.cso("multimed.inf");
+            Resources.CopyInfOut("multimed.inf");
 
-            File.Move(Resources.bcj + "\\multimed.inf", Resources.bcj + "\\multimed_org.inf");
-            Resources.awh = Resources.csd(Resources.bcj + "\\multimed_org.inf");
-            using (TextReader tr = new StreamReader(new FileStream(Resources.bcj + "\\multimed_org.inf", FileMode.Open, FileAccess.Read), Resources.awh)) {
-                using (TextWriter tw = new StreamWriter(new FileStream(Resources.bcj + "\\multimed.inf", FileMode.Create), Resources.awh)) {
+            File.Move(Resources.SourceFolder + "\\multimed.inf", Resources.SourceFolder + "\\multimed_org.inf");
+            Resources.FileEncoding = Resources.EncodingOf(Resources.SourceFolder + "\\multimed_org.inf");
+            using (TextReader tr = new StreamReader(new FileStream(Resources.SourceFolder + "\\multimed_org.inf", FileMode.Open, FileAccess.Read), Resources.FileEncoding)) {
+                using (TextWriter tw = new StreamWriter(new FileStream(Resources.SourceFolder + "\\multimed.inf", FileMode.Create), Resources.FileEncoding)) {
                     while ((line = tr.ReadLine()) != null) {
-                        current = line.ToLower(Resources.bbn);
+                        current = line.ToLower(Resources.Culture);
                         if (!current.StartsWith("mplay") && !current.StartsWith("rec") && !current.StartsWith("cdplayer")) {
                             tw.WriteLine(line);
                         }
                     }
                 }
             }
-            Resources.csx("multimed.inf");
-            DeleteFile(Resources.bcj + "\\multimed_org.inf");
+            Resources.PutInfBack("multimed.inf");
+            DeleteFile(Resources.SourceFolder + "\\multimed_org.inf");
 
             RemoveHiveClsLines("mplay32.exe");
             RemoveHiveClsLines("mplayer");
@@ -912,54 +912,54 @@ namespace App.Dialogs {
 
 
         public static void CommandLineTools() {
-            Resources.ctb("arp.exe");
-            Resources.ctb("at.exe");
-            Resources.ctb("atsvc.exe");
-            Resources.ctb("debug.exe");
-            Resources.ctb("edit.com");
-            Resources.ctb("edlin.exe");
-            Resources.ctb("finger.exe");
-            Resources.ctb("ftp.exe");
-            Resources.ctb("ipconfig.exe");
-            Resources.ctb("nbtstat.exe");
-            Resources.ctb("net.exe");
-            Resources.ctb("netstat.exe");
-            Resources.ctb("nslookup.exe");
-            Resources.ctb("ping.exe");
-            Resources.ctb("posix.exe");
-            Resources.ctb("rcp.exe");
-            Resources.ctb("rdisk.exe");
-            Resources.ctb("rexec.exe");
-            Resources.ctb("route.exe");
-            Resources.ctb("rsh.exe");
-            Resources.ctb("secfixup.exe");
-            Resources.ctb("syskey.exe");
-            Resources.ctb("telnet.exe");
-            Resources.ctb("tftp.exe");
-            Resources.ctb("tracert.exe");
-            Resources.ctb("xcopy.exe");
+            Resources.RemoveFileEntries("arp.exe");
+            Resources.RemoveFileEntries("at.exe");
+            Resources.RemoveFileEntries("atsvc.exe");
+            Resources.RemoveFileEntries("debug.exe");
+            Resources.RemoveFileEntries("edit.com");
+            Resources.RemoveFileEntries("edlin.exe");
+            Resources.RemoveFileEntries("finger.exe");
+            Resources.RemoveFileEntries("ftp.exe");
+            Resources.RemoveFileEntries("ipconfig.exe");
+            Resources.RemoveFileEntries("nbtstat.exe");
+            Resources.RemoveFileEntries("net.exe");
+            Resources.RemoveFileEntries("netstat.exe");
+            Resources.RemoveFileEntries("nslookup.exe");
+            Resources.RemoveFileEntries("ping.exe");
+            Resources.RemoveFileEntries("posix.exe");
+            Resources.RemoveFileEntries("rcp.exe");
+            Resources.RemoveFileEntries("rdisk.exe");
+            Resources.RemoveFileEntries("rexec.exe");
+            Resources.RemoveFileEntries("route.exe");
+            Resources.RemoveFileEntries("rsh.exe");
+            Resources.RemoveFileEntries("secfixup.exe");
+            Resources.RemoveFileEntries("syskey.exe");
+            Resources.RemoveFileEntries("telnet.exe");
+            Resources.RemoveFileEntries("tftp.exe");
+            Resources.RemoveFileEntries("tracert.exe");
+            Resources.RemoveFileEntries("xcopy.exe");
 
-            Resources.ctb("lpq.exe");
-            Resources.ctb("lpr.exe");
-            Resources.ctb("nbtstat.exe");
-            Resources.ctb("Wizard.pathping.exe");
-            Resources.ctb("tcpsvcs.exe");
-            Resources.ctb("tracerpt.exe");
-            Resources.ctb("tracert6.exe");
+            Resources.RemoveFileEntries("lpq.exe");
+            Resources.RemoveFileEntries("lpr.exe");
+            Resources.RemoveFileEntries("nbtstat.exe");
+            Resources.RemoveFileEntries("Wizard.pathping.exe");
+            Resources.RemoveFileEntries("tcpsvcs.exe");
+            Resources.RemoveFileEntries("tracerpt.exe");
+            Resources.RemoveFileEntries("tracert6.exe");
         }
 
 
         public static void LanguageDirectories()
         {
-            Resources.csq(Resources.bcj + "\\i386\\lang");
-            Resources.csq(Resources.bcj + "\\amd64\\lang");
+            Resources.DeleteFolder(Resources.SourceFolder + "\\i386\\lang");
+            Resources.DeleteFolder(Resources.SourceFolder + "\\amd64\\lang");
         }
 
 
         public static void SnmpFiles()
         {
-            Resources.ctf("mib");
-            Resources.ctf("snmp");
+            Resources.RemoveInf("mib");
+            Resources.RemoveInf("snmp");
             RemoveSysSetupLines("dhcpmibd.dll");
             RemoveFile("rtipxmib.dll");
             RemoveFile("snmp.wmi");
@@ -979,10 +979,10 @@ namespace App.Dialogs {
             if (Resources.cmi < Resources.cmo) {
                 RemoveSysSetupLines("dsprop.dll");
             }
-            for (int i = 0; i < Resources.ayi.Count; i++) {
-                current = Resources.ayi[i].ToLower(Resources.bbn);
+            for (int i = 0; i < Resources.SysSetupLines.Count; i++) {
+                current = Resources.SysSetupLines[i].ToLower(Resources.Culture);
                 if (current.IndexOf("activeds.dll") > -1 || current.IndexOf("dsuiext.dll") > -1 || current.IndexOf("dssec.dll") > -1 || current.IndexOf("dsprop.dll") > -1) {
-                    Resources.ayi[i] = "";
+                    Resources.SysSetupLines[i] = "";
                 }
             }
 
@@ -997,7 +997,7 @@ namespace App.Dialogs {
             RemoveFile("netmsg.dll");
             RemoveFile("sam.dll");
             RemoveSysSetupLines("adprop.dll");
-            Resources.csq(Resources.bcc + "ADMT");
+            Resources.DeleteFolder(Resources.I386Folder + "ADMT");
             RemoveFile("dsadd.exe");
             RemoveFile("dsadmin.chm");
             RemoveSysSetupLines("dsadmin.dll");
@@ -1044,41 +1044,41 @@ namespace App.Dialogs {
             RemoveFile("eventlog.dll");
             RemoveFile("eventvwr.exe");
             RemoveSysSetupLines("eventvwr");
-            Resources.ctb("netevent.dll");
+            Resources.RemoveFileEntries("netevent.dll");
             RemoveFile("iologmsg.dll");
             RemoveSysSetupLines("thuisdr1.inf");
 
-            Resources.ayp.Clear();
-            foreach (string s1 in Resources.aye) {
-                current = s1.ToLower(Resources.bbn);
+            Resources.ScratchLines.Clear();
+            foreach (string s1 in Resources.HiveSysLines) {
+                current = s1.ToLower(Resources.Culture);
                 if (s1.IndexOf("\"eventlog\",") > -1) {
-                    Resources.ayp.Add(s1.Replace("\"eventlog\",", ""));
+                    Resources.ScratchLines.Add(s1.Replace("\"eventlog\",", ""));
                 } else if (s1.IndexOf("\"EventLog\",") > -1) {
-                    Resources.ayp.Add(s1.Replace("\"EventLog\",", ""));
+                    Resources.ScratchLines.Add(s1.Replace("\"EventLog\",", ""));
                 } else if ((current.IndexOf("eventlog") > -1 || current.IndexOf("event log") > -1) && current.IndexOf("muilanguages") == -1 && !current.StartsWith("hklm,\"system\\currentcontrolset\\services\\eventlog\\security\"")) {
                 } else {
-                    Resources.ayp.Add(s1);
+                    Resources.ScratchLines.Add(s1);
                 }
             }
-            Resources.aye.Clear();
-            foreach (string s1 in Resources.ayp) {
-                Resources.aye.Add(s1);
+            Resources.HiveSysLines.Clear();
+            foreach (string s1 in Resources.ScratchLines) {
+                Resources.HiveSysLines.Add(s1);
             }
-            Resources.ayp.Clear();
+            Resources.ScratchLines.Clear();
 
-            RemoveLines(ref Resources.ayg, "event_viewer", false);
+            RemoveLines(ref Resources.HiveDefLines, "event_viewer", false);
             RemoveHiveSftLines("event viewer");
             RemoveHiveSftLines("eventlog");
-            RemoveLines(ref Resources.ayf, "event viewer", false);
-            RemoveLines(ref Resources.ayf, "hkr,\"1291\\files\\4", true);
+            RemoveLines(ref Resources.HiveUsdLines, "event viewer", false);
+            RemoveLines(ref Resources.HiveUsdLines, "hkr,\"1291\\files\\4", true);
         }
 
         public static void FaxFiles()
         {
-            Resources.ctf("fxsocm");
-            Resources.ctf("faxsetup");
-            Resources.csz("fxsocm.inf");
-            Resources.csz("faxsetup.inf");
+            Resources.RemoveInf("fxsocm");
+            Resources.RemoveInf("faxsetup");
+            Resources.RemoveSysOcLines("fxsocm.inf");
+            Resources.RemoveSysOcLines("faxsetup.inf");
 
             RemoveFile("faxadmin.dll");
             RemoveFile("faxcount.h");
@@ -1151,16 +1151,16 @@ namespace App.Dialogs {
 
         public static void GamesFiles()
         {
-            Resources.ctf("games");
+            Resources.RemoveInf("games");
             RemoveFile("cards.dll");
-            Resources.csz(",games.inf,");
+            Resources.RemoveSysOcLines(",games.inf,");
         }
 
 
         public static void InteractiveGamesFiles()
         {
-            Resources.ctf("igames");
-            Resources.csz(",igames.inf,");
+            Resources.RemoveInf("igames");
+            Resources.RemoveSysOcLines(",igames.inf,");
             RemoveFile("zoneoc.dll");
         }
 
@@ -1176,14 +1176,14 @@ namespace App.Dialogs {
 
         public static void PinballFiles()
         {
-            Resources.ctf("pinball");
-            Resources.csz("pinball.inf");
+            Resources.RemoveInf("pinball");
+            Resources.RemoveSysOcLines("pinball.inf");
         }
 
 
         public static void RsvpFiles()
         {
-            Resources.ctf("rsvp");
+            Resources.RemoveInf("rsvp");
             RemoveFile("qosname.dll");
             RemoveFile("rsvp.exe");
             RemoveFile("rsvp.ini");
@@ -1196,8 +1196,8 @@ namespace App.Dialogs {
 
         public static void PacketSchedulerFiles()
         {
-            Resources.ctf("nwlnkipx");
-            Resources.ctf("netpsa");
+            Resources.RemoveInf("nwlnkipx");
+            Resources.RemoveInf("netpsa");
             RemoveFile("psched.sys");
             RemoveFile("spmcastr.dll");
             RemoveFile("pschdprf.ini");
@@ -1205,21 +1205,21 @@ namespace App.Dialogs {
 
 
         public static void DistributedLinkTrackingFiles() {
-            Resources.ctb("trkwks.exe");
-            RemoveLines(ref Resources.aye, "trkwks", false);
-            RemoveLines(ref Resources.aye, "track_", true);
+            Resources.RemoveFileEntries("trkwks.exe");
+            RemoveLines(ref Resources.HiveSysLines, "trkwks", false);
+            RemoveLines(ref Resources.HiveSysLines, "track_", true);
             RemoveHiveSftLines("trkwks");
         }
 
 
         public static void RemovableStorageFiles() {
-            if (Resources.csl(ref Resources.bts)) {
-                Resources.cmr("HKCU,\"Software\\Microsoft\\Ntbackup\",\"Dont Show MS Warning\",0x00010001,1", true);
+            if (Resources.IsKept(ref Resources.NtBackupId)) {
+                Resources.QueueRegistryLine("HKCU,\"Software\\Microsoft\\Ntbackup\",\"Dont Show MS Warning\",0x00010001,1", true);
             }
 
-            Resources.ctb("NTMarta.dll");
-            Resources.ctb("ntmsevt.dll");
-            Resources.ctb("NtmsSnmp.dll");
+            Resources.RemoveFileEntries("NTMarta.dll");
+            Resources.RemoveFileEntries("ntmsevt.dll");
+            Resources.RemoveFileEntries("NtmsSnmp.dll");
 
             RemoveFile("NtmsUiPr.chm");
             RemoveFile("NtmsUiPr.dll");
@@ -1242,8 +1242,8 @@ namespace App.Dialogs {
             RemoveSysSetupLines("rsmsink.exe");
             RemoveSysSetupLines("rsmui.exe");
 
-            RemoveLines(ref Resources.aye, "ntms", false);
-            RemoveLines(ref Resources.aye, "removable_storage", true);
+            RemoveLines(ref Resources.HiveSysLines, "ntms", false);
+            RemoveLines(ref Resources.HiveSysLines, "removable_storage", true);
 
             RemoveHiveClsLines("runrsmui.cmd");
             RemoveHiveSftLines("NtmsUiPr");
@@ -1253,21 +1253,21 @@ namespace App.Dialogs {
         public static void RunAsFiles()
         {
             RemoveFile("seclogon.dll");
-            Resources.ctb("runas.exe");
+            Resources.RemoveFileEntries("runas.exe");
             RemoveSysSetupLines("seclogon.exe");
 
-            RemoveLines(ref Resources.aye, "seclogon", false);
+            RemoveLines(ref Resources.HiveSysLines, "seclogon", false);
             RemoveHiveSftLines("seclogon");
 
             RemoveHiveClsLines("runas");
-            Resources.cmr("HKCR,\"cplfile\\shell\\runas\"", false);
-            Resources.cmr("HKCR,\"exefile\\shell\\runas\"", false);
+            Resources.QueueRegistryLine("HKCR,\"cplfile\\shell\\runas\"", false);
+            Resources.QueueRegistryLine("HKCR,\"exefile\\shell\\runas\"", false);
         }
 
 
         public static void WstCodecFiles()
         {
-            Resources.ctf("wstcodec");
+            Resources.RemoveInf("wstcodec");
             RemoveSysSetupLines("wstdecod.dll");
             RemoveFile("wstpager.ax");
             RemoveFile("wstrendr.ax");
@@ -1285,7 +1285,7 @@ namespace App.Dialogs {
 
         public static void BackgroundTransferFiles()
         {
-            Resources.ctf("qmgr");
+            Resources.RemoveInf("qmgr");
             RemoveFile("bitsprx2.mof");
             RemoveFile("bitsprx3.mof");
             RemoveFile("qmgr.mof");
@@ -1299,14 +1299,14 @@ namespace App.Dialogs {
         {
             RemoveFile("webfldrs.msi");
             string inf = "IE.INF";
-            if (Resources.ayo.Contains(Resources.bhr) && Resources.csf(inf)) {
-                Resources.cmr(inf, ref Resources.ayp);
-                for (int i = 0; i < Resources.ayp.Count; i++) {
-                    if (Resources.ayp[i].ToLower(Resources.bbn).IndexOf("webfldr") > -1) {
-                        Resources.ayp[i] = "";
+            if (Resources.ChosenComponents.Contains(Resources.InternetExplorerId) && Resources.HasFile(inf)) {
+                Resources.ReadInf(inf, ref Resources.ScratchLines);
+                for (int i = 0; i < Resources.ScratchLines.Count; i++) {
+                    if (Resources.ScratchLines[i].ToLower(Resources.Culture).IndexOf("webfldr") > -1) {
+                        Resources.ScratchLines[i] = "";
                     }
                 }
-                Resources.cmv(inf, ref Resources.ayp);
+                Resources.WriteInf(inf, ref Resources.ScratchLines);
             }
         }
 
@@ -1326,13 +1326,13 @@ namespace App.Dialogs {
             RemoveSysSetupLines("msctfime.ime");
             RemoveFile("msctfime.ime");
             RemoveFile("ctfmon.exe");
-            Resources.cmr("HKCU,\"%SMWC%\\Run\",\"ctfmon.exe\"", false);
-            Resources.cmr("HKCU,\"SOFTWARE\\Microsoft\\CTF\"", false);
+            Resources.QueueRegistryLine("HKCU,\"%SMWC%\\Run\",\"ctfmon.exe\"", false);
+            Resources.QueueRegistryLine("HKCU,\"SOFTWARE\\Microsoft\\CTF\"", false);
             RemoveHiveSftLines("\\ctf");
             RemoveHiveSftLines("\\imm");
-            RemoveLines(ref Resources.ayg, "\\ctf", false);
-            RemoveLines(ref Resources.ayf, "hkr,\"2196", true);
-            RemoveLines(ref Resources.axy, "system32\\input.dll", false);
+            RemoveLines(ref Resources.HiveDefLines, "\\ctf", false);
+            RemoveLines(ref Resources.HiveUsdLines, "hkr,\"2196", true);
+            RemoveLines(ref Resources.IntlLines, "system32\\input.dll", false);
             RemoveHiveSysLines("system32\\input.dll");
             RemoveFile("input.chm");
             RemoveFile("input.hlp");
@@ -1359,7 +1359,7 @@ namespace App.Dialogs {
             RemoveFile("ipmontr.dll");
             RemoveFile("ipxmontr.dll");
             RemoveFile("ipxpromn.dll");
-            if (!Resources.ayo.Contains(Resources.bko)) {
+            if (!Resources.ChosenComponents.Contains(Resources.bko)) {
                 RemoveFile("p2pnetsh.dll");
             }
 
@@ -1368,11 +1368,11 @@ namespace App.Dialogs {
 
 
         public static void FirewallFiles() {
-            if (Resources.ayo.Contains(Resources.bjx))
+            if (Resources.ChosenComponents.Contains(Resources.AlgId))
             {
                 AlgFiles();
             }
-            Resources.ctf("netfw.inf");
+            Resources.RemoveInf("netfw.inf");
             RemoveSysSetupLines("");
             RemoveFile("firewall.cpl");
             RemoveSysSetupLines("ip6fwapi.dll");
@@ -1406,12 +1406,12 @@ namespace App.Dialogs {
 
 
         public static void SecurityCenterFiles() {
-            Resources.ctf("seccntr");
-            Resources.csz("seccntr.inf");
+            Resources.RemoveInf("seccntr");
+            Resources.RemoveSysOcLines("seccntr.inf");
             RemoveSysSetupLines("seccenter");
-            RemoveLines(ref Resources.aye, "wscsvc", false);
-            RemoveLines(ref Resources.aye, "securitycenter", false);
-            RemoveLines(ref Resources.aye, "security_center", true);
+            RemoveLines(ref Resources.HiveSysLines, "wscsvc", false);
+            RemoveLines(ref Resources.HiveSysLines, "securitycenter", false);
+            RemoveLines(ref Resources.HiveSysLines, "security_center", true);
             RemoveHiveSftLines("wscui");
             RemoveHiveSftLines("security center");
             RemoveHiveSftLines("3116f0fd-a8d7-46a7-83da-d13c8e2ba836");
@@ -1439,26 +1439,26 @@ namespace App.Dialogs {
 
         public static void RemoteInstallFiles()
         {
-            Resources.ctb("reminst.inf");
-            Resources.ctb("risstndrd.sif");
-            Resources.ctb("ristndrd.sif");
-            Resources.ctb("osc.cab");
-            Resources.ctb("welcome.osc");
-            Resources.ctb("oschoice.exe");
-            Resources.ctb("startrom.com");
-            Resources.ctb("startrom.n12");
+            Resources.RemoveFileEntries("reminst.inf");
+            Resources.RemoveFileEntries("risstndrd.sif");
+            Resources.RemoveFileEntries("ristndrd.sif");
+            Resources.RemoveFileEntries("osc.cab");
+            Resources.RemoveFileEntries("welcome.osc");
+            Resources.RemoveFileEntries("oschoice.exe");
+            Resources.RemoveFileEntries("startrom.com");
+            Resources.RemoveFileEntries("startrom.n12");
             string inf = "REMINST.INF";
-            if (Resources.csf(inf)) {
-                Resources.cmr(inf, ref Resources.ayp);
-                RemoveSection(ref Resources.ayp, "extractfromcabs");
-                Resources.cmv(inf, ref Resources.ayp);
+            if (Resources.HasFile(inf)) {
+                Resources.ReadInf(inf, ref Resources.ScratchLines);
+                RemoveSection(ref Resources.ScratchLines, "extractfromcabs");
+                Resources.WriteInf(inf, ref Resources.ScratchLines);
             }
-            Resources.ctf("reminst");
-            Resources.ctf("ocmri");
-            Resources.csz("ocmri.inf");
-            if (!Resources.csl(ref Resources.blg)) {
-                Resources.ctb("usetup.exe");
-                Resources.ctb("osloader.exe");
+            Resources.RemoveInf("reminst");
+            Resources.RemoveInf("ocmri");
+            Resources.RemoveSysOcLines("ocmri.inf");
+            if (!Resources.IsKept(ref Resources.blg)) {
+                Resources.RemoveFileEntries("usetup.exe");
+                Resources.RemoveFileEntries("osloader.exe");
             }
         }
 
@@ -1471,10 +1471,10 @@ namespace App.Dialogs {
 
 
         public static void PcHealthFiles() {
-            Resources.ctf("pchealth");
+            Resources.RemoveInf("pchealth");
             RemoveHiveSftLines("pchealth");
             RemoveHiveSftLines("event viewer");
-            if (Resources.cms(ref Resources.bmj)) {
+            if (Resources.IsChosen(ref Resources.bmj)) {
                 RemoveSysSetupLines("%SystemRoot%\\pchealth", "13");
             }
         }
@@ -1487,32 +1487,32 @@ namespace App.Dialogs {
             RemoveFile("timesrv.chm");
             bool skip = false;
 
-            Resources.ayp.Clear();
-            foreach (string s1 in Resources.aye) {
-                current = s1.ToLower(Resources.bbn);
+            Resources.ScratchLines.Clear();
+            foreach (string s1 in Resources.HiveSysLines) {
+                current = s1.ToLower(Resources.Culture);
                 if (current.StartsWith("h") || s1.StartsWith("[")) {
                     skip = false;
                 }
                 if (!skip) {
                     if (s1.Trim().EndsWith(",\"w32time\"")) {
-                        Resources.ayp.Add(s1.Replace(",\"w32time\"", ""));
+                        Resources.ScratchLines.Add(s1.Replace(",\"w32time\"", ""));
                     } else if (current.IndexOf("w32time") > -1 && current.IndexOf("ntsvcs") == -1) {
                         if (current.Trim().EndsWith(",\\") || current.Trim().EndsWith(", \\")) {
                             skip = true;
                         }
                     } else if (current.StartsWith("windows_time")) {
                     } else {
-                        Resources.ayp.Add(s1);
+                        Resources.ScratchLines.Add(s1);
                     }
                 }
             }
 
-            Resources.aye.Clear();
-            foreach (string s1 in Resources.ayp) {
-                Resources.aye.Add(s1);
+            Resources.HiveSysLines.Clear();
+            foreach (string s1 in Resources.ScratchLines) {
+                Resources.HiveSysLines.Add(s1);
             }
 
-            Resources.ayp.Clear();
+            Resources.ScratchLines.Clear();
 
             RemoveHiveSftLines("w32time");
         }
@@ -1520,12 +1520,12 @@ namespace App.Dialogs {
 
         public static void PerformanceLogFiles() {
             RemoveFile("smlogsvc.exe");
-            for (int i = 0; i < Resources.ayi.Count; i++) {
-                if (Resources.ayi[i].ToLower(Resources.bbn).IndexOf("pdh.dll") > -1) {
-                    Resources.ayi[i] = "";
+            for (int i = 0; i < Resources.SysSetupLines.Count; i++) {
+                if (Resources.SysSetupLines[i].ToLower(Resources.Culture).IndexOf("pdh.dll") > -1) {
+                    Resources.SysSetupLines[i] = "";
                 }
             }
-            RemoveLines(ref Resources.aye, "sysmonlog", false);
+            RemoveLines(ref Resources.HiveSysLines, "sysmonlog", false);
         }
 
         public static void PerformanceMonitorFiles() {
@@ -1549,7 +1549,7 @@ namespace App.Dialogs {
             RemoveFile("tracerpt.exe");
             RemoveFile("typeperf.exe");
 
-            Resources.ctb("diskperf.exe");
+            Resources.RemoveFileEntries("diskperf.exe");
 
             RemoveHiveSysLines("hklm,\"system\\currentcontrolset\\services\\perf");
             RemoveHiveClsLines("perffile");
@@ -1569,14 +1569,14 @@ namespace App.Dialogs {
         public static void SystemRestoreFiles()
         {
             RemoveHiveSftLines("srservice");
-            Resources.ctf("sr");
+            Resources.RemoveInf("sr");
             RemoveFile("sr.mof");
         }
 
 
         public static void ScriptFiles() {
-            for (int i = 0; i < Resources.axw.Count; i++) {
-                current = Resources.axw[i].ToLower(Resources.bbn);
+            for (int i = 0; i < Resources.TxtSetupLines.Count; i++) {
+                current = Resources.TxtSetupLines[i].ToLower(Resources.Culture);
                 if (current.IndexOf(".vbs") > -1 && current.IndexOf("iis") == -1 && !current.StartsWith("adsutil")) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
@@ -1593,9 +1593,9 @@ namespace App.Dialogs {
 
         public static void WindowsTourFiles() {
             RemoveSysSetupLines("windowstour");
-            Resources.cmr("HKLM,\"%SMWC%\\Applets\\Tour\",\"RunCount\",%D%,0", true);
-            for (int i = 0; i < Resources.axw.Count; i++) {
-                current = Resources.axw[i].ToLower(Resources.bbn);
+            Resources.QueueRegistryLine("HKLM,\"%SMWC%\\Applets\\Tour\",\"RunCount\",%D%,0", true);
+            for (int i = 0; i < Resources.TxtSetupLines.Count; i++) {
+                current = Resources.TxtSetupLines[i].ToLower(Resources.Culture);
                 if (current.IndexOf(",91,") > -1 || current.IndexOf(",92,") > -1) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
@@ -1617,38 +1617,38 @@ namespace App.Dialogs {
 
 
         public static void ScsiDriverFiles() {
-            Resources.ctf("epstw2k");
-            Resources.ctf("ldmxfws");
-            Resources.ctf("scsi");
+            Resources.RemoveInf("epstw2k");
+            Resources.RemoveInf("ldmxfws");
+            Resources.RemoveInf("scsi");
 
             RemoveFile("hpt3xx.sys");
 
-            for (int i = 0; i < Resources.aye.Count; i++) {
-                current = Resources.aye[i].ToLower(Resources.bbn);
+            for (int i = 0; i < Resources.HiveSysLines.Count; i++) {
+                current = Resources.HiveSysLines[i].ToLower(Resources.Culture);
                 if (current.StartsWith("hklm,\"system\\currentcontrolset\\control\\nls\\muilanguages\\rcv2")) {
                     break;
                 }
 
                 if (current.IndexOf("abp480n5") > -1 || current.IndexOf("adpu160m") > -1 || current.IndexOf("aha154x") > -1 || current.IndexOf("aic78u2") > -1 || current.IndexOf("aic78xx") > -1 || current.IndexOf("amsint") > -1 || current.IndexOf("asc") > -1 || current.IndexOf("cbidf2k") > -1 || current.IndexOf("cd20xrnt") > -1 || current.IndexOf("cpqarray") > -1 || current.IndexOf("dac2w2k") > -1 || current.IndexOf("dac960nt") > -1 || current.IndexOf("dpti2o") > -1 || current.IndexOf("i2omp") > -1 || current.IndexOf("i2omgmt") > -1 || current.IndexOf("hpn") > -1 || current.IndexOf("ini910u") > -1 || current.IndexOf("mraid35x") > -1 || current.IndexOf("perc2") > -1 || current.IndexOf("ql1080") > -1 || current.IndexOf("ql10wnt") > -1 || current.IndexOf("ql12160") > -1 || current.IndexOf("ql1240") > -1 || current.IndexOf("ql1280") > -1 || current.IndexOf("sparrow") > -1 || current.IndexOf("symc810") > -1 || current.IndexOf("symc8xx") > -1 || current.IndexOf("sym_hi") > -1 || current.IndexOf("sym_u3") > -1 || current.IndexOf("ultra") > -1 || current.IndexOf("tffsport") > -1 || current.IndexOf("hpt3xx") > -1 || current.IndexOf("ncrc710") > -1 || current.IndexOf("fd16_700") > -1 || current.IndexOf("buslogic") > -1 || current.IndexOf("flashpnt") > -1 || current.IndexOf("cpqfws2e") > -1 || current.IndexOf("lp6nds35") > -1 || current.IndexOf("ql2100") > -1 || current.IndexOf("cpqfcalm") > -1 || current.IndexOf("fireport") > -1 || current.IndexOf("aic116x") > -1 || current.IndexOf("ipsraidn") > -1 || current.IndexOf("cpqarry2") > -1 || current.IndexOf("iirsp") > -1 || current.IndexOf("ql2200") > -1 || current.IndexOf("ql2300") > -1 || current.IndexOf("nfrd960") > -1 || current.IndexOf("adpu320") > -1 || current.IndexOf("symmpi") > -1 || current.IndexOf("dellcerc") > -1 || current.IndexOf("cpqcissm") > -1 || current.IndexOf("afcnt") > -1 || current.StartsWith("hklm,\"system\\currentcontrolset\\services\\arc") || current.IndexOf("hpcisss") > -1) {
-                    Resources.aye[i] = "";
+                    Resources.HiveSysLines[i] = "";
                 }
             }
-            Resources.cms(ref Resources.aye);
+            Resources.DropBlankLines(ref Resources.HiveSysLines);
 
-            for (int i = 0; i < Resources.axw.Count; i++) {
-                current = Resources.axw[i].ToLower(Resources.bbn);
+            for (int i = 0; i < Resources.TxtSetupLines.Count; i++) {
+                current = Resources.TxtSetupLines[i].ToLower(Resources.Culture);
                 if (current.IndexOf("abp480n5") > -1 || current.IndexOf("adpu160m") > -1 || current.IndexOf("afc9xxx") > -1 || current.IndexOf("aha154x") > -1 || current.IndexOf("aic78u2") > -1 || current.IndexOf("aic78xx") > -1 || current.IndexOf("amsint") > -1 || current.StartsWith("asc ") || current.IndexOf("\"asc") > -1 || current.IndexOf("asc3350") > -1 || current.IndexOf("asc3550") > -1 || current.IndexOf("cbidf2k") > -1 || current.IndexOf("cd20xrnt") > -1 || current.IndexOf("cpqarray") > -1 || current.IndexOf("dac2w2k") > -1 || current.IndexOf("dac960nt") > -1 || current.IndexOf("dpti2o") > -1 || current.IndexOf("i2omp") > -1 || current.IndexOf("i2omgmt") > -1 || current.IndexOf("hpn") > -1 || current.IndexOf("ini910u") > -1 || current.IndexOf("mraid35x") > -1 || current.IndexOf("perc2") > -1 || current.IndexOf("ql1080") > -1 || current.IndexOf("ql10wnt") > -1 || current.IndexOf("ql12160") > -1 || current.IndexOf("ql1240") > -1 || current.IndexOf("ql1280") > -1 || current.IndexOf("sparrow") > -1 || current.IndexOf("symc810") > -1 || current.IndexOf("symc8xx") > -1 || current.IndexOf("sym_hi") > -1 || current.IndexOf("sym_u3") > -1 || current.IndexOf("ultra") > -1 || current.IndexOf("tffsport") > -1 || current.IndexOf("hpt3xx") > -1 || current.IndexOf("ncrc710") > -1 || current.IndexOf("fd16_700") > -1 || current.IndexOf("buslogic") > -1 || current.IndexOf("flashpnt") > -1 || current.IndexOf("cpqfws2e") > -1 || current.IndexOf("lp6nds35") > -1 || current.IndexOf("ql2100") > -1 || current.IndexOf("cpqfcalm") > -1 || current.IndexOf("fireport") > -1 || current.IndexOf("aic116x") > -1 || current.IndexOf("ipsraidn") > -1 || current.IndexOf("cpqarry2") > -1 || current.IndexOf("iirsp") > -1 || current.IndexOf("ql2200") > -1 || current.IndexOf("ql2300") > -1 || current.IndexOf("nfrd960") > -1 || current.IndexOf("adpu320") > -1 || current.IndexOf("symmpi") > -1 || current.IndexOf("dellcerc") > -1 || current.IndexOf("cpqcissm") > -1 || current.IndexOf("afcnt") > -1 || current.IndexOf("\"arc\"") > -1 || current.StartsWith("arc ") || current.StartsWith("arc\t") || current.IndexOf("hpcisss") > -1) {
-                    Resources.axw[i] = "";
+                    Resources.TxtSetupLines[i] = "";
                 }
             }
-            Resources.cms(ref Resources.axw);
+            Resources.DropBlankLines(ref Resources.TxtSetupLines);
 
             string inf = "SCSI.INF";
-            if (Resources.csf(inf)) {
+            if (Resources.HasFile(inf)) {
                 bool skip = false;
-                Resources.cmr(inf, ref Resources.ayp);
-                for (int i = 0; i < Resources.ayp.Count; i++) {
-                    current = Resources.ayp[i].ToLower(Resources.bbn);
+                Resources.ReadInf(inf, ref Resources.ScratchLines);
+                for (int i = 0; i < Resources.ScratchLines.Count; i++) {
+                    current = Resources.ScratchLines[i].ToLower(Resources.Culture);
                     if (skip && current.StartsWith("[")) {
                         skip = false;
                     }
@@ -1656,22 +1656,22 @@ namespace App.Dialogs {
                         if (current.StartsWith("%unsup%")) {
                             continue;
                         } else {
-                            Resources.ayp[i] = "";
+                            Resources.ScratchLines[i] = "";
                         }
                     }
                     if (current.StartsWith("[manufacturer]")) {
                         skip = true;
                     }
                 }
-                Resources.cmv(inf, ref Resources.ayp);
+                Resources.WriteInf(inf, ref Resources.ScratchLines);
             }
 
             inf = "PNPSCSI.INF";
-            if (Resources.csf(inf)) {
+            if (Resources.HasFile(inf)) {
                 bool skip = false;
-                Resources.cmr(inf, ref Resources.ayp);
-                for (int i = 0; i < Resources.ayp.Count; i++) {
-                    current = Resources.ayp[i].ToLower(Resources.bbn);
+                Resources.ReadInf(inf, ref Resources.ScratchLines);
+                for (int i = 0; i < Resources.ScratchLines.Count; i++) {
+                    current = Resources.ScratchLines[i].ToLower(Resources.Culture);
                     if (skip && current.StartsWith("[")) {
                         skip = false;
                     }
@@ -1679,21 +1679,21 @@ namespace App.Dialogs {
                         if (current.StartsWith("%generic%")) {
                             continue;
                         } else {
-                            Resources.ayp[i] = "";
+                            Resources.ScratchLines[i] = "";
                         }
                     }
                     if (current.StartsWith("[manufacturer]")) {
                         skip = true;
                     }
                 }
-                Resources.cmv(inf, ref Resources.ayp);
+                Resources.WriteInf(inf, ref Resources.ScratchLines);
             }
         }
 
 
         public static void JavaVmFiles()
         {
-            Resources.ctf("nt5java");
+            Resources.RemoveInf("nt5java");
             RemoveFile("clspack.exe");
             RemoveFile("dx3j.dll");
             RemoveFile("javacypt.dll");
@@ -1745,20 +1745,20 @@ namespace App.Dialogs {
         public static void MyMusicFiles()
         {
             string inf = "SHL_IMG.INF";
-            if (Resources.csf(inf)) {
-                Resources.cmr(inf, ref Resources.ayp);
-                for (int i = 0; i < Resources.ayp.Count; i++) {
-                    current = Resources.ayp[i];
+            if (Resources.HasFile(inf)) {
+                Resources.ReadInf(inf, ref Resources.ScratchLines);
+                for (int i = 0; i < Resources.ScratchLines.Count; i++) {
+                    current = Resources.ScratchLines[i];
                     if (current.IndexOf(",DefaultMyMusic.CopyFiles") > -1) {
-                        Resources.ayp[i] = current.Replace(",DefaultMyMusic.CopyFiles", "");
+                        Resources.ScratchLines[i] = current.Replace(",DefaultMyMusic.CopyFiles", "");
                         break;
                     }
                 }
-                Resources.cmv(inf, ref Resources.ayp);
+                Resources.WriteInf(inf, ref Resources.ScratchLines);
             }
             RemoveFile("beethov9.wma");
             RemoveFile("newstrys.wma");
-            Resources.ctf("mymusic");
+            Resources.RemoveInf("mymusic");
             RemoveFile("music.wma");
             RemoveFile("music.bmp");
             RemoveFile("music.asx");
@@ -1767,16 +1767,16 @@ namespace App.Dialogs {
 
         public static void MediaPlayerFiles()
         {
-            if (Resources.ayo.Contains(Resources.bmx))
+            if (Resources.ChosenComponents.Contains(Resources.MediaPlayerId))
             {
                 MediaPlayerCoreFiles();
             }
-            Resources.ctf("netrevnt");
-            Resources.ctf("mplayer2");
-            Resources.ctf("drm");
+            Resources.RemoveInf("netrevnt");
+            Resources.RemoveInf("mplayer2");
+            Resources.RemoveInf("drm");
             RemoveSysSetupLines("media player");
             RemoveSysSetupLines("encdec.dll");
-            Resources.csz("wmpocm.inf");
+            Resources.RemoveSysOcLines("wmpocm.inf");
             RemoveSysSetupLines("wmpocm.inf");
             RemoveFile("wmpocm.exe");
             RemoveSysSetupLines("asfsipc.dll");
@@ -1796,7 +1796,7 @@ namespace App.Dialogs {
 
         public static void MediaPlayerCoreFiles()
         {
-            Resources.ctf("wmp");
+            Resources.RemoveInf("wmp");
             RemoveFile("wmp.ocx");
             RemoveFile("npdrmv2.zip");
 
@@ -1808,31 +1808,31 @@ namespace App.Dialogs {
             RemoveFile("wmpui.dll");
             RemoveFile("wmpvis.dll");
             if (Resources.aww) {
-                Resources.cmr("HKLM,\"SOFTWARE\\Microsoft\\MediaPlayer\\ShimInclusionList\\MOZILLA.EXE\"", true);
-                Resources.cmr("HKLM,\"SOFTWARE\\Microsoft\\MediaPlayer\\ShimInclusionList\\PHOENIX.EXE\"", true);
-                Resources.cmr("HKLM,\"SOFTWARE\\Microsoft\\MediaPlayer\\ShimInclusionList\\MOZILLAFIREBIRD.EXE\"", true);
-                Resources.cmr("HKLM,\"SOFTWARE\\Microsoft\\MediaPlayer\\ShimInclusionList\\FIREFOX.EXE\"", true);
+                Resources.QueueRegistryLine("HKLM,\"SOFTWARE\\Microsoft\\MediaPlayer\\ShimInclusionList\\MOZILLA.EXE\"", true);
+                Resources.QueueRegistryLine("HKLM,\"SOFTWARE\\Microsoft\\MediaPlayer\\ShimInclusionList\\PHOENIX.EXE\"", true);
+                Resources.QueueRegistryLine("HKLM,\"SOFTWARE\\Microsoft\\MediaPlayer\\ShimInclusionList\\MOZILLAFIREBIRD.EXE\"", true);
+                Resources.QueueRegistryLine("HKLM,\"SOFTWARE\\Microsoft\\MediaPlayer\\ShimInclusionList\\FIREFOX.EXE\"", true);
             }
             string inf = "SYSFILES.INF";
-            if (Resources.csf(inf)) {
-                Resources.cmr(inf, ref Resources.ayp);
-                for (int i = 0; i < Resources.ayp.Count; i++) {
-                    current = Resources.ayp[i];
+            if (Resources.HasFile(inf)) {
+                Resources.ReadInf(inf, ref Resources.ScratchLines);
+                for (int i = 0; i < Resources.ScratchLines.Count; i++) {
+                    current = Resources.ScratchLines[i];
                     if (current.IndexOf(".wmz") > -1) {
                         RemoveFile(current.Split(',')[0]);
                     }
                 }
             }
 
-            if (Resources.ayo.Contains(Resources.bmt))
+            if (Resources.ChosenComponents.Contains(Resources.MyMusicId))
             {
                 MyMusicFiles();
             }
 
-            Resources.ctf("skins");
-            Resources.ctf("wmdm");
-            Resources.ctf("wmp");
-            Resources.ctf("wmtour");
+            Resources.RemoveInf("skins");
+            Resources.RemoveInf("wmdm");
+            Resources.RemoveInf("wmp");
+            Resources.RemoveInf("wmtour");
             RemoveSysSetupLines("wmerrenu.cat");
             RemoveSysSetupLines("thunks.cat");
             RemoveFile("npdrmv2.zip");
@@ -1850,7 +1850,7 @@ namespace App.Dialogs {
             RemoveFile("pro.wmz");
             RemoveFile("radio.wmz");
 
-            Resources.csz("wmpocm.inf");
+            Resources.RemoveSysOcLines("wmpocm.inf");
             RemoveSysSetupLines("wmpocm.inf");
             RemoveFile("wmpocm.exe");
             RemoveFile("custsat.dll");
@@ -1885,45 +1885,45 @@ namespace App.Dialogs {
             RemoveHiveClsLines("media_player");
             RemoveHiveClsLines("00022601-0000-0000-c000-000000000046");
             RemoveHiveClsLines("hkcr,\"mplayer");
-            RemoveLines(ref Resources.ayg, "media_player", false);
-            RemoveLines(ref Resources.ayf, "accessories_multimedia_media_player_lnk", true);
+            RemoveLines(ref Resources.HiveDefLines, "media_player", false);
+            RemoveLines(ref Resources.HiveUsdLines, "accessories_multimedia_media_player_lnk", true);
 
-            Resources.ctf("MigApp");
+            Resources.RemoveInf("MigApp");
             RemoveFile("wmp10.cab");
-            Resources.csz("wmp10.inf");
+            Resources.RemoveSysOcLines("wmp10.inf");
             RemoveHiveSftLines("wmpinfo");
             RemoveHiveSftLines("8dd448e6-c188-4aed-af92-44956194eb1f");
         }
 
 
         public static void BatteryFiles() {
-            Resources.ctf("battery");
+            Resources.RemoveInf("battery");
             RemoveFile("compbatt.sys");
         }
 
 
         public static void ClearInvalidSchemes() {
-            for (int i = 0; i < Resources.ayg.Count; i++) {
-                if (Resources.ayg[i].StartsWith("HKCU,\"Control Panel\\Appearance\\Schemes") && !Resources.ayg[i + 1].StartsWith("02,00,00,00,03,00,00,00,01,00,00,00,10,00,00,00,10,00,00,00,12,00,00,00,12,\\") && !Resources.ayg[i + 1].StartsWith("02,00,00,00,f4,01,00,00,01,00,00,00,10,00,00,00,10,00,00,00,12,00,00,00,12,\\")) {
+            for (int i = 0; i < Resources.HiveDefLines.Count; i++) {
+                if (Resources.HiveDefLines[i].StartsWith("HKCU,\"Control Panel\\Appearance\\Schemes") && !Resources.HiveDefLines[i + 1].StartsWith("02,00,00,00,03,00,00,00,01,00,00,00,10,00,00,00,10,00,00,00,12,00,00,00,12,\\") && !Resources.HiveDefLines[i + 1].StartsWith("02,00,00,00,f4,01,00,00,01,00,00,00,10,00,00,00,10,00,00,00,12,00,00,00,12,\\")) {
                     
-                    Resources.ayg[i] = "";
-                    while (!Resources.ayg[i + 1].StartsWith("[") && !Resources.ayg[i + 1].StartsWith("H") && !Resources.ayg[i + 1].StartsWith("\"")) {
-                        Resources.ayg[i + 1] = "";
+                    Resources.HiveDefLines[i] = "";
+                    while (!Resources.HiveDefLines[i + 1].StartsWith("[") && !Resources.HiveDefLines[i + 1].StartsWith("H") && !Resources.HiveDefLines[i + 1].StartsWith("\"")) {
+                        Resources.HiveDefLines[i + 1] = "";
                         i++;
-                        if (Resources.ayg.Count <= i + 1) {
+                        if (Resources.HiveDefLines.Count <= i + 1) {
                             break;
                         }
                     }
                 }
             }
             
-            for (int i = 0; i < Resources.ayf.Count; i++) {
-                if (Resources.ayf[i].StartsWith("HKR,\"1989\\Hive") && !Resources.ayf[i].StartsWith("HKR,\"1989\\Hive\\31") && !Resources.ayf[i].StartsWith("HKR,\"1989\\Hive\\34")) {
-                    Resources.ayf[i] = "";
-                    while (!Resources.ayf[i + 1].StartsWith("[") && !Resources.ayf[i + 1].StartsWith("H") && !Resources.ayf[i + 1].StartsWith("\"")) {
-                        Resources.ayf[i + 1] = "";
+            for (int i = 0; i < Resources.HiveUsdLines.Count; i++) {
+                if (Resources.HiveUsdLines[i].StartsWith("HKR,\"1989\\Hive") && !Resources.HiveUsdLines[i].StartsWith("HKR,\"1989\\Hive\\31") && !Resources.HiveUsdLines[i].StartsWith("HKR,\"1989\\Hive\\34")) {
+                    Resources.HiveUsdLines[i] = "";
+                    while (!Resources.HiveUsdLines[i + 1].StartsWith("[") && !Resources.HiveUsdLines[i + 1].StartsWith("H") && !Resources.HiveUsdLines[i + 1].StartsWith("\"")) {
+                        Resources.HiveUsdLines[i + 1] = "";
                         i++;
-                        if (Resources.ayf.Count <= i + 1) {
+                        if (Resources.HiveUsdLines.Count <= i + 1) {
                             break;
                         }
                     }
@@ -1934,34 +1934,34 @@ namespace App.Dialogs {
 
         public static void NetworkAdapterFiles()
         {
-            Resources.ctf("netfore");
-            Resources.ctf("netforeh");
-            Resources.ctf("net5515n");
-            Resources.ctf("nettb155");
-            Resources.ctf("netoca1p");
-            Resources.ctf("netoca2p");
-            Resources.ctf("neteni25");
+            Resources.RemoveInf("netfore");
+            Resources.RemoveInf("netforeh");
+            Resources.RemoveInf("net5515n");
+            Resources.RemoveInf("nettb155");
+            Resources.RemoveInf("netoca1p");
+            Resources.RemoveInf("netoca2p");
+            Resources.RemoveInf("neteni25");
         }
 
 
         public static void TapeDriveFiles()
         {
-            Resources.ctf("tape");
-            Resources.ctf("mstape");
+            Resources.RemoveInf("tape");
+            Resources.RemoveInf("mstape");
             RemoveFile("tape.sys");
         }
 
 
         public static void Ieee1394Files() {
-            Resources.ctf("1394");
-            Resources.ctf("1394vdbg");
-            Resources.ctf("enum1394");
-            Resources.ctf("mstape");
-            Resources.ctf("net1394");
-            Resources.ctf("msdv");
-            Resources.ctf("sbp2");
-            Resources.ctf("avc");
-            Resources.ctf("wdma_avc");
+            Resources.RemoveInf("1394");
+            Resources.RemoveInf("1394vdbg");
+            Resources.RemoveInf("enum1394");
+            Resources.RemoveInf("mstape");
+            Resources.RemoveInf("net1394");
+            Resources.RemoveInf("msdv");
+            Resources.RemoveInf("sbp2");
+            Resources.RemoveInf("avc");
+            Resources.RemoveInf("wdma_avc");
             RemoveFile("avc.sys");
             RemoveFile("kd1394.dll");
             RemoveTxtSetupLines("ohci1394");
@@ -1971,12 +1971,12 @@ namespace App.Dialogs {
 
 
         public static void AtmFiles() {
-            Resources.ctf("netepvcm");
-            Resources.ctf("netepvcp");
-            Resources.ctf("netlanem");
-            Resources.ctf("netlanep");
-            Resources.ctf("netaarps");
-            Resources.ctf("netauni");
+            Resources.RemoveInf("netepvcm");
+            Resources.RemoveInf("netepvcp");
+            Resources.RemoveInf("netlanem");
+            Resources.RemoveInf("netlanep");
+            Resources.RemoveInf("netaarps");
+            Resources.RemoveInf("netauni");
 
             RemoveFile("atm.chm");
             RemoveFile("atmadm.exe");
@@ -1987,8 +1987,8 @@ namespace App.Dialogs {
 
 
         public static void WmiFiles() {
-            for (int i = 0; i < Resources.axw.Count; i++) {
-                current = Resources.axw[i].ToLower(Resources.bbn);
+            for (int i = 0; i < Resources.TxtSetupLines.Count; i++) {
+                current = Resources.TxtSetupLines[i].ToLower(Resources.Culture);
                 if (current.IndexOf(".mof") > -1 || current.IndexOf(".mfl") > -1) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
@@ -2000,13 +2000,13 @@ namespace App.Dialogs {
                     }
                 }
             }
-            Resources.ctf("wbemoc");
-            Resources.ctf("nm");
-            Resources.ctf("wbemnt5");
-            Resources.csz("wbem");
-            Resources.ctf("winmgmt");
-            Resources.ctf("wbemmsi");
-            Resources.ctf("");
+            Resources.RemoveInf("wbemoc");
+            Resources.RemoveInf("nm");
+            Resources.RemoveInf("wbemnt5");
+            Resources.RemoveSysOcLines("wbem");
+            Resources.RemoveInf("winmgmt");
+            Resources.RemoveInf("wbemmsi");
+            Resources.RemoveInf("");
             RemoveFile("newfeat1.chm");
             RemoveFile("newfeat1.hlp");
             RemoveFile("wmifltr.chm");
@@ -2057,38 +2057,38 @@ namespace App.Dialogs {
             RemoveHiveSftLines("wbem");
             RemoveHiveSftLines("wmi");
 
-            Resources.ayp.Clear();
+            Resources.ScratchLines.Clear();
             bool skip = false;
-            foreach (string s1 in Resources.aye) {
-                current = s1.ToLower(Resources.bbn);
+            foreach (string s1 in Resources.HiveSysLines) {
+                current = s1.ToLower(Resources.Culture);
                 if (current.StartsWith("h") || s1.StartsWith("[")) {
                     skip = false;
                 }
                 if (!skip) {
                     if (s1.IndexOf(",\"WinMgmt\"") > -1 && current.IndexOf("muilanguages") == -1) {
-                        Resources.ayp.Add(s1.Replace(",\"WinMgmt\"", ""));
+                        Resources.ScratchLines.Add(s1.Replace(",\"WinMgmt\"", ""));
                     } else if (s1.IndexOf(";%SystemRoot%\\System32\\Wbem") > -1) {
-                        Resources.ayp.Add(s1.Replace(";%SystemRoot%\\System32\\Wbem", ""));
+                        Resources.ScratchLines.Add(s1.Replace(";%SystemRoot%\\System32\\Wbem", ""));
                     } else if (current.StartsWith("hklm,\"system\\currentcontrolset\\services\\sharedaccess\",\"start")) {
-                        Resources.ayp.Add("HKLM,\"SYSTEM\\CurrentControlSet\\Services\\SharedAccess\",\"Start\",0x00010003,4");
+                        Resources.ScratchLines.Add("HKLM,\"SYSTEM\\CurrentControlSet\\Services\\SharedAccess\",\"Start\",0x00010003,4");
                     } else if ((current.IndexOf("wmi") > -1 || current.IndexOf("userenv") > -1 || current.IndexOf("winmgmt") > -1) && current.IndexOf("muilanguages") == -1) {
                         if (current.Trim().EndsWith(",\\") || current.Trim().EndsWith(", \\")) {
                             skip = true;
                         }
                     } else {
-                        Resources.ayp.Add(s1);
+                        Resources.ScratchLines.Add(s1);
                     }
                 }
             }
 
-            Resources.aye.Clear();
-            foreach (string s1 in Resources.ayp) {
-                Resources.aye.Add(s1);
+            Resources.HiveSysLines.Clear();
+            foreach (string s1 in Resources.ScratchLines) {
+                Resources.HiveSysLines.Add(s1);
             }
-            Resources.ayp.Clear();
-            for (int i = 0; i < Resources.ayi.Count; i++) {
-                if (Resources.ayi[i].ToLower(Resources.bbn).IndexOf("userenv.dll") > -1) {
-                    Resources.ayi[i] = "";
+            Resources.ScratchLines.Clear();
+            for (int i = 0; i < Resources.SysSetupLines.Count; i++) {
+                if (Resources.SysSetupLines[i].ToLower(Resources.Culture).IndexOf("userenv.dll") > -1) {
+                    Resources.SysSetupLines[i] = "";
                 }
             }
             RemoveHiveClsLines("wmiadapter");
@@ -2097,17 +2097,17 @@ namespace App.Dialogs {
 
         public static void MessengerFiles()
         {
-            Resources.csc("SoftboundInfo.BFC");
+            Resources.DeleteSourceFile("SoftboundInfo.BFC");
 
-            Resources.csc("msmsgs.ins");
-            Resources.ctf("SoftboundInfo.BFC");
-            Resources.ctf("wmaccess");
+            Resources.DeleteSourceFile("msmsgs.ins");
+            Resources.RemoveInf("SoftboundInfo.BFC");
+            Resources.RemoveInf("wmaccess");
             RemoveSysSetupLines("msmsgs.cat");
             RemoveFile("mmssetup.cab");
             RemoveFile("msmsgs.exe");
             RemoveFile("msgrocm.dll");
-            Resources.csz("msmsgs.inf");
-            Resources.csz("wmaccess.inf");
+            Resources.RemoveSysOcLines("msmsgs.inf");
+            Resources.RemoveSysOcLines("wmaccess.inf");
             RemoveSysSetupLines("rtcshare.exe");
         }
 
@@ -2117,9 +2117,9 @@ namespace App.Dialogs {
             RemoveSysSetupSection("messenger_service_inst");
             RemoveHiveSftLines("messenger");
 
-            for (int i = 0; i < Resources.aye.Count; i++) {
-                if (Resources.aye[i].IndexOf("\"msgsvc\",") > -1) {
-                    Resources.aye[i] = Resources.aye[i].Replace("\"msgsvc\",", "");
+            for (int i = 0; i < Resources.HiveSysLines.Count; i++) {
+                if (Resources.HiveSysLines[i].IndexOf("\"msgsvc\",") > -1) {
+                    Resources.HiveSysLines[i] = Resources.HiveSysLines[i].Replace("\"msgsvc\",", "");
                     break;
                 }
             }
@@ -2129,7 +2129,7 @@ namespace App.Dialogs {
         public static void MovieMakerFiles()
         {
             RemoveHiveSftLines("movie maker");
-            Resources.ctf("moviemk");
+            Resources.RemoveInf("moviemk");
             RemoveSysSetupLines("movie maker");
             RemoveSysSetupLines("wmm2fxa.dll");
             RemoveSysSetupLines("wmmutil.dll");
@@ -2153,24 +2153,24 @@ namespace App.Dialogs {
             RemoveHiveSysLines("khronos_provisioning_repositories_xmlprov._.khronos");
 
             int i;
-            for (i = 0; i < Resources.axw.Count; i++) {
-                current = Resources.axw[i].ToLower(Resources.bbn);
+            for (i = 0; i < Resources.TxtSetupLines.Count; i++) {
+                current = Resources.TxtSetupLines[i].ToLower(Resources.Culture);
                 if (current.StartsWith("xmlp_") && current.IndexOf("=") > -1) {
                     current = current.Substring(0, current.IndexOf("=") - 1).Trim();
                     RemoveFile(current.Trim('"').Trim());
                 }
             }
 
-            for (i = 0; i < Resources.ayb.Count; i++) {
-                if (Resources.ayb[i].IndexOf("\"xmlprov\"") > -1) {
-                    Resources.ayb[i] = Resources.ayb[i].Replace("\"xmlprov\"", "\"\"");
+            for (i = 0; i < Resources.DefltWkLines.Count; i++) {
+                if (Resources.DefltWkLines[i].IndexOf("\"xmlprov\"") > -1) {
+                    Resources.DefltWkLines[i] = Resources.DefltWkLines[i].Replace("\"xmlprov\"", "\"\"");
                     break;
                 }
             }
 
-            for (i = 0; i < Resources.ayc.Count; i++) {
-                if (Resources.ayc[i].IndexOf("\"xmlprov\"") > -1) {
-                    Resources.ayc[i] = Resources.ayc[i].Replace("\"xmlprov\"", "\"\"");
+            for (i = 0; i < Resources.DefltSvLines.Count; i++) {
+                if (Resources.DefltSvLines[i].IndexOf("\"xmlprov\"") > -1) {
+                    Resources.DefltSvLines[i] = Resources.DefltSvLines[i].Replace("\"xmlprov\"", "\"\"");
                     break;
                 }
             }
@@ -2179,65 +2179,65 @@ namespace App.Dialogs {
 
 
         public static void AsyncPortFiles() {
-            Resources.ctf("asynceqn");
-            Resources.ctf("eqnport");
-            Resources.ctf("cyclom-y");
-            Resources.ctf("cyyport");
-            Resources.ctf("cyclad-z");
-            Resources.ctf("cyzport");
-            Resources.ctf("dgasync");
-            Resources.ctf("digimps");
-            Resources.ctf("digirp");
-            Resources.ctf("dgdrect");
-            Resources.ctf("mxboard");
-            Resources.ctf("mxc101");
+            Resources.RemoveInf("asynceqn");
+            Resources.RemoveInf("eqnport");
+            Resources.RemoveInf("cyclom-y");
+            Resources.RemoveInf("cyyport");
+            Resources.RemoveInf("cyclad-z");
+            Resources.RemoveInf("cyzport");
+            Resources.RemoveInf("dgasync");
+            Resources.RemoveInf("digimps");
+            Resources.RemoveInf("digirp");
+            Resources.RemoveInf("dgdrect");
+            Resources.RemoveInf("mxboard");
+            Resources.RemoveInf("mxc101");
 
-            Resources.ctf("spx");
-            Resources.ctf("spxports");
-            Resources.ctf("star28");
-            Resources.ctf("multiprt");
+            Resources.RemoveInf("spx");
+            Resources.RemoveInf("spxports");
+            Resources.RemoveInf("star28");
+            Resources.RemoveInf("multiprt");
         }
 
 
 
         public static void SerialPortFiles() {
-            Resources.ctf("comx");
-            Resources.ctf("ctmaport");
-            Resources.ctf("cyclom-y");
-            Resources.ctf("cyyport");
-            Resources.ctf("cyzport");
-            Resources.ctf("dgaport");
-            Resources.ctf("digiasyn");
-            Resources.ctf("digirprt");
-            Resources.ctf("eqnport");
-            Resources.ctf("msports");
-            Resources.ctf("mxport");
-            Resources.ctf("spxports");
-            Resources.ctf("stalport");
-            Resources.ctf("epcfw2k");
-            for (int i = 0; i < Resources.aye.Count; i++) {
-                current = Resources.aye[i].ToLower(Resources.bbn);
+            Resources.RemoveInf("comx");
+            Resources.RemoveInf("ctmaport");
+            Resources.RemoveInf("cyclom-y");
+            Resources.RemoveInf("cyyport");
+            Resources.RemoveInf("cyzport");
+            Resources.RemoveInf("dgaport");
+            Resources.RemoveInf("digiasyn");
+            Resources.RemoveInf("digirprt");
+            Resources.RemoveInf("eqnport");
+            Resources.RemoveInf("msports");
+            Resources.RemoveInf("mxport");
+            Resources.RemoveInf("spxports");
+            Resources.RemoveInf("stalport");
+            Resources.RemoveInf("epcfw2k");
+            for (int i = 0; i < Resources.HiveSysLines.Count; i++) {
+                current = Resources.HiveSysLines[i].ToLower(Resources.Culture);
                 if (current.StartsWith("hklm,\"system\\currentcontrolset\\services\\eventlog\\system\\serial")
                     || current.StartsWith("hklm,\"system\\currentcontrolset\\services\\serial")
                     || current.StartsWith("hklm,\"system\\currentcontrolset\\services\\eventlog\\system\\parport")
                     || current.StartsWith("hklm,\"system\\currentcontrolset\\services\\parport")
                     || current.StartsWith("hklm,\"system\\currentcontrolset\\services\\eventlog\\system\\parvdm")
                     || current.StartsWith("hklm,\"system\\currentcontrolset\\services\\parvdm")) {
-                    Resources.aye[i] = "";
+                    Resources.HiveSysLines[i] = "";
                 }
             }
-            Resources.ctb("serial.sys");
+            Resources.RemoveFileEntries("serial.sys");
             RemoveFile("parvdm.sys");
             RemoveFile("parport.sys");
-            Resources.ctb("serenum.sys");
+            Resources.RemoveFileEntries("serenum.sys");
             RemoveFile("sermouse.sys");
             RemoveFile("dgdrect.inf");
             RemoveFile("portmon.exe");
             RemoveFile("spxports.dll");
-            for (int i = 0; i < Resources.axw.Count; i++) {
-                current = Resources.axw[i].ToLower(Resources.bbn);
+            for (int i = 0; i < Resources.TxtSetupLines.Count; i++) {
+                current = Resources.TxtSetupLines[i].ToLower(Resources.Culture);
                 if (current.StartsWith("serial ") || current.IndexOf("\"serial\"") > -1 || current.StartsWith("serenum ") || current.IndexOf("\"serenum\"") > -1) {
-                    Resources.axw[i] = "";
+                    Resources.TxtSetupLines[i] = "";
                 }
             }
         }
@@ -2247,27 +2247,27 @@ namespace App.Dialogs {
         {
             RemoveHiveSftLines("schedule");
 
-            Resources.ctb("schedsvc.dll");
-            Resources.cmr("HKCR,\"%EMN%\\{D6277990-4C6A-11CF-8D87-00AA0060F5BF}\"", false);
-            Resources.cmr("HKCR,\"%SMWC%\\Explorer\\RemoteComputer\\NameSpace\\{D6277990-4C6A-11CF-8D87-00AA0060F5BF}\"", false);
-            Resources.cmr("HKLM,\"%SMWC%\\Explorer\\ControlPanel\\NameSpace\\{D6277990-4C6A-11CF-8D87-00AA0060F5BF}\"", false);
-            Resources.cmr("HKLM,\"%SC%\\CLSID\\{D6277990-4C6A-11CF-8D87-00AA0060F5BF}\"", false);
-            Resources.cmr("HKCR,\"CLSID\\{D6277990-4C6A-11CF-8D87-00AA0060F5BF}\"", false);
+            Resources.RemoveFileEntries("schedsvc.dll");
+            Resources.QueueRegistryLine("HKCR,\"%EMN%\\{D6277990-4C6A-11CF-8D87-00AA0060F5BF}\"", false);
+            Resources.QueueRegistryLine("HKCR,\"%SMWC%\\Explorer\\RemoteComputer\\NameSpace\\{D6277990-4C6A-11CF-8D87-00AA0060F5BF}\"", false);
+            Resources.QueueRegistryLine("HKLM,\"%SMWC%\\Explorer\\ControlPanel\\NameSpace\\{D6277990-4C6A-11CF-8D87-00AA0060F5BF}\"", false);
+            Resources.QueueRegistryLine("HKLM,\"%SC%\\CLSID\\{D6277990-4C6A-11CF-8D87-00AA0060F5BF}\"", false);
+            Resources.QueueRegistryLine("HKCR,\"CLSID\\{D6277990-4C6A-11CF-8D87-00AA0060F5BF}\"", false);
 
             CutSysSetupText(",SchedDel");
             CutSysSetupText(",SchedAdd");
             string inf = "IE.INF";
-            if (Resources.ayo.Contains(Resources.bhr) && Resources.csf(inf)) {
-                Resources.cmr(inf, ref Resources.ayp);
-                for (int i = 0; i < Resources.ayp.Count; i++) {
-                    current = Resources.ayp[i].ToLower(Resources.bbn);
+            if (Resources.ChosenComponents.Contains(Resources.InternetExplorerId) && Resources.HasFile(inf)) {
+                Resources.ReadInf(inf, ref Resources.ScratchLines);
+                for (int i = 0; i < Resources.ScratchLines.Count; i++) {
+                    current = Resources.ScratchLines[i].ToLower(Resources.Culture);
                     if (current.IndexOf("mstask") > -1 || current.IndexOf("schedulingagent") > -1) {
-                        Resources.ayp[i] = "";
+                        Resources.ScratchLines[i] = "";
                     }
                 }
-                Resources.cmv(inf, ref Resources.ayp);
+                Resources.WriteInf(inf, ref Resources.ScratchLines);
             }
-            Resources.ctf("mstask");
+            Resources.RemoveInf("mstask");
 
             RemoveFile("at.exe");
             RemoveFile("mstask.exe");
@@ -2276,8 +2276,8 @@ namespace App.Dialogs {
 
 
         public static void ScreenSaverFiles() {
-            for (int i = 0; i < Resources.axw.Count; i++) {
-                current = Resources.axw[i].ToLower(Resources.bbn);
+            for (int i = 0; i < Resources.TxtSetupLines.Count; i++) {
+                current = Resources.TxtSetupLines[i].ToLower(Resources.Culture);
                 if (current.IndexOf(".script") == -1 && current.IndexOf(".scr") > -1) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
@@ -2289,16 +2289,16 @@ namespace App.Dialogs {
                     }
                 }
             }
-            RemoveLines(ref Resources.ayg, "control panel\\screen saver", false);
-            RemoveLines(ref Resources.ayg, "hkcu,\"control panel\\desktop\",\"scrnsave.exe", true);
-            RemoveLines(ref Resources.ayg, "screen_saver", true);
+            RemoveLines(ref Resources.HiveDefLines, "control panel\\screen saver", false);
+            RemoveLines(ref Resources.HiveDefLines, "hkcu,\"control panel\\desktop\",\"scrnsave.exe", true);
+            RemoveLines(ref Resources.HiveDefLines, "screen_saver", true);
             RemoveHiveSftLines("screen saver.");
         }
 
 
         public static void WordPadFiles() {
-            Resources.ctf("wordpad");
-            Resources.csz("wordpad.inf");
+            Resources.RemoveInf("wordpad");
+            Resources.RemoveSysOcLines("wordpad.inf");
             RemoveHiveClsLines("hkcr,\".doc");
             RemoveHiveClsLines("winword");
             RemoveHiveClsLines("hkcr,\".doc");
@@ -2324,8 +2324,8 @@ namespace App.Dialogs {
             bool geo = false;
             bool hye = false;
             StringCollection setups = new StringCollection();
-            foreach (string s1 in Resources.axy) {
-                current = s1.ToLower(Resources.bbn);
+            foreach (string s1 in Resources.IntlLines) {
+                current = s1.ToLower(Resources.Culture);
                 while (true) {
                     if (current.IndexOf(";x") > -1) {
                         break;
@@ -2423,7 +2423,7 @@ namespace App.Dialogs {
                             break;
                         } else if (current.StartsWith("[")) {
                             setups.AddRange(new string[] { "nls.lgfiles.install.japanese", "jpn_fonts_remove", "jpn_ime_dicts", "jpn_ime", "jpn_ime_shared_rc", "nls.lgfiles.remove.japanese", "jpn_ime_applets", "jpn_ime_help", "jpn_ime_dic", "jpn_ime_usrdic", "jpn_ime_applet", "jpn_ime_system_install", "agt.dll.lgfiles.japanese", "agt.hlp.lgfiles.japanese" });
-                            Resources.csq(Resources.bcc + "LANG\\jpn");
+                            Resources.DeleteFolder(Resources.I386Folder + "LANG\\jpn");
                             jpn = false;
                             continue;
                         }
@@ -2438,7 +2438,7 @@ namespace App.Dialogs {
                             break;
                         } else if (current.StartsWith("[")) {
                             setups.AddRange(new string[] { "nls.lgfiles.install.korean", "ime.lgfiles.install.korean", "kor_fonts_remove", "agt.dll.lgfiles.korean", "agt.hlp.lgfiles.korean", "kor_ime", "kor_ime_dicts", "kor_ime_applet", "kor_ime_shared_rc", "kor_ime_system_install", "kor_ime_help" });
-                            Resources.csq(Resources.bcc + "LANG\\kor");
+                            Resources.DeleteFolder(Resources.I386Folder + "LANG\\kor");
 
                             kor = false;
                             continue;
@@ -2454,7 +2454,7 @@ namespace App.Dialogs {
                             break;
                         } else if (current.StartsWith("[")) {
                             setups.AddRange(new string[] { "nls.lgfiles.install.cht", "ime.lgfiles.install.cht", "cht_fonts_remove", "cht_phime", "cht_phime_applets", "cht_phime_shared_rs", "cht_cjime_system", "cht_phime_system", "cht_cjime", "agt.dll.lgfiles.cht", "agt.hlp.lgfiles.cht" });
-                            Resources.csq(Resources.bcc + "LANG\\cht");
+                            Resources.DeleteFolder(Resources.I386Folder + "LANG\\cht");
                             cht = false;
                             continue;
                         }
@@ -2469,7 +2469,7 @@ namespace App.Dialogs {
                             break;
                         } else if (current.StartsWith("[")) {
                             setups.AddRange(new string[] { "nls.lgfiles.install.chs", "ime.lgfiles.install.chs", "chs_ime_help", "chs_fonts_remove", "chs_pyime", "chs_pyime_system", "chs_pyime_help", "chs_pyime_applets", "chs_pyime_shared_rs", "agt.dll.lgfiles.chs", "agt.hlp.lgfiles.chs" });
-                            Resources.csq(Resources.bcc + "LANG\\chs");
+                            Resources.DeleteFolder(Resources.I386Folder + "LANG\\chs");
                             chs = false;
                             continue;
                         }
@@ -2484,7 +2484,7 @@ namespace App.Dialogs {
                             break;
                         } else if (current.StartsWith("[")) {
                             setups.AddRange(new string[] { "nls.lgfiles.install.thai", "kbd.lgfiles.install.thai", "thai_fonts_remove", "agt.dll.lgfiles.thai", "agt.hlp.lgfiles.thai" });
-                            Resources.csq(Resources.bcc + "LANG\\tha");
+                            Resources.DeleteFolder(Resources.I386Folder + "LANG\\tha");
                             tha = false;
                             continue;
                         }
@@ -2499,7 +2499,7 @@ namespace App.Dialogs {
                             break;
                         } else if (current.StartsWith("[")) {
                             setups.AddRange(new string[] { "nls.lgfiles.install.hebrew", "kbd.lgfiles.install.hebrew", "hebrew_fonts_remove", "agt.dll.lgfiles.hebrew", "agt.hlp.lgfiles.hebrew" });
-                            Resources.csq(Resources.bcc + "LANG\\heb");
+                            Resources.DeleteFolder(Resources.I386Folder + "LANG\\heb");
                             heb = false;
                             continue;
                         }
@@ -2514,7 +2514,7 @@ namespace App.Dialogs {
                             break;
                         } else if (current.StartsWith("[")) {
                             setups.AddRange(new string[] { "nls.lgfiles.install.arabic", "kbd.lgfiles.install.arabic", "arabic_fonts_remove", "agt.dll.lgfiles.arabic", "agt.hlp.lgfiles.arabic" });
-                            Resources.csq(Resources.bcc + "LANG\\ARA");
+                            Resources.DeleteFolder(Resources.I386Folder + "LANG\\ARA");
                             arb = false;
                             continue;
                         }
@@ -2543,7 +2543,7 @@ namespace App.Dialogs {
                             break;
                         } else if (current.StartsWith("[")) {
                             setups.AddRange(new string[] { "nls.lgfiles.install.indian", "kbd.lgfiles.indian", "indian_fonts_remove" });
-                            Resources.csq(Resources.bcc + "LANG\\ind");
+                            Resources.DeleteFolder(Resources.I386Folder + "LANG\\ind");
                             ind = false;
                             continue;
                         }
@@ -2581,8 +2581,8 @@ namespace App.Dialogs {
             }
             foreach (string s1 in setups) {
                 bool install = false;
-                foreach (string s2 in Resources.axy) {
-                    current = s2.ToLower(Resources.bbn);
+                foreach (string s2 in Resources.IntlLines) {
+                    current = s2.ToLower(Resources.Culture);
                     if (current.StartsWith("[" + s1 + "]")) {
                         install = true;
                     } else if (install) {
@@ -2609,10 +2609,10 @@ namespace App.Dialogs {
             RemoveFile("fp40ext.dll");
             RemoveFile("fp50ext.cab");
             RemoveFile("fp40ext.dll");
-            Resources.ctf("fp40ext");
-            Resources.ctf("fp50ext");
-            Resources.csz("fp40ext.inf");
-            Resources.csz("fp50ext.inf");
+            Resources.RemoveInf("fp40ext");
+            Resources.RemoveInf("fp50ext");
+            Resources.RemoveSysOcLines("fp40ext.inf");
+            Resources.RemoveSysOcLines("fp50ext.inf");
             RemoveSysSetupLines("fp4.cat");
             RemoveSysSetupLines("fp5.cat");
             RemoveHiveSftLines("fp_extensions");
@@ -2621,9 +2621,9 @@ namespace App.Dialogs {
 
         public static void PrintingFiles()
         {
-            Resources.ctf("netlpd");
-            Resources.ctf("ippocm");
-            Resources.csz("ippocm.inf");
+            Resources.RemoveInf("netlpd");
+            Resources.RemoveInf("ippocm");
+            Resources.RemoveSysOcLines("ippocm.inf");
             RemoveFile("lpq.exe");
             RemoveFile("lpr.exe");
             RemoveFile("lprhelp.dll");
@@ -2649,8 +2649,8 @@ namespace App.Dialogs {
             RemoveFile("prtupg9x.inf");
             RemoveFile("wpnpinst.exe");
             RemoveHiveClsLines("{2A3A8155-7BB3-440b-A802-84F5080FB510}");
-            for (int i = 0; i < Resources.axw.Count; i++) {
-                current = Resources.axw[i].ToLower(Resources.bbn);
+            for (int i = 0; i < Resources.TxtSetupLines.Count; i++) {
+                current = Resources.TxtSetupLines[i].ToLower(Resources.Culture);
                 if (current.StartsWith("ipp_")) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();
@@ -2666,22 +2666,22 @@ namespace App.Dialogs {
 
 
         public static void SoundSchemeFiles() {
-            Resources.csz("mmopt.inf");
-            Resources.ctf("mmopt");
-            for (int i = 0; i < Resources.ayg.Count; i++) {
-                string s1 = Resources.ayg[i];
-                current = s1.ToLower(Resources.bbn).Trim();
+            Resources.RemoveSysOcLines("mmopt.inf");
+            Resources.RemoveInf("mmopt");
+            for (int i = 0; i < Resources.HiveDefLines.Count; i++) {
+                string s1 = Resources.HiveDefLines[i];
+                current = s1.ToLower(Resources.Culture).Trim();
                 if (current.IndexOf(".wav") > -1) {
-                    Resources.ayg[i] = "";
+                    Resources.HiveDefLines[i] = "";
                 }
                 if (current.StartsWith("hkcu,\"appevents\\schemes\\apps\\") && current.IndexOf("0x00020000") > -1) {
                     if (current.IndexOf("current") > -1 || current.IndexOf("default") > -1) {
-                        Resources.ayg[i] = s1.Substring(0, s1.IndexOf("0x00020000") + 10) + ",\"\"";
+                        Resources.HiveDefLines[i] = s1.Substring(0, s1.IndexOf("0x00020000") + 10) + ",\"\"";
                     }
                 }
             }
-            for (int i = 0; i < Resources.axw.Count; i++) {
-                current = Resources.axw[i].ToLower(Resources.bbn);
+            for (int i = 0; i < Resources.TxtSetupLines.Count; i++) {
+                current = Resources.TxtSetupLines[i].ToLower(Resources.Culture);
                 if (current.IndexOf(",26") > -1) {
                     if (current.IndexOf("=") > -1) {
                         current = current.Substring(0, current.IndexOf("=") - 1).Trim();

@@ -27,18 +27,18 @@ namespace App.Dialogs
 			InitializeComponent();
 			bool inSection = false;
 			// Set from path before the reader opens, then used as its encoding.
-			Resources.awh = Resources.csd( path );
-			using( System.IO.TextReader reader = new System.IO.StreamReader( new System.IO.FileStream( path, System.IO.FileMode.Open, System.IO.FileAccess.Read ), Resources.awh ) )
+			Resources.FileEncoding = Resources.EncodingOf( path );
+			using( System.IO.TextReader reader = new System.IO.StreamReader( new System.IO.FileStream( path, System.IO.FileMode.Open, System.IO.FileAccess.Read ), Resources.FileEncoding ) )
 			{
-				while( ( Resources.bcf = reader.ReadLine() ) != null )
+				while( ( Resources.CurrentLine = reader.ReadLine() ) != null )
 				{
 					// Lines starting with ';' or '#' and fully empty lines are skipped.
 					// Whitespace-only lines, like any line without '=', are skipped inside [scsi] below.
-					if( !Resources.bcf.StartsWith( ";" ) && !Resources.bcf.Equals( "" ) && !Resources.bcf.StartsWith( "#" ) )
+					if( !Resources.CurrentLine.StartsWith( ";" ) && !Resources.CurrentLine.Equals( "" ) && !Resources.CurrentLine.StartsWith( "#" ) )
 					{
-						Resources.bce = Resources.bcf.ToLower( Resources.bbn );
+						Resources.LowerLine = Resources.CurrentLine.ToLower( Resources.Culture );
 						// Lowercased prefix match, so "[SCSI]" opens the section too.
-						if( Resources.bce.StartsWith( "[scsi]" ) )
+						if( Resources.LowerLine.StartsWith( "[scsi]" ) )
 						{
 							inSection = true;
 						}
@@ -46,17 +46,17 @@ namespace App.Dialogs
 						{
 							// The first header after [scsi] stops the read, so a second [scsi]
 							// section is never reached.
-							if( inSection && Resources.bce.StartsWith( "[" ) )
+							if( inSection && Resources.LowerLine.StartsWith( "[" ) )
 							{
 								inSection = false;
 								break;
 							}
-							else if( inSection && Resources.bcf.IndexOf( "=" ) >= 0 )
+							else if( inSection && Resources.CurrentLine.IndexOf( "=" ) >= 0 )
 							{
 								// Example: abc = "Some Driver",1 gives key abc and text Some
 								// Driver. A comma inside the quotes stays, since only a comma
 								// after the last quote is cut.
-								string description = Resources.bcf.Substring( Resources.bcf.IndexOf( "=" ) + 1 ).Trim();
+								string description = Resources.CurrentLine.Substring( Resources.CurrentLine.IndexOf( "=" ) + 1 ).Trim();
 								if( description.LastIndexOf( "," ) > description.LastIndexOf( "\"" ) )
 									description = description.Substring( 0, description.LastIndexOf( "," ) );
 								string trimmed = description.Trim();
@@ -64,7 +64,7 @@ namespace App.Dialogs
 								description = trimmed.Trim( new char[] { '\"' } );
 								item = new DriverItem();
 								item.Text = description;
-								item.Key = Resources.bcf.Substring( 0, Resources.bcf.IndexOf( "=" ) ).Trim();
+								item.Key = Resources.CurrentLine.Substring( 0, Resources.CurrentLine.IndexOf( "=" ) ).Trim();
 								DriverList.Items.Add( item );
 							}
 						}

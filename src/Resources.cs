@@ -8,8 +8,8 @@ namespace App.Dialogs
 {
 	/// <summary>
 	/// The state shared by the dialogs and ComponentInstaller: the setup source the caller points
-	/// bcj and bcc at, the INF lines it loads with cmr, the ids of the chosen components, and the
-	/// UI strings.
+	/// SourceFolder and I386Folder at, the INF lines it loads with ReadInf, the ids of the chosen
+	/// components, and the UI strings.
 	/// </summary>
 	public static class Resources
 	{
@@ -20,34 +20,35 @@ namespace App.Dialogs
 		{
 		}
 
-		public static CultureInfo bbn = CultureInfo.InvariantCulture;
+		public static CultureInfo Culture = CultureInfo.InvariantCulture;
 
 		/// <summary>
 		/// The source folder's root, and its i386 folder ending in a separator.
 		/// </summary>
-		public static string bcj = "";
-		public static string bcc = "";
+		public static string SourceFolder = "";
+		public static string I386Folder = "";
 
-		public static Encoding awh = Encoding.Default;
-		public static string bcf;
-		public static string bce;
+		public static Encoding FileEncoding = Encoding.Default;
+		public static string CurrentLine;
+		public static string LowerLine;
 
-		public static StringCollection axw = new StringCollection();	// TXTSETUP.SIF
-		public static StringCollection axx = new StringCollection();	// DOSNET.INF
-		public static StringCollection axy = new StringCollection();	// INTL.INF
-		public static StringCollection aye = new StringCollection();	// HIVESYS.INF
-		public static StringCollection ayg = new StringCollection();	// HIVEDEF.INF
-		public static StringCollection ayi = new StringCollection();	// SYSSETUP.INF
-		public static StringCollection ayt = new StringCollection();	// HIVESFT.INF
-		public static StringCollection ayf = new StringCollection();	// HIVEUSD.INF
-		public static StringCollection ayb = new StringCollection();	// DEFLTWK.INF
-		public static StringCollection ayc = new StringCollection();	// DEFLTSV.INF
+		public static StringCollection TxtSetupLines = new StringCollection();	// TXTSETUP.SIF
+		public static StringCollection DosNetLines = new StringCollection();	// DOSNET.INF
+		public static StringCollection IntlLines = new StringCollection();	// INTL.INF
+		public static StringCollection HiveSysLines = new StringCollection();	// HIVESYS.INF
+		public static StringCollection HiveDefLines = new StringCollection();	// HIVEDEF.INF
+		public static StringCollection SysSetupLines = new StringCollection();	// SYSSETUP.INF
+		public static StringCollection HiveSftLines = new StringCollection();	// HIVESFT.INF
+		public static StringCollection HiveUsdLines = new StringCollection();	// HIVEUSD.INF
+		public static StringCollection DefltWkLines = new StringCollection();	// DEFLTWK.INF
+		public static StringCollection DefltSvLines = new StringCollection();	// DEFLTSV.INF
 		public static StringCollection ayk = new StringCollection();	// names handed on to the caller
-		public static StringCollection ayo = new StringCollection();	// ids of the chosen components
-		public static StringCollection ayp = new StringCollection();	// scratch list for one INF
+		public static StringCollection ChosenComponents = new StringCollection();	// ids of the chosen components
+		public static StringCollection ScratchLines = new StringCollection();	// scratch list for one INF
 
 		/// <summary>
-		/// The setup's own registry lines that cmr(line, add) collects, for the caller to write out.
+		/// The setup's own registry lines that QueueRegistryLine(line, add) collects, for the caller
+		/// to write out.
 		/// </summary>
 		public static StringCollection AddRegLines = new StringCollection();
 		public static StringCollection DelRegKeys = new StringCollection();
@@ -62,24 +63,24 @@ namespace App.Dialogs
 		public static int cmj = 2;
 		public static int cmo = 2;
 
-		public static string bhr = "bhr";
+		public static string InternetExplorerId = "bhr";
 		public static string bln = "bln";
-		public static string bjv = "bjv";
+		public static string WebFoldersId = "bjv";
 		public static string bth = "bth";
-		public static string bmx = "bmx";
-		public static string bmt = "bmt";
+		public static string MediaPlayerId = "bmx";
+		public static string MyMusicId = "bmt";
 		public static string bko = "bko";
-		public static string bjx = "bjx";
-		public static string bip = "bip";
+		public static string AlgId = "bjx";
+		public static string AutomaticUpdatesId = "bip";
 		public static string bof = "bof";
-		public static string bts = "bts";
+		public static string NtBackupId = "bts";
 		public static string blg = "blg";
 		public static string bmj = "bmj";
 
-		public static string bvh = "Enter the screen resolution to use.";
-		public static string bvc = "Width:";
-		public static string bvi = "Height:";
-		public static string bct = "Apply";
+		public static string InfoText = "Enter the screen resolution to use.";
+		public static string WidthText = "Width:";
+		public static string HeightText = "Height:";
+		public static string ApplyText = "Apply";
 		public static string CaptionText = "Quantity";
 		public static string PromptText = "Enter a number:";
 		public static string OkText = "OK";
@@ -87,7 +88,7 @@ namespace App.Dialogs
 		/// <summary>
 		/// The encoding of a file: its byte order mark, else the system's default code page.
 		/// </summary>
-		public static Encoding csd( string path )
+		public static Encoding EncodingOf( string path )
 		{
 			byte[] bom = new byte[4];
 			int read;
@@ -121,7 +122,7 @@ namespace App.Dialogs
 				{
 					foreach( string entry in Directory.GetFileSystemEntries( found == "" ? "." : found ) )
 					{
-						if( string.Compare( Path.GetFileName( entry ), part, true, bbn ) == 0 )
+						if( string.Compare( Path.GetFileName( entry ), part, true, Culture ) == 0 )
 						{
 							next = Path.Combine( found, Path.GetFileName( entry ) );
 							break;
@@ -134,14 +135,14 @@ namespace App.Dialogs
 		}
 
 		/// <summary>
-		/// The source's file of that name, in bcc.
+		/// The source's file of that name, in I386Folder.
 		/// </summary>
 		private static string SourceFile( string file )
 		{
-			return FindPath( bcc + file.Trim() );
+			return FindPath( I386Folder + file.Trim() );
 		}
 
-		public static bool csf( string inf )
+		public static bool HasFile( string inf )
 		{
 			return inf.Trim() != "" && File.Exists( SourceFile( inf ) );
 		}
@@ -149,12 +150,12 @@ namespace App.Dialogs
 		/// <summary>
 		/// Reads the source's INF into lines, which it replaces.
 		/// </summary>
-		public static void cmr( string inf, ref StringCollection lines )
+		public static void ReadInf( string inf, ref StringCollection lines )
 		{
 			string path = SourceFile( inf );
 			lines.Clear();
-			awh = csd( path );
-			using( TextReader reader = new StreamReader( new FileStream( path, FileMode.Open, FileAccess.Read ), awh ) )
+			FileEncoding = EncodingOf( path );
+			using( TextReader reader = new StreamReader( new FileStream( path, FileMode.Open, FileAccess.Read ), FileEncoding ) )
 			{
 				string read;
 				while( ( read = reader.ReadLine() ) != null )
@@ -167,10 +168,10 @@ namespace App.Dialogs
 		/// <summary>
 		/// Writes lines back to the source's INF in the file's own encoding, blanked lines left out.
 		/// </summary>
-		public static void cmv( string inf, ref StringCollection lines )
+		public static void WriteInf( string inf, ref StringCollection lines )
 		{
 			string path = SourceFile( inf );
-			Encoding encoding = File.Exists( path ) ? csd( path ) : awh;
+			Encoding encoding = File.Exists( path ) ? EncodingOf( path ) : FileEncoding;
 			using( TextWriter writer = new StreamWriter( new FileStream( path, FileMode.Create ), encoding ) )
 			{
 				writer.NewLine = "\r\n";
@@ -188,7 +189,7 @@ namespace App.Dialogs
 		/// A registry line of the setup's own: add true collects it in AddRegLines, false in
 		/// DelRegKeys.
 		/// </summary>
-		public static void cmr( string line, bool add )
+		public static void QueueRegistryLine( string line, bool add )
 		{
 			if( add )
 				AddRegLines.Add( line );
@@ -199,20 +200,20 @@ namespace App.Dialogs
 		/// <summary>
 		/// The component is kept: it is not among the chosen ones.
 		/// </summary>
-		public static bool csl( ref string id )
+		public static bool IsKept( ref string id )
 		{
-			return !ayo.Contains( id );
+			return !ChosenComponents.Contains( id );
 		}
 
-		public static bool cms( ref string id )
+		public static bool IsChosen( ref string id )
 		{
-			return ayo.Contains( id );
+			return ChosenComponents.Contains( id );
 		}
 
 		/// <summary>
 		/// Drops the blanked lines from the list.
 		/// </summary>
-		public static void cms( ref StringCollection lines )
+		public static void DropBlankLines( ref StringCollection lines )
 		{
 			for( int i = lines.Count - 1; i >= 0; i-- )
 			{
@@ -221,7 +222,7 @@ namespace App.Dialogs
 			}
 		}
 
-		public static void csq( string folder )
+		public static void DeleteFolder( string folder )
 		{
 			if( folder.Trim() == "" )
 				return;
@@ -236,12 +237,12 @@ namespace App.Dialogs
 		/// </summary>
 		internal static void Blank( StringCollection lines, string text, bool atStart )
 		{
-			text = text.ToLower( bbn );
+			text = text.ToLower( Culture );
 			if( text == "" )
 				return;
 			for( int i = 0; i < lines.Count; i++ )
 			{
-				string lower = lines[i].ToLower( bbn );
+				string lower = lines[i].ToLower( Culture );
 				if( atStart ? lower.StartsWith( text ) : lower.IndexOf( text ) > -1 )
 					lines[i] = "";
 			}
@@ -252,18 +253,18 @@ namespace App.Dialogs
 		/// </summary>
 		internal static void Blank( string inf, string text )
 		{
-			if( text == "" || !csf( inf ) )
+			if( text == "" || !HasFile( inf ) )
 				return;
 			StringCollection lines = new StringCollection();
-			cmr( inf, ref lines );
+			ReadInf( inf, ref lines );
 			Blank( lines, text, false );
-			cmv( inf, ref lines );
+			WriteInf( inf, ref lines );
 		}
 
 		/// <summary>
 		/// Blanks the lines of SYSOC.INF that hold text.
 		/// </summary>
-		public static void csz( string text )
+		public static void RemoveSysOcLines( string text )
 		{
 			Blank( "SYSOC.INF", text );
 		}
@@ -271,30 +272,30 @@ namespace App.Dialogs
 		/// <summary>
 		/// Takes a component's INF out: name.inf where name has no extension.
 		/// </summary>
-		public static void ctf( string name )
+		public static void RemoveInf( string name )
 		{
 			if( name.Trim() == "" )
 				return;
 			if( Path.GetExtension( name.Trim() ) == "" )
 				name = name.Trim() + ".inf";
-			csc( name );
-			ctb( name );
+			DeleteSourceFile( name );
+			RemoveFileEntries( name );
 		}
 
 		/// <summary>
-		/// Blanks the file's entries in axw and axx: a line whose key before '=' is the file
-		/// (TXTSETUP.SIF), or whose second field is (DOSNET.INF: d1,file). The file stays.
+		/// Blanks the file's entries in TxtSetupLines and DosNetLines: a line whose key before '=' is
+		/// the file (TXTSETUP.SIF), or whose second field is (DOSNET.INF: d1,file). The file stays.
 		/// </summary>
-		public static void ctb( string file )
+		public static void RemoveFileEntries( string file )
 		{
-			file = file.Trim().ToLower( bbn );
+			file = file.Trim().ToLower( Culture );
 			if( file == "" )
 				return;
-			foreach( StringCollection lines in new StringCollection[] { axw, axx } )
+			foreach( StringCollection lines in new StringCollection[] { TxtSetupLines, DosNetLines } )
 			{
 				for( int i = 0; i < lines.Count; i++ )
 				{
-					string lower = lines[i].ToLower( bbn );
+					string lower = lines[i].ToLower( Culture );
 					string[] fields = lower.Split( ',' );
 					if( ( lower.IndexOf( "=" ) > -1 && lower.Substring( 0, lower.IndexOf( "=" ) ).Trim().Trim( '"' ) == file ) || ( fields.Length > 1 && fields[1].Trim() == file ) )
 						lines[i] = "";
@@ -306,7 +307,7 @@ namespace App.Dialogs
 		/// Deletes the file from the source, with its compressed twin (last character '_'). The
 		/// lists stay as they are.
 		/// </summary>
-		public static void csc( string file )
+		public static void DeleteSourceFile( string file )
 		{
 			file = file.Trim();
 			if( file == "" )
@@ -320,20 +321,20 @@ namespace App.Dialogs
 		}
 
 		/// <summary>
-		/// Puts a copy of the source's INF into bcj, under the name given, to be edited there.
+		/// Puts a copy of the source's INF into SourceFolder, under the name given, to be edited there.
 		/// </summary>
-		public static void cso( string inf )
+		public static void CopyInfOut( string inf )
 		{
-			File.Copy( SourceFile( inf ), Path.Combine( FindPath( bcj ), inf ), true );
+			File.Copy( SourceFile( inf ), Path.Combine( FindPath( SourceFolder ), inf ), true );
 		}
 
 		/// <summary>
-		/// Puts bcj's copy back into the source, in place of the source's INF.
+		/// Puts SourceFolder's copy back into the source, in place of the source's INF.
 		/// </summary>
-		public static void csx( string inf )
+		public static void PutInfBack( string inf )
 		{
 			string path = SourceFile( inf );
-			string copy = FindPath( Path.Combine( bcj, inf ) );
+			string copy = FindPath( Path.Combine( SourceFolder, inf ) );
 			File.Copy( copy, path, true );
 			File.Delete( copy );
 		}

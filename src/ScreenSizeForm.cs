@@ -20,10 +20,10 @@ namespace App.Dialogs {
 				this.HeightInput.Value = (decimal)Screen.PrimaryScreen.Bounds.Height;
 			} catch {
 			}
-			this.infoLabel.Text = Resources.bvh;
-			this.widthLabel.Text = Resources.bvc;
-			this.heightLabel.Text = Resources.bvi;
-			this.ApplyButton.Text = Resources.bct;
+			this.infoLabel.Text = Resources.InfoText;
+			this.widthLabel.Text = Resources.WidthText;
+			this.heightLabel.Text = Resources.HeightText;
+			this.ApplyButton.Text = Resources.ApplyText;
 		}
 
 		/// <summary>

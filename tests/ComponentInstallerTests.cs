@@ -14,9 +14,9 @@ public class ComponentInstallerTests : IDisposable
 	{
 		i386 = Path.Combine( root, "I386" );
 		Directory.CreateDirectory( i386 );
-		Resources.bcj = root;
-		Resources.bcc = i386 + Path.DirectorySeparatorChar;
-		foreach( StringCollection list in new StringCollection[] { Resources.axw, Resources.axx, Resources.axy, Resources.aye, Resources.ayg, Resources.ayi, Resources.ayt, Resources.ayf, Resources.ayo, Resources.ayp, Resources.AddRegLines, Resources.DelRegKeys } )
+		Resources.SourceFolder = root;
+		Resources.I386Folder = i386 + Path.DirectorySeparatorChar;
+		foreach( StringCollection list in new StringCollection[] { Resources.TxtSetupLines, Resources.DosNetLines, Resources.IntlLines, Resources.HiveSysLines, Resources.HiveDefLines, Resources.SysSetupLines, Resources.HiveSftLines, Resources.HiveUsdLines, Resources.ChosenComponents, Resources.ScratchLines, Resources.AddRegLines, Resources.DelRegKeys } )
 			list.Clear();
 	}
 
@@ -61,13 +61,13 @@ public class ComponentInstallerTests : IDisposable
 		Write( "GAMES.INF", "[Version]" );
 		Write( "CARDS.DL_", "compressed" );
 		Write( "NOTEPAD.EX_", "compressed" );
-		StringCollection axw = Resources.axw, axx = Resources.axx;
-		Resources.cmr( "txtsetup.sif", ref axw );
-		Resources.cmr( "DOSNET.INF", ref axx );
+		StringCollection txtSetup = Resources.TxtSetupLines, dosNet = Resources.DosNetLines;
+		Resources.ReadInf( "txtsetup.sif", ref txtSetup );
+		Resources.ReadInf( "DOSNET.INF", ref dosNet );
 
 		ComponentInstaller.GamesFiles();
-		Resources.cmv( "TXTSETUP.SIF", ref axw );
-		Resources.cmv( "DOSNET.INF", ref axx );
+		Resources.WriteInf( "TXTSETUP.SIF", ref txtSetup );
+		Resources.WriteInf( "DOSNET.INF", ref dosNet );
 
 		Assert.Equal( new[] { "DOSNET.INF", "NOTEPAD.EX_", "SYSOC.INF", "TXTSETUP.SIF" }, Files() );
 		Assert.Equal( new[] { "[SourceDisksFiles]", "notepad.exe = 1,,,,,,,2,0,0" }, Read( "TXTSETUP.SIF" ) );
@@ -78,16 +78,16 @@ public class ComponentInstallerTests : IDisposable
 	[Fact]
 	public void LinesMatchAtTheirStartOrAnywhereAndEmptyTextMatchesNothing()
 	{
-		Fill( Resources.aye, "HKLM,\"SYSTEM\\CurrentControlSet\\Services\\UPS\",\"Start\",0x00010001,3", "ups_service = \"UPS\"", "HKLM,\"SYSTEM\\Setup\",\"ups_\",,\"x\"" );
-		Fill( Resources.ayt, "HKLM,\"SOFTWARE\\Microsoft\",\"Wizard\"" );
+		Fill( Resources.HiveSysLines, "HKLM,\"SYSTEM\\CurrentControlSet\\Services\\UPS\",\"Start\",0x00010001,3", "ups_service = \"UPS\"", "HKLM,\"SYSTEM\\Setup\",\"ups_\",,\"x\"" );
+		Fill( Resources.HiveSftLines, "HKLM,\"SOFTWARE\\Microsoft\",\"Wizard\"" );
 		Write( "LANG" + Path.DirectorySeparatorChar + "JPN" + Path.DirectorySeparatorChar + "font.ttf", "" );
 
 		ComponentInstaller.UpsFiles();
 		ComponentInstaller.NetworkWizardFiles();
 		ComponentInstaller.LanguageDirectories();
 
-		Assert.Equal( new[] { "", "", "HKLM,\"SYSTEM\\Setup\",\"ups_\",,\"x\"" }, Lines( Resources.aye ) );
-		Assert.Equal( new[] { "HKLM,\"SOFTWARE\\Microsoft\",\"Wizard\"" }, Lines( Resources.ayt ) );
+		Assert.Equal( new[] { "", "", "HKLM,\"SYSTEM\\Setup\",\"ups_\",,\"x\"" }, Lines( Resources.HiveSysLines ) );
+		Assert.Equal( new[] { "HKLM,\"SOFTWARE\\Microsoft\",\"Wizard\"" }, Lines( Resources.HiveSftLines ) );
 		Assert.False( Directory.Exists( Path.Combine( i386, "LANG" ) ) );
 	}
 
@@ -104,7 +104,7 @@ public class ComponentInstallerTests : IDisposable
 	[Fact]
 	public void EventLogFilesRebuildsTheServiceLines()
 	{
-		Fill( Resources.aye,
+		Fill( Resources.HiveSysLines,
 			"HKLM,\"SYSTEM\\CurrentControlSet\\Services\\EventLog\\Application\",\"File\",0x00020000,\"x\"",
 			"HKLM,\"SYSTEM\\CurrentControlSet\\Services\\EventLog\\Security\",\"File\",0x00020000,\"y\"",
 			"HKLM,\"SYSTEM\\CurrentControlSet\\Control\\ServiceGroupOrder\",\"List\",0x00010000,\"EventLog\",\"Other\"",
@@ -116,15 +116,15 @@ public class ComponentInstallerTests : IDisposable
 		Assert.Equal( new[] {
 			"HKLM,\"SYSTEM\\CurrentControlSet\\Services\\EventLog\\Security\",\"File\",0x00020000,\"y\"",
 			"HKLM,\"SYSTEM\\CurrentControlSet\\Control\\ServiceGroupOrder\",\"List\",0x00010000,\"Other\"",
-			"HKLM,\"SYSTEM\\CurrentControlSet\\Services\\Tcpip\",\"Start\",0x00010001,1" }, Lines( Resources.aye ) );
+			"HKLM,\"SYSTEM\\CurrentControlSet\\Services\\Tcpip\",\"Start\",0x00010001,1" }, Lines( Resources.HiveSysLines ) );
 		Assert.False( File.Exists( Path.Combine( i386, "eventvwr.exe" ) ) );
-		Assert.Empty( Resources.ayp );
+		Assert.Empty( Resources.ScratchLines );
 	}
 
 	[Fact]
 	public void LocaleFilesTakesOutTheFilesOfUnusedLanguageGroups()
 	{
-		Fill( Resources.axy, "[Locale_List_1]", "0x00010407 ;German phone book", "[Locale_List_2]", "0x00000405", "[Locale_List_7]", "[nls.lgfiles.install.westerneurope]", "c_1252.nls", "; a comment", "c_28591.nls ; latin", "[kbd.lgfiles.westerneurope]", "kbdfr.dll", "kbdbe.dll,1", "c_437.nls;dos", "[nls.lgfiles.install.centraleurope]", "c_1250.nls", "[Strings]" );
+		Fill( Resources.IntlLines, "[Locale_List_1]", "0x00010407 ;German phone book", "[Locale_List_2]", "0x00000405", "[Locale_List_7]", "[nls.lgfiles.install.westerneurope]", "c_1252.nls", "; a comment", "c_28591.nls ; latin", "[kbd.lgfiles.westerneurope]", "kbdfr.dll", "kbdbe.dll,1", "c_437.nls;dos", "[nls.lgfiles.install.centraleurope]", "c_1250.nls", "[Strings]" );
 		foreach( string file in new[] { "c_1252.nls", "c_28591.nls", "kbdfr.dll", "kbdbe.dll", "c_437.nls", "c_1250.nls", "lang/JPN/ime.dic" } )
 			Write( file, "" );
 
@@ -161,30 +161,30 @@ public class ComponentInstallerTests : IDisposable
 	public void ScsiDriverFilesKeepsOnlyTheGenericManufacturer()
 	{
 		Write( "PNPSCSI.INF", "[Version]", "[Manufacturer]", "%Adaptec%=Adaptec", "%Generic%=Generic", "[Adaptec]", "x=y" );
-		Fill( Resources.aye, "HKLM,\"SYSTEM\\CurrentControlSet\\Services\\aic78xx\"", "HKLM,\"SYSTEM\\CurrentControlSet\\Services\\Tcpip\"" );
-		Fill( Resources.axw, "aic78xx.sys = 1,,,,,,,4,1,1", "tcpip.sys = 1,,,,,,,4,1,1" );
+		Fill( Resources.HiveSysLines, "HKLM,\"SYSTEM\\CurrentControlSet\\Services\\aic78xx\"", "HKLM,\"SYSTEM\\CurrentControlSet\\Services\\Tcpip\"" );
+		Fill( Resources.TxtSetupLines, "aic78xx.sys = 1,,,,,,,4,1,1", "tcpip.sys = 1,,,,,,,4,1,1" );
 
 		ComponentInstaller.ScsiDriverFiles();
 
 		Assert.Equal( new[] { "[Version]", "[Manufacturer]", "%Generic%=Generic", "[Adaptec]", "x=y" }, Read( "PNPSCSI.INF" ) );
-		Assert.Equal( new[] { "HKLM,\"SYSTEM\\CurrentControlSet\\Services\\Tcpip\"" }, Lines( Resources.aye ) );
-		Assert.Equal( new[] { "tcpip.sys = 1,,,,,,,4,1,1" }, Lines( Resources.axw ) );
+		Assert.Equal( new[] { "HKLM,\"SYSTEM\\CurrentControlSet\\Services\\Tcpip\"" }, Lines( Resources.HiveSysLines ) );
+		Assert.Equal( new[] { "tcpip.sys = 1,,,,,,,4,1,1" }, Lines( Resources.TxtSetupLines ) );
 	}
 
 	[Fact]
 	public void InternetExplorerFilesConfiguresTheBrowserOnlyWhenItIsChosen()
 	{
 		Write( "SYSOC.INF", "ieaccess=ocgen.dll,OcEntry,ieaccess.inf,,7", "games=ocgen.dll,OcEntry,games.inf,,7" );
-		Fill( Resources.ayt, "HKLM,\"SOFTWARE\\Clients\",\"iexplore.exe\"", "HKLM,\"SOFTWARE\\Other\"" );
+		Fill( Resources.HiveSftLines, "HKLM,\"SOFTWARE\\Clients\",\"iexplore.exe\"", "HKLM,\"SOFTWARE\\Other\"" );
 
 		ComponentInstaller.InternetExplorerFiles();
 		Assert.Equal( 2, Read( "SYSOC.INF" ).Length );
 		Assert.Empty( Resources.AddRegLines );
 
-		Resources.ayo.Add( Resources.bhr );
+		Resources.ChosenComponents.Add( Resources.InternetExplorerId );
 		ComponentInstaller.InternetExplorerFiles();
 		Assert.Equal( new[] { "games=ocgen.dll,OcEntry,games.inf,,7" }, Read( "SYSOC.INF" ) );
-		Assert.Equal( new[] { "", "HKLM,\"SOFTWARE\\Other\"" }, Lines( Resources.ayt ) );
+		Assert.Equal( new[] { "", "HKLM,\"SOFTWARE\\Other\"" }, Lines( Resources.HiveSftLines ) );
 		Assert.Contains( "HKLM,\"%SMI%\",\"IntegratedBrowser\",%D%,0", Lines( Resources.AddRegLines ) );
 	}
 }

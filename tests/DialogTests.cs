@@ -76,10 +76,10 @@ public class DialogTests
 	public void ScreenSizeForm_ShowsTheScreenAndResourcesTexts()
 	{
 		ScreenSizeForm form = new ScreenSizeForm();
-		Assert.True( HasText( form, Resources.bvh ) );
-		Assert.True( HasText( form, Resources.bvc ) );
-		Assert.True( HasText( form, Resources.bvi ) );
-		Assert.Equal( Resources.bct, form.ApplyButton.Text );
+		Assert.True( HasText( form, Resources.InfoText ) );
+		Assert.True( HasText( form, Resources.WidthText ) );
+		Assert.True( HasText( form, Resources.HeightText ) );
+		Assert.Equal( Resources.ApplyText, form.ApplyButton.Text );
 		Assert.Equal( Screen.PrimaryScreen.Bounds.Width, (int)form.WidthInput.Value );
 		Assert.Equal( Screen.PrimaryScreen.Bounds.Height, (int)form.HeightInput.Value );
 		Assert.Same( form.CloseButton, form.CancelButton );
