@@ -43,49 +43,49 @@ namespace App.Dialogs
 		}
 
 		/* Standard faces */
-		private void OnNormal0(System.Drawing.Graphics g)
+		private void PaintStandardNormal(System.Drawing.Graphics g)
 		{
 			PaintStandardFace(g,PaletteColor2,PaletteColor3,PaletteColor1,System.Drawing.Color.Empty,System.Drawing.Color.Empty,false);
 		}
-		private void OnNormal2(System.Drawing.Graphics g)
+		private void PaintStandardFocused(System.Drawing.Graphics g)
 		{
 			// The focused or default face: a blue ring inside the outline.
 			PaintStandardFace(g,PaletteColor2,PaletteColor3,PaletteColor1,PaletteColor4,PaletteColor5,false);
 		}
-		private void OnHover0(System.Drawing.Graphics g)
+		private void PaintStandardHover(System.Drawing.Graphics g)
 		{
 			// An orange ring inside the outline.
 			PaintStandardFace(g,PaletteColor2,PaletteColor3,PaletteColor1,PaletteColor6,PaletteColor7,false);
 		}
-		private void OnDepress1(System.Drawing.Graphics g)
+		private void PaintStandardPressed(System.Drawing.Graphics g)
 		{
 			// The gradient turns over, darker at the top, so the face looks pushed in.
 			PaintStandardFace(g,PaletteColor8,PaletteColor9,PaletteColor1,System.Drawing.Color.Empty,System.Drawing.Color.Empty,true);
 		}
 
 		/* Themed faces */
-		private void ONNormal4(System.Drawing.Graphics g)
+		private void PaintThemedNormal(System.Drawing.Graphics g)
 		{
 			PaintThemedFace(g,PaletteColor14,PaletteColor15,PaletteColor13,System.Drawing.Color.Empty,true,false);
 		}
-		private void OnNormal1(System.Drawing.Graphics g)
+		private void PaintThemedFocused(System.Drawing.Graphics g)
 		{
 			// The focused or default face: a blue ring inside the rounded outline.
 			PaintThemedFace(g,PaletteColor14,PaletteColor15,PaletteColor13,PaletteColor16,true,false);
 		}
-		private void ONHover1(System.Drawing.Graphics g)
+		private void PaintThemedHover(System.Drawing.Graphics g)
 		{
 			// The face warms to gold at the bottom.
 			PaintThemedFace(g,PaletteColor14,PaletteColor17,PaletteColor13,System.Drawing.Color.Empty,true,false);
 		}
-		private void OnDepress0(System.Drawing.Graphics g)
+		private void PaintThemedPressed(System.Drawing.Graphics g)
 		{
 			// Darker, without the gloss.
 			PaintThemedFace(g,PaletteColor15,PaletteColor18,PaletteColor13,System.Drawing.Color.Empty,false,true);
 		}
 
 		/* Both modes */
-		private void OnDisable(System.Drawing.Graphics g)
+		private void PaintDisabled(System.Drawing.Graphics g)
 		{
 			// Flat and pale, in the shape of the mode's faces.
 			if(drawMode==ButtonStyles.DrawMode.Themed)
@@ -98,7 +98,7 @@ namespace App.Dialogs
 			}
 		}
 
-		private void OnPaintText(System.Drawing.Graphics g)
+		private void PaintText(System.Drawing.Graphics g)
 		{
 			if(Text==null || Text.Length==0)
 			{

@@ -139,10 +139,10 @@ namespace App.Dialogs
 							switch(drawMode)
 							{
 								case ButtonStyles.DrawMode.Standard:
-									OnNormal2(e.Graphics);
+									PaintStandardFocused(e.Graphics);
 									break;
 								case ButtonStyles.DrawMode.Themed:
-									OnNormal1(e.Graphics);
+									PaintThemedFocused(e.Graphics);
 									break;
 							}
 						}
@@ -151,27 +151,27 @@ namespace App.Dialogs
 							switch(drawMode)
 							{
 								case ButtonStyles.DrawMode.Standard:
-									OnNormal0(e.Graphics);
+									PaintStandardNormal(e.Graphics);
 									break;
 								case ButtonStyles.DrawMode.Themed:
-									ONNormal4(e.Graphics);
+									PaintThemedNormal(e.Graphics);
 									break;
 							}
 						}
 					}
 					else
 					{
-						OnDisable(e.Graphics);
+						PaintDisabled(e.Graphics);
 					}
 					break;
 				case GradientButton.ButtonState.Hover:
 					switch(drawMode)
 					{
 						case ButtonStyles.DrawMode.Standard:
-							OnHover0(e.Graphics);
+							PaintStandardHover(e.Graphics);
 							break;
 						case ButtonStyles.DrawMode.Themed:
-							ONHover1(e.Graphics);
+							PaintThemedHover(e.Graphics);
 							break;
 					}
 					break;
@@ -179,17 +179,17 @@ namespace App.Dialogs
 					switch(drawMode)
 					{
 						case ButtonStyles.DrawMode.Standard:
-							OnDepress1(e.Graphics);
+							PaintStandardPressed(e.Graphics);
 							break;
 						case ButtonStyles.DrawMode.Themed:
-							OnDepress0(e.Graphics);
+							PaintThemedPressed(e.Graphics);
 							break;
 					}
 					break;
 			}
             
 			// Text is drawn last, over whichever face was painted.
-			OnPaintText(e.Graphics);
+			PaintText(e.Graphics);
 		}
 		protected override void OnEnabledChanged(System.EventArgs e)
 		{
