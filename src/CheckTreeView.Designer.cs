@@ -13,16 +13,15 @@ namespace App.Dialogs
 			// 
 			// checkImages and nodeImages
 			// 
-			// Both hold the check glyphs at the index of their CheckState: Code0 no box, Code1
-			// unchecked, Code2 checked, Code3 partly checked, Code4 checked and greyed. The tree
-			// shows nodeImages.
+			// Both hold the check glyphs at the index of their CheckState, NoBox to CheckedGreyed.
+			// The tree shows nodeImages.
 			this.checkImages.ColorDepth=System.Windows.Forms.ColorDepth.Depth32Bit;
 			this.checkImages.ImageSize=new System.Drawing.Size(16,16);
 			this.checkImages.TransparentColor=System.Drawing.Color.Transparent;
 			this.nodeImages.ColorDepth=System.Windows.Forms.ColorDepth.Depth32Bit;
 			this.nodeImages.ImageSize=new System.Drawing.Size(16,16);
 			this.nodeImages.TransparentColor=System.Drawing.Color.Transparent;
-			for(int code=(int)CheckState.Code0;code<=(int)CheckState.Code4;code++)
+			for(int code=(int)CheckState.NoBox;code<=(int)CheckState.CheckedGreyed;code++)
 			{
 				this.checkImages.Images.Add(DrawCheckImage((CheckState)code));
 				this.nodeImages.Images.Add(DrawCheckImage((CheckState)code));
@@ -42,11 +41,11 @@ namespace App.Dialogs
 			using(System.Drawing.Graphics g=System.Drawing.Graphics.FromImage(image))
 			{
 				g.Clear(System.Drawing.Color.Transparent);
-				if(checkState==CheckState.Code0)
+				if(checkState==CheckState.NoBox)
 				{
 					return image;
 				}
-				bool grey=checkState==CheckState.Code4;
+				bool grey=checkState==CheckState.CheckedGreyed;
 				System.Drawing.Rectangle box=new System.Drawing.Rectangle(2,2,12,12);
 				System.Drawing.Color border=grey ? System.Drawing.Color.FromArgb(160,160,160) : System.Drawing.Color.FromArgb(28,81,128);
 				System.Drawing.Color fill=grey ? System.Drawing.Color.FromArgb(230,230,230) : System.Drawing.Color.White;
@@ -61,15 +60,15 @@ namespace App.Dialogs
 				}
 				switch(checkState)
 				{
-					case CheckState.Code2:
-					case CheckState.Code4:
+					case CheckState.Checked:
+					case CheckState.CheckedGreyed:
 						// A tick, two pixels thick.
 						using(System.Drawing.Pen markPen=new System.Drawing.Pen(mark,2))
 						{
 							g.DrawLines(markPen,new System.Drawing.Point[]{new System.Drawing.Point(4,8),new System.Drawing.Point(7,11),new System.Drawing.Point(12,5)});
 						}
 						break;
-					case CheckState.Code3:
+					case CheckState.PartlyChecked:
 						// A filled square inside the box.
 						using(System.Drawing.SolidBrush markBrush=new System.Drawing.SolidBrush(mark))
 						{
@@ -92,12 +91,12 @@ namespace App.Dialogs
 			CheckState next;
 			switch((CheckState)current)
 			{
-				case CheckState.Code1:
-				case CheckState.Code3:
-					next=CheckState.Code2;
+				case CheckState.Unchecked:
+				case CheckState.PartlyChecked:
+					next=CheckState.Checked;
 					break;
-				case CheckState.Code2:
-					next=CheckState.Code1;
+				case CheckState.Checked:
+					next=CheckState.Unchecked;
 					break;
 				default:
 					return;

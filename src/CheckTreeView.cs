@@ -35,11 +35,11 @@ namespace App.Dialogs
 
 		public enum CheckState
 		{
-			Code0 = 0,
-			Code1 = 1,
-			Code2 = 2,
-			Code3 = 3,
-			Code4 = 4
+			NoBox = 0,
+			Unchecked = 1,
+			Checked = 2,
+			PartlyChecked = 3,
+			CheckedGreyed = 4
 		}
 
 		[StructLayout(LayoutKind.Sequential)]
@@ -53,21 +53,18 @@ namespace App.Dialogs
 		[Flags]
 		public enum HitTestFlags
 		{
-			Code1 = 0x00000001,
-			Code2 = 0x00000002,
-			Code4 = 0x00000004,
-			Code8 = 0x00000008,
-			Code16 = 0x00000010,
-			Code32 = 0x00000020,
-			Code64 = 0x00000040,
-			/// <summary>
-			/// 0x40 | 0x4 | 0x2 = 0x46, that is 70.
-			/// </summary>
-			Code70 = 0x00000040 | 0x00000004 | 0x00000002,
-			Code256 = 0x00000100,
-			Code512 = 0x00000200,
-			Code1024 = 0x00000400,
-			Code2048 = 0x00000800
+			Nowhere = 0x00000001,
+			OnItemIcon = 0x00000002,
+			OnItemLabel = 0x00000004,
+			OnItemIndent = 0x00000008,
+			OnItemButton = 0x00000010,
+			OnItemRight = 0x00000020,
+			OnItemStateIcon = 0x00000040,
+			OnItem = OnItemStateIcon | OnItemLabel | OnItemIcon,
+			Above = 0x00000100,
+			Below = 0x00000200,
+			ToRight = 0x00000400,
+			ToLeft = 0x00000800
 		}
 
 		[DllImport("user32.dll", CharSet = CharSet.Auto)]
@@ -89,9 +86,9 @@ namespace App.Dialogs
 		{
 			InitializeComponent();
 			this.ImageList = nodeImages;
-			// nodeImages index 1 is the default image for every node, selected or not.
-			this.ImageIndex = 1;
-			this.SelectedImageIndex = 1;
+			// nodeImages' Unchecked image is the default image for every node, selected or not.
+			this.ImageIndex = (int)CheckState.Unchecked;
+			this.SelectedImageIndex = (int)CheckState.Unchecked;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -112,9 +109,9 @@ namespace App.Dialogs
 			info = new HitTestInfo();
 			info.Location = base.PointToClient(System.Windows.Forms.Control.MousePosition);
 			SendMessage(base.Handle, (TreeMessage.HitTest), 0, ref info);
-			// Only a hit whose flags include Code2 toggles the node. GetNodeAt returns null where
-			// no node lies.
-			if ((info.Flags & HitTestFlags.Code2) == HitTestFlags.Code2)
+			// Only a hit on a node's icon toggles the node. GetNodeAt returns null where no node
+			// lies.
+			if ((info.Flags & HitTestFlags.OnItemIcon) == HitTestFlags.OnItemIcon)
 				{
 					TreeNode node;
 					node = base.GetNodeAt(info.Location);
@@ -131,14 +128,7 @@ namespace App.Dialogs
 			base.OnKeyDown(e);
 			if(e.KeyCode==Keys.Space)
 			{
-				HitTestInfo info;
-				info=new HitTestInfo();
-
-				Point point;
-				// Space toggles the selected node; the pointer's place found below goes unused.
-				// Nothing happens if no node is selected.
-				info.Location=base.PointToClient(MousePosition);
-				point=new Point(info.Location.X,info.Location.Y);
+				// Space toggles the selected node. Nothing happens if no node is selected.
 				TreeNode node;
 				node=base.SelectedNode;
 				if(node!=null)

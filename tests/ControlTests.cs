@@ -108,12 +108,12 @@ public class ControlTests
 		tree.SelectedNode = second;
 
 		tree.Press( Keys.Space );
-		Assert.Equal( (int)CheckTreeView.CheckState.Code2, second.ImageIndex );
-		Assert.Equal( (int)CheckTreeView.CheckState.Code2, second.SelectedImageIndex );
-		Assert.NotEqual( (int)CheckTreeView.CheckState.Code2, first.ImageIndex );
+		Assert.Equal( (int)CheckTreeView.CheckState.Checked, second.ImageIndex );
+		Assert.Equal( (int)CheckTreeView.CheckState.Checked, second.SelectedImageIndex );
+		Assert.NotEqual( (int)CheckTreeView.CheckState.Checked, first.ImageIndex );
 
 		tree.Press( Keys.Space );
-		Assert.Equal( (int)CheckTreeView.CheckState.Code1, second.ImageIndex );
+		Assert.Equal( (int)CheckTreeView.CheckState.Unchecked, second.ImageIndex );
 	}
 
 	[Fact]
