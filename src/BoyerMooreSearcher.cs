@@ -51,7 +51,7 @@ namespace App.Dialogs
 		/// The characters kept in the table, as a copy that may be iterated while the shift
 		/// arrays change.
 		/// </summary>
-		public char[] commitChar()
+		public char[] committedChars()
 		{
 			char[] symbols=new char[count];
 			int next=0;
@@ -71,7 +71,7 @@ namespace App.Dialogs
 		/// <summary>
 		/// The shift array kept for the character, or null where it was never committed.
 		/// </summary>
-		public int[] commitChar(char symbol)
+		public int[] shiftsOf(char symbol)
 		{
 			ShiftTable.ShiftEntry[] chain=entries[symbol&0xFF];
 			if(chain!=null)
@@ -123,60 +123,60 @@ namespace App.Dialogs
 				table.commitChar(reference[i],new int[referenceLength]);
 			}
 			jumps=new int[referenceLength];
-			foreach(char currentChar in table.commitChar())
+			foreach(char currentChar in table.committedChars())
 			{
-				table.commitChar(currentChar)[referenceLength-1]=regularJump;
+				table.shiftsOf(currentChar)[referenceLength-1]=regularJump;
 			}
 			// An empty reference makes this index -1 and throws, so the pattern must hold at least
 			// one character.
 			jumps[referenceLength-1]=regularJump;
-			// reverseRef is the part of the pattern after currentRefLocation. When the pattern
+			// suffix is the part of the pattern after currentRefLocation. When the pattern
 			// also starts with it, regularJump shrinks to currentRefLocation+1. For "abab" this
 			// gives jumps = {2, 2, 4, 4}.
 			for(int currentRefLocation=referenceLength-1;currentRefLocation>=0;currentRefLocation--)
 			{
-				string reverseRef=new string(reference.ToCharArray(),currentRefLocation+1,referenceLength-currentRefLocation-1);
-				if(reference.StartsWith(reverseRef,StringComparison.Ordinal))
+				string suffix=new string(reference.ToCharArray(),currentRefLocation+1,referenceLength-currentRefLocation-1);
+				if(reference.StartsWith(suffix,StringComparison.Ordinal))
 				{
 					regularJump=currentRefLocation+1;
 				}
 				jumps[currentRefLocation]=regularJump;
-				string refMinusFirst=new string(reference.ToCharArray(),0,reference.Length-1);
+				string refMinusLast=new string(reference.ToCharArray(),0,reference.Length-1);
 				// Taken for the empty suffix, and when the suffix recurs at an index above 0 in
 				// the pattern without its last character.
-				if(refMinusFirst.LastIndexOf(reverseRef,StringComparison.Ordinal)>0||reverseRef.Length==0)
+				if(refMinusLast.LastIndexOf(suffix,StringComparison.Ordinal)>0||suffix.Length==0)
 				{
-					foreach(char currentChar in table.commitChar())
+					foreach(char currentChar in table.committedChars())
 					{
-						string refMinusFirstCurrentChar=currentChar+reverseRef;
-						int occurance=refMinusFirst.LastIndexOf(refMinusFirstCurrentChar,StringComparison.Ordinal);
+						string charAndSuffix=currentChar+suffix;
+						int occurance=refMinusLast.LastIndexOf(charAndSuffix,StringComparison.Ordinal);
 						if(occurance>=0)
 						{
 							// This slide lines the earlier copy of currentChar plus the suffix up
 							// under the text. At the last position it is the distance back to the
 							// character's last earlier occurrence.
-							table.commitChar(currentChar)[currentRefLocation]=currentRefLocation-occurance;
+							table.shiftsOf(currentChar)[currentRefLocation]=currentRefLocation-occurance;
 						}
 						else
 						{
-							table.commitChar(currentChar)[currentRefLocation]=regularJump;
+							table.shiftsOf(currentChar)[currentRefLocation]=regularJump;
 						}
 						// A character equal to the pattern's own character at this position always
 						// gets 0, meaning it matches there.
 						if(currentChar==reference[currentRefLocation])
 						{
-							table.commitChar(currentChar)[currentRefLocation]=0;
+							table.shiftsOf(currentChar)[currentRefLocation]=0;
 						}	
 					}
 				}
 				else
 				{
-					foreach(char currentChar in table.commitChar())
+					foreach(char currentChar in table.committedChars())
 					{
-						table.commitChar(currentChar)[currentRefLocation]=regularJump;
+						table.shiftsOf(currentChar)[currentRefLocation]=regularJump;
 						if(currentChar==reference[currentRefLocation])
 						{
-							table.commitChar(currentChar)[currentRefLocation]=0;
+							table.shiftsOf(currentChar)[currentRefLocation]=0;
 						}
 					}
 				}
@@ -200,7 +200,7 @@ namespace App.Dialogs
 				int shift=0;
 				while(currentRefLocation>=0)
 				{
-					int[] shifts=table.commitChar(text[start+currentRefLocation]);
+					int[] shifts=table.shiftsOf(text[start+currentRefLocation]);
 					if(shifts==null)
 					{
 						shift=jumps[currentRefLocation];
@@ -236,9 +236,9 @@ namespace App.Dialogs
 				// registered with the same shift array.
 				ShiftTable newHashTable=new ShiftTable();
 				char otherCase;
-				foreach(char currentChar in table.commitChar())
+				foreach(char currentChar in table.committedChars())
 				{
-					newHashTable.commitChar(currentChar,table.commitChar(currentChar));
+					newHashTable.commitChar(currentChar,table.shiftsOf(currentChar));
 					// Characters without case come back unchanged from ToLower, so they are
 					// committed twice under the same key.
 					if(char.IsLower(currentChar))
@@ -249,7 +249,7 @@ namespace App.Dialogs
 					{
 						otherCase=char.ToLower(currentChar);
 					}
-					newHashTable.commitChar(otherCase,table.commitChar(currentChar));
+					newHashTable.commitChar(otherCase,table.shiftsOf(currentChar));
 				}
 				table=newHashTable;
 			}
