@@ -59,9 +59,8 @@ namespace App.Dialogs
 								string description = Resources.CurrentLine.Substring( Resources.CurrentLine.IndexOf( "=" ) + 1 ).Trim();
 								if( description.LastIndexOf( "," ) > description.LastIndexOf( "\"" ) )
 									description = description.Substring( 0, description.LastIndexOf( "," ) );
-								string trimmed = description.Trim();
 								DriverItem item;
-								description = trimmed.Trim( new char[] { '\"' } );
+								description = description.Trim().Trim( new char[] { '\"' } );
 								item = new DriverItem();
 								item.Text = description;
 								item.Key = Resources.CurrentLine.Substring( 0, Resources.CurrentLine.IndexOf( "=" ) ).Trim();

@@ -93,10 +93,9 @@ namespace App.Dialogs
 					_rectRight.X = position;
 					_rectBg.X    = position + blockWidth;
 
-					LinearGradientMode linearMode=LinearGradientMode.Vertical;
 					// The top fades from the back colour into barColor and the bottom fades back
 					// out, so the bar is strongest at the middle.
-					LinearGradientBrush _gBrushLeft  =	new LinearGradientBrush(_rectLeft,this.BackColor, barColor,linearMode);
+					LinearGradientBrush _gBrushLeft  =	new LinearGradientBrush(_rectLeft,this.BackColor, barColor,LinearGradientMode.Vertical);
 					try
 					{
 						_g.FillRectangle(_gBrushLeft, _rectLeft);
@@ -108,8 +107,7 @@ namespace App.Dialogs
 							_gBrushLeft.Dispose();
 						}
 					}
-					LinearGradientMode linearMode2=LinearGradientMode.Vertical;
-					LinearGradientBrush _gBrushRight = new LinearGradientBrush(_rectRight,barColor, this.BackColor,linearMode2);
+					LinearGradientBrush _gBrushRight = new LinearGradientBrush(_rectRight,barColor, this.BackColor,LinearGradientMode.Vertical);
 					try
 					{
 						_g.FillRectangle(_gBrushRight, _rectRight);

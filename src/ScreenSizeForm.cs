@@ -16,8 +16,8 @@ namespace App.Dialogs {
 			// NumericUpDown.Value throws when the screen size falls outside Minimum or Maximum;
 			// the inputs then keep their designer values.
 			try {
-				this.WidthInput.Value = (decimal)Screen.PrimaryScreen.Bounds.Width;
-				this.HeightInput.Value = (decimal)Screen.PrimaryScreen.Bounds.Height;
+				this.WidthInput.Value = Screen.PrimaryScreen.Bounds.Width;
+				this.HeightInput.Value = Screen.PrimaryScreen.Bounds.Height;
 			} catch {
 			}
 			this.infoLabel.Text = Resources.InfoText;

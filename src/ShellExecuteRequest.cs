@@ -17,10 +17,7 @@ namespace App.Dialogs
 		public const string PrintVerb="print";
 
 		public IntPtr Owner = IntPtr.Zero;
-		/// <summary>
-		/// Starts as "open", the same text as OpenVerb.
-		/// </summary>
-		public string Verb="open";
+		public string Verb=OpenVerb;
 		public string Parameters="";
 		public string Directory="";
 		public string File="";
